@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using Nuts;
+
+namespace WeldaRa
+{
+    /// <summary>
+    /// A group entry that names the sequence and parameter files together with the CRC file for
+    /// each.
+    /// </summary>
+    public class SettingGroupCR_CAM_IF : SettingBaseTmp
+    {
+        public string fileSequence; // シーケンスファイル
+        public string fileSequenceCRC;  // シーケンスCRCファイル
+        public string fileParameter;    // パラメータファイル
+        public string fileParameterCRC; // パラメータCRCファイル
+    }
+}
