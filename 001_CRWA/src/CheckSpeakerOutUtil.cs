@@ -44,7 +44,7 @@ namespace CR_WA
             , double Inspection_Sound_CheckSpeakerOut_FFTTargetHz_Hz
             , int Inspection_Sound_CheckSpeakerOut_FFTTargetSamplingNum_num
             , double Threshold_db
-            , NtdLogger Logger
+            , SolraZo Logger
             , ref ResultType sequenceResult
             , clsPropertyInspection inspectProperty
             , DateTime dtNow

@@ -7,7 +7,7 @@ using ZenneLin;
 
 namespace CR_WA
 {
-    public class FormDebug : MioForm
+    public class FormDebug : CalteviaForm
     {
         private bool bCloseFlag;
         private System.ComponentModel.IContainer components;

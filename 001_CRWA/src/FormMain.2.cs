@@ -6,14 +6,14 @@ using System.Media;
 
 using ZenneLin;
 using WeldaRa;
-using WeldaRa.NtdFR;
+using static WeldaRa.CalvevoFR;
 
 namespace CR_WA
 {
     /// <summary>
     /// プログラムのメインフォームクラスマネージャ
     /// </summary>
-    public partial class FormMain : MioForm
+    public partial class FormMain : CalteviaForm
     {
         /// <summary>誤操作防止のデバッグ画面の初期表示透明度設定値</summary>
         private double DEBUG_FORM_OPACITY = 0.9;
@@ -39,11 +39,11 @@ namespace CR_WA
         public FormMain()
         {
             //共通ユーティリティ
-            Util = new ZenneLin.MioUtility();
+            Util = new ZenneLin.BrileVia();
 
             // The disk check only warns. Start-up continues even when free space is below
             // 500000000.
-            if (!ZenneLin.MioUtility.checkDiskFreeSpace("C", 500000000))
+            if (!ZenneLin.BrileVia.checkDiskFreeSpace("C", 500000000))
             {
                 MessageBox.Show("DiskFreeSpace is small! Remain area less than " + 500000000);
             }
@@ -57,7 +57,7 @@ namespace CR_WA
             smcState.curState = stateType.None;
 
             //標準出力用の共通delegate
-            DelegateWriteText = new ZenneLin.MioDelegateWriteText();
+            DelegateWriteText = new ZenneLin.CalteviaDelegateWriteText();
 
             //処理の開始
             SystemInitializing();
@@ -79,17 +79,17 @@ namespace CR_WA
         private void SystemInitializing()
         {
             //データログ出力オブジェクトの登録(プログラム全体で一回だけ)
-            MioLogWriterRichTextBox mlwrRichTextBoxNGCode = new MioLogWriterRichTextBox(rtbNGCode, this);
+            CalteviaLogWriterRichTextBox mlwrRichTextBoxNGCode = new CalteviaLogWriterRichTextBox(rtbNGCode, this);
             // The NG code box gets only ERROR level. The details box below also takes WARN.
-            mlwrRichTextBoxNGCode.Priority = MioLogWriter.LogLevel.ERROR;
+            mlwrRichTextBoxNGCode.Priority = CalteviaLogWriter.LogLevel.ERROR;
             // Each writer is added once here. Adding it again would duplicate every log line.
             Program.clsLogger.AddWriter(mlwrRichTextBoxNGCode);
-            MioLogWriterRichTextBox mlwrRichTextBoxLogDetails = new MioLogWriterRichTextBox(rtbLogDetails, this);
-            mlwrRichTextBoxLogDetails.Priority = MioLogWriter.LogLevel.WARN;
+            CalteviaLogWriterRichTextBox mlwrRichTextBoxLogDetails = new CalteviaLogWriterRichTextBox(rtbLogDetails, this);
+            mlwrRichTextBoxLogDetails.Priority = CalteviaLogWriter.LogLevel.WARN;
             Program.clsLogger.AddWriter(mlwrRichTextBoxLogDetails);
 
             //タイトルだけに反映すればいいが意味のある値をいれておく
-            SetScreenTestResult(NtdDefine.TestResult.OK);
+            SetScreenTestResult(CalvevoDefine.TestResult.OK);
 
 
             //デバッグ出力画面の初期化
@@ -399,7 +399,7 @@ namespace CR_WA
             }
 
             // Reset reflection buffer
-            F2USBCommand comBuffer = new F2USBCommand(NtdDefine.F2USBCommandMode.WRITE, NtdDefine.EnumSPIAccessControlRegister.cmdMode_SDRAM_ACCESS, 1, "01");
+            F2USBCommand comBuffer = new F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE, CalvevoDefine.EnumSPIAccessControlRegister.cmdMode_SDRAM_ACCESS, 1, "01");
             // The buffer reset sits outside the nested checks, so it runs after a pass, an NG or a
             // stop.
             CommunicationResultF2USB cResultBuffer = comFR.SendCommandToF2UsbWithRetry(comBuffer);
@@ -410,13 +410,13 @@ namespace CR_WA
             }
             // The writes go 01, 00, 01, in that order. Each one is sent even if the one before it
             // failed.
-            comBuffer = new F2USBCommand(NtdDefine.F2USBCommandMode.WRITE, NtdDefine.EnumSPIAccessControlRegister.cmdMode_SDRAM_ACCESS, 1, "00");
+            comBuffer = new F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE, CalvevoDefine.EnumSPIAccessControlRegister.cmdMode_SDRAM_ACCESS, 1, "00");
             cResultBuffer = comFR.SendCommandToF2UsbWithRetry(comBuffer);
             if (!cResultBuffer.totalResult)
             {
                 BravoDexFR.SequenceError(1, comment: "RSC = " + cResultBuffer.RSC);
             }
-            comBuffer = new F2USBCommand(NtdDefine.F2USBCommandMode.WRITE, NtdDefine.EnumSPIAccessControlRegister.cmdMode_SDRAM_ACCESS, 1, "01");
+            comBuffer = new F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE, CalvevoDefine.EnumSPIAccessControlRegister.cmdMode_SDRAM_ACCESS, 1, "01");
             cResultBuffer = comFR.SendCommandToF2UsbWithRetry(comBuffer);
             if (!cResultBuffer.totalResult)
             {

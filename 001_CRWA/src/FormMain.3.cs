@@ -11,7 +11,7 @@ using CR_WA.Properties;
 
 namespace CR_WA
 {
-    public partial class FormMain : MioForm
+    public partial class FormMain : CalteviaForm
     {
         /// <summary>
         /// Runs on the UI thread from the WinForms timer and shows the elapsed process time.
@@ -76,22 +76,22 @@ namespace CR_WA
             // ends the run as NG before any inspection starts.
             if (Program.clsMngApp.application.SerialOutputResult.get() == 0)
             {
-                MioDefine.ReturnValue retVal = MioDefine.ReturnValue.Normal;
+                CalteviaDefine.ReturnValue retVal = CalteviaDefine.ReturnValue.Normal;
 
                 String strSerialPort = Program.clsMngApp.application.ComPortSerial.get();
-                if (strSerialPort == "") { retVal = MioDefine.ReturnValue.Error; }
+                if (strSerialPort == "") { retVal = CalteviaDefine.ReturnValue.Error; }
 
-                if (retVal == MioDefine.ReturnValue.Error)
+                if (retVal == CalteviaDefine.ReturnValue.Error)
                 {
                     Program.clsLogger.WriteWithDateTime("Failed open com port for communicate Serial." + Environment.NewLine);
-                    this.SetScreenTestResult(NtdDefine.TestResult.NG);
+                    this.SetScreenTestResult(CalvevoDefine.TestResult.NG);
                     return;
                 }
             }
 
             // One FR connection is shared by every loop pass and disposed only after the loop
             // ends.
-            comFR = new NtdCommunicateFR();
+            comFR = new CalvevoCommunicateFR();
 
             int loopSettingCount;
 
@@ -132,12 +132,12 @@ namespace CR_WA
                 Program.clsLogger.Clear();
                 this.InitSummaryCsv();
 
-                sequenceResultManager = new NtdSequenceResultManager(getSequenceDictForSequenceResultManager());
+                sequenceResultManager = new CalvevoSequenceResultManager(getSequenceDictForSequenceResultManager());
 
                 smcState.nextState = stateType.InspectionPreparing;
                 moveNextState(ref smcState);
 
-                this.SetScreenTestResult(NtdDefine.TestResult.Testing);
+                this.SetScreenTestResult(CalvevoDefine.TestResult.Testing);
                 this.SetButtonState();
                 clearFormLabelOfInspect();
                 updateFormLabelOfInspectFromSetupFile();
@@ -258,20 +258,20 @@ namespace CR_WA
                     proc.EndInvoke(asyncResult);
                 }
 
-                NtdDefine.TestResult result = NtdDefine.TestResult.NG;
+                CalvevoDefine.TestResult result = CalvevoDefine.TestResult.NG;
                 // Check mode keeps the same totals but changes OK to CHECK_OK and NON_CONFORMITY
                 // to CHECK_NONC. That means check-mode results are never sent over serial and
                 // never cause a repeat pass.
                 if (inspectProperty.isCheckMode == true)
                 {
                     result = this.sequenceResultManager.sumTotalResult(false);
-                    if (result == NtdDefine.TestResult.OK)
+                    if (result == CalvevoDefine.TestResult.OK)
                     {
-                        result = NtdDefine.TestResult.CHECK_OK;
+                        result = CalvevoDefine.TestResult.CHECK_OK;
                     }
-                    else if (result == NtdDefine.TestResult.NON_CONFORMITY)
+                    else if (result == CalvevoDefine.TestResult.NON_CONFORMITY)
                     {
-                        result = NtdDefine.TestResult.CHECK_NONC;
+                        result = CalvevoDefine.TestResult.CHECK_NONC;
                     }
                 }
                 else { result = this.sequenceResultManager.sumTotalResult(false); }
@@ -282,7 +282,7 @@ namespace CR_WA
                 {
                     // Only OK and NON_CONFORMITY results are sent over serial. NG and the
                     // check-mode results are never sent.
-                    if ((result == NtdDefine.TestResult.OK) || (result == NtdDefine.TestResult.NON_CONFORMITY))
+                    if ((result == CalvevoDefine.TestResult.OK) || (result == CalvevoDefine.TestResult.NON_CONFORMITY))
                     {
                         this.serialCom(result);
                     }
@@ -301,7 +301,7 @@ namespace CR_WA
                 timeStatus.Stop();
                 timeStatus.Dispose();
                 this.WriteTestLog(Program.clsLogWriterString.GetLog());
-                if ((result == NtdDefine.TestResult.OK) || (result == NtdDefine.TestResult.CHECK_OK))
+                if ((result == CalvevoDefine.TestResult.OK) || (result == CalvevoDefine.TestResult.CHECK_OK))
                 {
                     this.rtbNGCode.Text = "";
                 }
@@ -310,7 +310,7 @@ namespace CR_WA
 
                 // Another pass runs after OK. It also runs after NON_CONFORMITY, but only when
                 // NGSetting is true. Any other result ends the run.
-                if (result == NtdDefine.TestResult.OK || (result == NtdDefine.TestResult.NON_CONFORMITY && Program.clsMngApp.application.NGSetting.get()))
+                if (result == CalvevoDefine.TestResult.OK || (result == CalvevoDefine.TestResult.NON_CONFORMITY && Program.clsMngApp.application.NGSetting.get()))
                 {
                     ctAging++;
                     continue;
@@ -655,7 +655,7 @@ namespace CR_WA
         /// Copies the timing and retry settings into the FR connection. This runs on every pass,
         /// after readAppConfigSetting has loaded inspectProperty.
         /// </summary>
-        private void setupComFR(ref NtdCommunicateFR comFR, clsPropertyInspection inspectProperty)
+        private void setupComFR(ref CalvevoCommunicateFR comFR, clsPropertyInspection inspectProperty)
         {
             comFR.COMMAND_LOOP_WAIT = inspectProperty.COMMAND_LOOP_WAIT;
             comFR.CALLBACK_TIME_OUT = inspectProperty.CALLBACK_TIME_OUT;

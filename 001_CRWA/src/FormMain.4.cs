@@ -13,7 +13,7 @@ namespace CR_WA
     /// <summary>
     /// 試験画面表示クラス
     /// </summary>
-    public partial class FormMain : ZenneLin.MioForm
+    public partial class FormMain : ZenneLin.CalteviaForm
     {
         #region 型定義
 
@@ -181,14 +181,14 @@ namespace CR_WA
         /// テスト終了時の各ラベルの色づけ
         /// </summary>
         /// <param name="testResult">総合試験結果</param>
-        void SetScreenTestResult(NtdDefine.TestResult testResult)
+        void SetScreenTestResult(CalvevoDefine.TestResult testResult)
         {
             switch (testResult)
             {
-                case NtdDefine.TestResult.OK:   // 合格
+                case CalvevoDefine.TestResult.OK:   // 合格
                     // 画面更新
                     this.BackColor = System.Drawing.Color.LimeGreen;
-                    this.lblResult.Text = NtdDefine.TestResult.OK.ToString();
+                    this.lblResult.Text = CalvevoDefine.TestResult.OK.ToString();
 
                     this.pnlMessage.BackColor = Color.LimeGreen;
                     this.pnlTestButton.BackColor = Color.LimeGreen;
@@ -200,14 +200,14 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.MioUtility.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.MioUtility.GetAppPath(), "ok.wav"));
+                    ZenneLin.BrileVia.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ok.wav"));
 
                     break;
-                case NtdDefine.TestResult.NG:   // 不合格
+                case CalvevoDefine.TestResult.NG:   // 不合格
                     // 画面更新
                     this.BackColor = System.Drawing.Color.Red;
-                    this.lblResult.Text = NtdDefine.TestResult.NG.ToString();
+                    this.lblResult.Text = CalvevoDefine.TestResult.NG.ToString();
 
                     this.pnlMessage.BackColor = Color.Red;
                     this.pnlTestButton.BackColor = Color.Red;
@@ -217,14 +217,14 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.MioUtility.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.MioUtility.GetAppPath(), "ng.wav"));
+                    ZenneLin.BrileVia.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ng.wav"));
 
                     break;
-                case NtdDefine.TestResult.ERROR:   // エラー
+                case CalvevoDefine.TestResult.ERROR:   // エラー
                     // 画面更新
                     this.BackColor = System.Drawing.Color.Red;
-                    this.lblResult.Text = NtdDefine.TestResult.ERROR.ToString();
+                    this.lblResult.Text = CalvevoDefine.TestResult.ERROR.ToString();
 
                     this.pnlMessage.BackColor = Color.Red;
                     this.pnlTestButton.BackColor = Color.Red;
@@ -234,15 +234,15 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.MioUtility.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.MioUtility.GetAppPath(), "ng.wav"));
+                    ZenneLin.BrileVia.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ng.wav"));
 
                     break;
                 // STOP plays no sound, while every other result plays ok.wav or ng.wav.
-                case NtdDefine.TestResult.STOP:   // 中断
+                case CalvevoDefine.TestResult.STOP:   // 中断
                     // 画面更新
                     this.BackColor = System.Drawing.Color.Yellow;
-                    this.lblResult.Text = NtdDefine.TestResult.STOP.ToString();
+                    this.lblResult.Text = CalvevoDefine.TestResult.STOP.ToString();
 
                     this.pnlMessage.BackColor = Color.Yellow;
                     this.pnlTestButton.BackColor = Color.Yellow;
@@ -255,10 +255,10 @@ namespace CR_WA
                     break;
                 // The check-mode results show the plain OK or NG text but are counted in separate
                 // CHECKOK and CHECKNG counters.
-                case NtdDefine.TestResult.CHECKOK:   // 合格(Fastline)
+                case CalvevoDefine.TestResult.CHECKOK:   // 合格(Fastline)
                     // 画面更新
                     this.BackColor = System.Drawing.Color.LimeGreen;
-                    this.lblResult.Text = NtdDefine.TestResult.OK.ToString();
+                    this.lblResult.Text = CalvevoDefine.TestResult.OK.ToString();
 
                     this.pnlMessage.BackColor = Color.LimeGreen;
                     this.pnlTestButton.BackColor = Color.LimeGreen;
@@ -268,14 +268,14 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.MioUtility.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.MioUtility.GetAppPath(), "ok.wav"));
+                    ZenneLin.BrileVia.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ok.wav"));
 
                     break;
-                case NtdDefine.TestResult.CHECKNG:   // 不合格(Fastline)
+                case CalvevoDefine.TestResult.CHECKNG:   // 不合格(Fastline)
                     // 画面更新
                     this.BackColor = System.Drawing.Color.Red;
-                    this.lblResult.Text = NtdDefine.TestResult.NG.ToString();
+                    this.lblResult.Text = CalvevoDefine.TestResult.NG.ToString();
 
                     this.pnlMessage.BackColor = Color.Red;
                     this.pnlTestButton.BackColor = Color.Red;
@@ -285,8 +285,8 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.MioUtility.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.MioUtility.GetAppPath(), "ng.wav"));
+                    ZenneLin.BrileVia.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ng.wav"));
 
                     break;
                 // Any other result resets the colours and clears the text without touching the
@@ -307,7 +307,7 @@ namespace CR_WA
         /// シリアル通信処理
         /// </summary>
         /// <param name="totalTestResult">試験結果判定</param>
-        void serialCom(NtdDefine.TestResult totalTestResult)
+        void serialCom(CalvevoDefine.TestResult totalTestResult)
         {
 
             int targetId = 0;
@@ -334,7 +334,7 @@ namespace CR_WA
 
             // Only a plain OK counts as a pass here. NG, ERROR, STOP, CHECKOK and CHECKNG are all
             // reported as 2 (abnormal), so a check-mode pass goes out as a failure code.
-            int isok = (totalTestResult == NtdDefine.TestResult.OK) ? 1 : 2; // 1が正常、2が異常
+            int isok = (totalTestResult == CalvevoDefine.TestResult.OK) ? 1 : 2; // 1が正常、2が異常
 
             string swVersion = strSoftWareVersion.Length > 8 ? strSoftWareVersion.Substring(0, 8) : strSoftWareVersion;
 

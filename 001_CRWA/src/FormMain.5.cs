@@ -15,7 +15,7 @@ using ZenneLin;
 
 namespace CR_WA
 {
-    public partial class FormMain : MioForm
+    public partial class FormMain : CalteviaForm
     {
         #region Struct/Enum Definition
         private enum checkProcessResultType
@@ -131,7 +131,7 @@ namespace CR_WA
         /// </summary>
         private void InitSummaryCsv()
         {
-            SummaryCsv = new NtdDefine.SummaryCsvStruct();
+            SummaryCsv = new CalvevoDefine.SummaryCsvStruct();
 
             String[] strHeaderValue = { 
                                           "Software Version", "Date", "Test Mode Information",
@@ -241,7 +241,7 @@ namespace CR_WA
                 n++;
             }
 
-            SummaryCsv.Error = new NtdDefine.SummaryCsvContentsStruct[strErrorValue.Length];
+            SummaryCsv.Error = new CalvevoDefine.SummaryCsvContentsStruct[strErrorValue.Length];
             for (int i = 0; i < strErrorValue.Length; i++)
             {
                 SummaryCsv.Error[i].value = "---";
@@ -278,7 +278,7 @@ namespace CR_WA
             }
             else
             {
-                sOutputPath = Path.Combine(ZenneLin.MioUtility.GetAppPath(), "Data");
+                sOutputPath = Path.Combine(ZenneLin.BrileVia.GetAppPath(), "Data");
             }
             // Logs are grouped into one folder per test day, for example <output>\20240115, and
             // that date comes from the run's Date header, not from the clock.
@@ -315,7 +315,7 @@ namespace CR_WA
             }
             else
             {
-                sOutputPath = Path.Combine(ZenneLin.MioUtility.GetAppPath(), "Data");
+                sOutputPath = Path.Combine(ZenneLin.BrileVia.GetAppPath(), "Data");
             }
             string strDateFolder = Path.Combine(sOutputPath, dt.ToString("yyyyMMdd"));
             Util.MakeFolder(strDateFolder);
@@ -353,7 +353,7 @@ namespace CR_WA
                 strContents = String.Concat(strContents, "," + Value);
             }
 
-            foreach (NtdDefine.SummaryCsvContentsStruct n in SummaryCsv.Error)
+            foreach (CalvevoDefine.SummaryCsvContentsStruct n in SummaryCsv.Error)
             {
                 if (n.name.Length != 0)
                     strContents = String.Concat(strContents, "," + n.value);
@@ -457,7 +457,7 @@ namespace CR_WA
             {
                 // On an error only the log is written. The returned name then lacks both the
                 // sequence number and the ".log" extension.
-                Program.clsSysLogger.Write(ex.Message, MioLogWriter.LogLevel.Info);
+                Program.clsSysLogger.Write(ex.Message, CalteviaLogWriter.LogLevel.INFO);
             }
             
             return Path.Combine(strOutputPath, fname);
@@ -554,7 +554,7 @@ namespace CR_WA
                 bool blnCheckMode = ConfigurationSettings.AppSettings["CheckSerialNumber"] == "1" ? true : false;
                 bool blnSecondCheckMode = false;
 
-                bool checkCode = NtdUtility.IsCheckBarcode(BarcodeStrings, ConfigurationSettings.AppSettings["SerialMasterFile"], blnCheckMode, out blnSecondCheckMode);
+                bool checkCode = ElneNo.IsCheckBarcode(BarcodeStrings, ConfigurationSettings.AppSettings["SerialMasterFile"], blnCheckMode, out blnSecondCheckMode);
                 if (checkCode)
                 {
 
@@ -592,7 +592,7 @@ namespace CR_WA
             bool blnRet = true;
             string strLog = "";
 
-            if (MioUtility.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Lock"]) == true)
+            if (BrileVia.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Lock"]) == true)
             {
                 strLog = "Lock File : " + ConfigurationSettings.AppSettings["LockFile.Lock"] + " Exists";
                 MessageBox.Show(strLog);
@@ -600,12 +600,12 @@ namespace CR_WA
 
                 blnRet = false;
             } 
-            else if (MioUtility.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+            else if (BrileVia.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
             {
                 strLog = "Lock File : " + ConfigurationSettings.AppSettings["LockFile.Testing"] + " Exists";
                 Program.clsSysLogger.Write(strLog);
             }
-            else if (MioUtility.CreateFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+            else if (BrileVia.CreateFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
             {
                 strLog = "Creat Lock File : " + ConfigurationSettings.AppSettings["LockFile.Testing"];
                 Program.clsSysLogger.Write(strLog);
@@ -631,9 +631,9 @@ namespace CR_WA
             string strLog = "";
             bool blnRet = true;
 
-            if (MioUtility.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+            if (BrileVia.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
             {
-                if (MioUtility.DeleteFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+                if (BrileVia.DeleteFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
                 {
                     strLog = "Delete Lock File : " + ConfigurationSettings.AppSettings["LockFile.Testing"];
                     Program.clsSysLogger.Write(strLog);

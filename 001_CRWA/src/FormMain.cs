@@ -10,7 +10,7 @@ using WeldaRa;
 
 namespace CR_WA
 {
-	public partial class FormMain : MioForm
+	public partial class FormMain : CalteviaForm
 	{
 		/// <summary>
 		/// 1366 by 768 pixels. Width and height stay as a pair, so change both together if the
@@ -424,21 +424,21 @@ namespace CR_WA
 		/// </summary>
 		private FormMain.stateManageType smcState;
 
-		private MioUtility Util;
+		private BrileVia Util;
 
-		private MioDelegateWriteText DelegateWriteText;
+		private CalteviaDelegateWriteText DelegateWriteText;
 
 		/// <summary>
 		/// Starts as the struct default, with numeric fields zero and reference fields null, until
 		/// an inspection fills it in.
 		/// </summary>
-		private NtdDefine.SummaryCsvStruct SummaryCsv = default(NtdDefine.SummaryCsvStruct);
+		private CalvevoDefine.SummaryCsvStruct SummaryCsv = default(CalvevoDefine.SummaryCsvStruct);
 
 		/// <summary>
 		/// Created when the field is initialised, so it exists before the constructor body runs and
 		/// is never null at that point.
 		/// </summary>
-		private NtdCommunicateFR comFR = new NtdCommunicateFR();
+		private CalvevoCommunicateFR comFR = new CalvevoCommunicateFR();
 
 		private DateTime dtNow;
 
@@ -450,7 +450,7 @@ namespace CR_WA
 
 		private clsPropertyInspection inspectProperty;
 
-		private NtdSequenceResultManager sequenceResultManager;
+		private CalvevoSequenceResultManager sequenceResultManager;
 
 		/// <summary>
 		/// Public and false by default. Code outside the form can switch barcode input on before or

@@ -1049,14 +1049,14 @@ namespace CR_WA
                     break;
                 case stateType.Inspection_Result_ScanSerialNumber:
                     {
-                        Program.clsLogger.WriteWithDateTime(NtdUtility.createSeqTitle(lblTitle_Result_ScanSerialNumber.Text.Replace("\r\n", " "), 101) + Environment.NewLine);
+                        Program.clsLogger.WriteWithDateTime(ElneNo.createSeqTitle(lblTitle_Result_ScanSerialNumber.Text.Replace("\r\n", " "), 101) + Environment.NewLine);
                         // The scan step is handled inline, not through a step object. It logs its
                         // title with location 101, which fits the 1xx numbering of the other
                         // result steps.
                         if (Program.clsMng.sequence.Sequence.Inspection_Result_ScanSerialNumber)
                         {
 
-                            inspectProperty.ScanningBarcodeType = NtdDefine.ScanningBarcodeType.NTDIndividualAssemblyDeviceParts;
+                            inspectProperty.ScanningBarcodeType = CalvevoDefine.ScanningBarcodeType.NTDIndividualAssemblyDeviceParts;
                             // IsBarcodeMode and focus on txtBarcode send the scanner's keyboard
                             // input into the barcode buffer while LoadBarcode waits.
                             IsBarcodeMode = true;

@@ -4,13 +4,9 @@ using System.Windows.Forms;
 
 using WeldaRa;
 using ZenneLin;
-using ZenneLin.MioDefine;
-
-
-using NtdAsiaUtility;
-
+using ZenneLin.CalteviaDefine;
 namespace CR_WA {
-  public partial class FormParameter : MioForm  {
+  public partial class FormParameter : CalteviaForm  {
 
     /// <summary>現在の画面の設定を保存</summary>
     private void ReadCurrentSettings() {

@@ -1,16 +1,9 @@
 using System;
 using System.Windows.Forms;
 using ZenneLin;
-using MioContraler;
-using MioProcess;
-using MioUtility;
-using NtdLogger;
-using NtdSetting;
-using NtdUtility;
-
 namespace CR_WA
 {
-    public partial class FormParameter : MioForm
+    public partial class FormParameter : CalteviaForm
     {
         /// <summary>
         /// Checks each Max/Min or Plus/Minus pair in a fixed order and stops at the first bad pair.

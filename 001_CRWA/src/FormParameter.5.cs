@@ -3,13 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ZenneLin;
-using ZenneLin.Config.ApplicationConfigration;
-using ZenneLin.Log;
-using ZenneLin.Message;
-
 namespace CR_WA
 {
-    public partial class FormParameter : MioForm
+    public partial class FormParameter : CalteviaForm
     {
         /// <summary>
         /// Initial PGA gain and FFT target Hz boxes validate as decimals, not integers.

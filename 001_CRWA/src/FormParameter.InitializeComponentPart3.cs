@@ -1,6 +1,6 @@
 namespace CR_WA
 {
-    public partial class FormParameter : ZenneLin.MioForm
+    public partial class FormParameter : ZenneLin.CalteviaForm
     {
         /// <summary>
         /// Each field's Leave handler must match its int, double or volume type.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace CR_WA
 {
-    public partial class FormParameter : ZenneLin.MioForm
+    public partial class FormParameter : ZenneLin.CalteviaForm
     {
         /// <summary>
         /// Stays null when the parameterless constructor is used, so Init and SetParameter must

@@ -6,7 +6,7 @@ namespace CR_WA {
     /// <summary>
     /// Form Sequence
     /// </summary>
-    public partial class FormSequence : MioForm {
+    public partial class FormSequence : CalteviaForm {
         private void rdoTestMode_CheckedChanged(object sender, EventArgs e) {
             RadioButton rdocheck = (RadioButton)sender;
             // Switching radio buttons raises CheckedChanged for both the button turning off and

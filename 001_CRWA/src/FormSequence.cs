@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 
 namespace CR_WA
 {
-    public partial class FormSequence : MioForm
+    public partial class FormSequence : CalteviaForm
     {
         private WeldaRa.SettingSequenceCR_WA setting;
         private System.ComponentModel.IContainer components;

@@ -17,7 +17,7 @@ using System.Media;
 
 namespace CR_WA
 {
-    public partial class FormSetting : MioForm
+    public partial class FormSetting : CalteviaForm
     {
 
 
@@ -184,7 +184,7 @@ namespace CR_WA
             //スピーカーを選択するためのデバイスリスト取得処理
 
 
-            ZenneLin.MioUtility.settingValueInComboBox(this.cmbComPortLA4440, System.IO.Ports.SerialPort.GetPortNames(), "");
+            ZenneLin.BrileVia.settingValueInComboBox(this.cmbComPortLA4440, System.IO.Ports.SerialPort.GetPortNames(), "");
 
 
 
@@ -220,7 +220,7 @@ namespace CR_WA
 
 
             // シリアル関連の初期設定
-            ZenneLin.MioUtility.settingValueInComboBox(this.cmbComPortSerial, System.IO.Ports.SerialPort.GetPortNames(), Program.clsMngApp.application.ComPortSerial.get());
+            ZenneLin.BrileVia.settingValueInComboBox(this.cmbComPortSerial, System.IO.Ports.SerialPort.GetPortNames(), Program.clsMngApp.application.ComPortSerial.get());
             // Serial flags are stored with 0 meaning ON and 1 meaning OFF. Any other value keeps
             // the designer default ON.
             if (Program.clsMngApp.application.SerialOutputResult.get() == 0)
@@ -729,7 +729,7 @@ namespace CR_WA
             string AP_SSID = "";
             // The AP's MAC address, looked up from its IP, is used as the SSID, so the SSID box is
             // always rebuilt here. On failure, the box is emptied.
-            if (!ZenneLin.MioUtility.GetMacAddress(this.txtAPIPADDRESS.Text, out AP_SSID))
+            if (!ZenneLin.BrileVia.GetMacAddress(this.txtAPIPADDRESS.Text, out AP_SSID))
             {
                 MessageBox.Show("failed to get macaddress from ip address");
                 this.txtAPSSID.Text = "";

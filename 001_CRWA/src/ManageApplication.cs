@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using System.IO;
 using WeldaRa;
 using System.Configuration;
-using WeldaRa.NtdDefine;
-using WeldaRa.NtdUtilityAudio;
+using static WeldaRa.CalvevoDefine;
 using CR_WA;
-using WeldaRa.NtdDefine.ResultStatusCode;
-using WeldaRa.NtdDefine_NT;
-
 namespace CR_WA
 {
     /// <summary>
@@ -79,7 +75,7 @@ namespace CR_WA
             prefixInitialValue = rsc.getResource("PrefixInitialValue");
             settingBasePath = ConfigurationSettings.AppSettings["PathSettings.SettingBaseDir"];
 
-            if (!MioUtility.isExistFolder(settingBasePath, clsLogger))
+            if (!BrileVia.isExistFolder(settingBasePath, clsLogger))
             {
                 MessageBox.Show(settingBasePath + " NOT FOUND");
                 Environment.Exit(1);//Forcefully terminate
@@ -87,14 +83,14 @@ namespace CR_WA
 
             // Application file directory
             settingApplicationPath = settingBasePath + "\\" + ConfigurationSettings.AppSettings["PathSettings.ApplicationDirName"];
-            if (!MioUtility.isExistFolder(settingApplicationPath, clsLogger))
+            if (!BrileVia.isExistFolder(settingApplicationPath, clsLogger))
             {
                 MessageBox.Show(settingApplicationPath + " NOT FOUND");
                 Environment.Exit(1);//Forcefully terminate
             }
 
             //Group file directory
-            if (!MioUtility.isExistFolder(settingBasePath + "\\" + rsc.getResource("CountryCode"), clsLogger))
+            if (!BrileVia.isExistFolder(settingBasePath + "\\" + rsc.getResource("CountryCode"), clsLogger))
             {
                 MessageBox.Show(settingBasePath + "\\" + rsc.getResource("CountryCode") + " NOT FOUND");
                 Environment.Exit(1);//Forcefully terminate
@@ -112,7 +108,7 @@ namespace CR_WA
                 // Missing file and unknown module both throw here so they take the same recovery
                 // path in the catch below.
                 settingApplicationFilePath = settingApplicationPath + "\\" + applicationFileName;
-                if (!MioUtility.IsExistFile(settingApplicationFilePath, clsLogger))
+                if (!BrileVia.IsExistFile(settingApplicationFilePath, clsLogger))
                 {
                     MessageBox.Show(settingApplicationFilePath + " NOT FOUND");
                     throw new FileNotFoundException();
@@ -136,7 +132,7 @@ namespace CR_WA
                 //Jump as long as there is something wrong
                 clsLogger.Write(e.Message);
                 //Error application file backup
-                if (MioUtility.IsExistFile(settingApplicationFilePath, clsLogger))
+                if (BrileVia.IsExistFile(settingApplicationFilePath, clsLogger))
                 {
                     File.Copy(settingApplicationFilePath, settingApplicationPath + "\\" + "error" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + "." + applicationFileName);
                 }
@@ -167,7 +163,7 @@ namespace CR_WA
                 application.CRC = application.calcCrc();
                 //Save Empty Setting
                 write<SettingApplicationCR_WA>(settingApplicationFilePath, application);
-                clsLogger.Write("Initialize the number of Tests",MioLogWriter.LogLevel.INFO);
+                clsLogger.Write("Initialize the number of Tests",CalteviaLogWriter.LogLevel.INFO);
             }
         }
 

@@ -39,7 +39,7 @@ namespace CR_WA
             catch (FileNotFoundException e)
             {
                 clsLogger.Write(e.Message);
-                clsLogger.Write("Group File Not Found : Create Empty Instance", MioLogWriter.LogLevel.ERROR);
+                clsLogger.Write("Group File Not Found : Create Empty Instance", CalteviaLogWriter.LogLevel.ERROR);
                 group = new SettingGroupCR_WA();//Generate empty database
                 // Placeholder names ("00." plus the extension) give the UI a file name to show;
                 // they are not checked against existing files.
@@ -70,7 +70,7 @@ namespace CR_WA
                 else
                 {
                     //Create Empty if getting a file name in SelectFile is a failure
-                    clsLogger.Write("Sequence File Not Found : Create Empty Instance", MioLogWriter.LogLevel.ERROR);
+                    clsLogger.Write("Sequence File Not Found : Create Empty Instance", CalteviaLogWriter.LogLevel.ERROR);
                     sequence = new SettingSequenceCR_WA();
                 }
             }
@@ -101,7 +101,7 @@ namespace CR_WA
                 }
                 else
                 {
-                    clsLogger.Write("Parameter File Not Found : Create Empty Instance", MioLogWriter.LogLevel.ERROR);
+                    clsLogger.Write("Parameter File Not Found : Create Empty Instance", CalteviaLogWriter.LogLevel.ERROR);
                     parameter = new SettingParameterCR_WA();
                 }
             }
@@ -155,7 +155,7 @@ namespace CR_WA
         public string SelectFile(string file)
         {
             // If a file of the specified number exists, it is loaded and returned
-            if (MioUtility.IsExistFile(SettingFileDir + "\\" + file, clsLogger))
+            if (BrileVia.IsExistFile(SettingFileDir + "\\" + file, clsLogger))
             {
                 // Only the name is returned; callers build the full path again from
                 // SettingFileDir.

@@ -566,8 +566,8 @@ namespace CR_WA
             if (strErrMsg == "")
             {
                 prevBackUpScale = new float[2];
-                prevBackUpScale[0] = channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar;
-                prevBackUpScale[1] = channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar;
+                prevBackUpScale[0] = channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar;
+                prevBackUpScale[1] = channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar;
 
                 #region 設定された音声を再生
 
@@ -625,8 +625,8 @@ namespace CR_WA
                 try
                 {
                     // 左右に設定する音声の大きさを設定
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = SpeakerFirstVolumeLeft;
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = SpeakerFirstVolumeRight;
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = SpeakerFirstVolumeLeft;
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = SpeakerFirstVolumeRight;
 
                     #region v1.4 自分を失って
 
@@ -684,7 +684,7 @@ namespace CR_WA
 
             #region 通信設定
 
-            WeldaRa.NtdCommunicateFR commFR = new WeldaRa.NtdCommunicateFR();
+            WeldaRa.CalvevoCommunicateFR commFR = new WeldaRa.CalvevoCommunicateFR();
             clsPropertyInspection inspectProperty = new clsPropertyInspection();
             inspectProperty.readAppConfigSetting();
             inspectProperty.readAudioDeviceSetting(Program.clsMngApp.application);
@@ -698,14 +698,14 @@ namespace CR_WA
             // initialised. Each write runs only if every earlier one succeeded.
             if (strErrMsg == "")
             {
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(
-                    WeldaRa.NtdDefine.F2USBCommandMode.Write,
-                    WeldaRa.NtdDefine.EnumSPIAccessControlRegister.REG_AUDIO_CONTROL,
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(
+                    WeldaRa.CalvevoDefine.F2USBCommandMode.Write,
+                    WeldaRa.CalvevoDefine.EnumSPIAccessControlRegister.REG_AUDIO_CONTROL,
                     1,
                     "01");
 
                 //Command送信
-                WeldaRa.NtdFR.CommunicationResultF2USB result = commFR.SendCommandToF2UsbWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = commFR.SendCommandToF2UsbWithRetry(sendCommand);
 
                 if (!result.totalResult)
                 {
@@ -715,14 +715,14 @@ namespace CR_WA
 
             if (strErrMsg == "")
             {
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(
-                    WeldaRa.NtdDefine.F2USBCommandMode.Write,
-                    WeldaRa.NtdDefine.EnumSPIAccessControlRegister.REG_AUDIO_CONTROL,
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(
+                    WeldaRa.CalvevoDefine.F2USBCommandMode.Write,
+                    WeldaRa.CalvevoDefine.EnumSPIAccessControlRegister.REG_AUDIO_CONTROL,
                     1,
                     "00");
 
                 //Command送信
-                WeldaRa.NtdFR.CommunicationResultF2USB result = commFR.SendCommandToF2UsbWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = commFR.SendCommandToF2UsbWithRetry(sendCommand);
 
                 if (!result.totalResult)
                 {
@@ -732,14 +732,14 @@ namespace CR_WA
 
             if (strErrMsg == "")
             {
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(
-                    WeldaRa.NtdDefine.F2USBCommandMode.Write,
-                    WeldaRa.NtdDefine.EnumSPIAccessControlRegister.REG_AUDIO_CONTROL,
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(
+                    WeldaRa.CalvevoDefine.F2USBCommandMode.Write,
+                    WeldaRa.CalvevoDefine.EnumSPIAccessControlRegister.REG_AUDIO_CONTROL,
                     1,
                     "01");
 
                 //Command送信
-                WeldaRa.NtdFR.CommunicationResultF2USB result = commFR.SendCommandToF2UsbWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = commFR.SendCommandToF2UsbWithRetry(sendCommand);
 
                 if (!result.totalResult)
                 {
@@ -759,12 +759,12 @@ namespace CR_WA
                     + inspectProperty.Inspection_Result_CheckDUTConnection_AUDIOInitMicSamplingRate.ToString() + "#"
                     + micAmpGainArgument;
 
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(
-                    WeldaRa.NtdDefine.EnumFRCommand.CMD_INIT_MIC,
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(
+                    WeldaRa.CalvevoDefine.EnumFRCommand.CMD_INIT_MIC,
                     sendCommandArgument);
 
                 //Command送信
-                WeldaRa.NtdFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
 
                 if (!result.totalResult)
                 {
@@ -777,12 +777,12 @@ namespace CR_WA
                 //---------------------------------------------------
                 // Calibreation Start コマンド送信
                 //---------------------------------------------------
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(
-                    WeldaRa.NtdDefine.EnumFRCommand.CMD_PLAY_INSPECTION_SOUND_CALB_START,
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(
+                    WeldaRa.CalvevoDefine.EnumFRCommand.CMD_PLAY_INSPECTION_SOUND_CALB_START,
                     "");
 
                 //Command送信
-                WeldaRa.NtdFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
 
                 if (!result.totalResult)
                 {
@@ -827,12 +827,12 @@ namespace CR_WA
                                    + string.Format("{0,0:X3}", Check_MicSensitivity_AUDIO_GetMicAmplitudeMeasurementNum_num);
 
                         // Commandをセット
-                        WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(
-                            WeldaRa.NtdDefine.EnumFRCommand.CMD_GET_MIC_INFO,
+                        WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(
+                            WeldaRa.CalvevoDefine.EnumFRCommand.CMD_GET_MIC_INFO,
                             sendCommandArgument);
 
                         //Command送信
-                        WeldaRa.NtdFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
+                        WeldaRa.CalvevoFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
 
                         if (!result.totalResult)
                         {
@@ -966,14 +966,14 @@ namespace CR_WA
                         }
 
                         // なぜか無音状態になるから、0になったら処理しない
-                        if (channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar != 0)
+                        if (channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar != 0)
                         {
-                            channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeLeft;
+                            channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeLeft;
                         }
 
-                        if (channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar != 0)
+                        if (channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar != 0)
                         {
-                            channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeRight;
+                            channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeRight;
                         }
 
                         string wkLogStr3 = "Volume that you set again = " + fSpeakerCorrectedVolumeLeft.ToString() + Environment.NewLine;
@@ -1001,8 +1001,8 @@ namespace CR_WA
                     playSoundForSpeakerVolumeCalibration.Stop();
 
                     // 設定された元のスピーカーボリュームに戻す
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel];
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel];
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel];
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel];
 
                     // プロセス検索
                     for (int ctS = 0; ctS < cols.Count; ctS++)
@@ -1044,12 +1044,12 @@ namespace CR_WA
                 //---------------------------------------------------
                 // Calibreation End コマンド送信
                 //---------------------------------------------------
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(
-                    WeldaRa.NtdDefine.EnumFRCommand.CMD_PLAY_INSPECTION_SOUND_CALB_STOP,
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(
+                    WeldaRa.CalvevoDefine.EnumFRCommand.CMD_PLAY_INSPECTION_SOUND_CALB_STOP,
                     "");
 
                 //Command送信
-                WeldaRa.NtdFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = commFR.SendCommandWithRetry(sendCommand);
 
                 if (!result.totalResult)
                 {
@@ -1079,7 +1079,7 @@ namespace CR_WA
         /// </summary>
         /// <param name="comFR"></param>
         /// <param name="inspectProperty"></param>
-        private void setupComFR(ref WeldaRa.NtdCommunicateFR comFR, clsPropertyInspection inspectProperty)
+        private void setupComFR(ref WeldaRa.CalvevoCommunicateFR comFR, clsPropertyInspection inspectProperty)
         {
             // データ受信前に通信インスタンスに渡すプロパティ
             comFR.COMMAND_LOOP_WAIT = inspectProperty.COMMAND_LOOP_WAIT;
@@ -1178,8 +1178,8 @@ namespace CR_WA
 
             #region 通信設定
 
-            WeldaRa.NtdCommunicateLA4440 commLA4440
-                = new WeldaRa.NtdCommunicateLA4440(comPortLA4440);
+            WeldaRa.CalvevoCommunicateLA4440 commLA4440
+                = new WeldaRa.CalvevoCommunicateLA4440(comPortLA4440);
             // int.Parse throws on a missing or invalid key, unlike the TryParse checks above,
             // which show a message and return.
             commLA4440.DefaultReceivedDataWaitingMsec = int.Parse(System.Configuration.ConfigurationSettings.AppSettings["DefaultReceivedDataWaitingMsecForLA4440"]);
@@ -1199,7 +1199,7 @@ namespace CR_WA
                 return false;
             }
 
-            WeldaRa.NtdDefine.CommunicationResult result = null;
+            WeldaRa.CalvevoDefine.CommunicationResult result = null;
             #endregion
 
             #region LA4440初期設定
@@ -1209,7 +1209,7 @@ namespace CR_WA
                 // The meter is put into state P before configuration. Each later setting command
                 // is followed by its query, and the echoed value must equal the value that was
                 // set.
-                if (!commLA4440.changeStateLA4440(WeldaRa.NtdCommunicateLA4440.StatusSTT.P, false))
+                if (!commLA4440.changeStateLA4440(WeldaRa.CalvevoCommunicateLA4440.StatusSTT.P, false))
                 {
                     strErrMsg = strErrMsg + "Failed to set status P of LA4440." + Environment.NewLine;
                 }
@@ -1328,8 +1328,8 @@ namespace CR_WA
                 // Device levels are saved before any change and written back in the final stop
                 // block. That block only runs if playback was ever started.
                 prevBackUpScale = new float[2];
-                prevBackUpScale[0] = channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar;
-                prevBackUpScale[1] = channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar;
+                prevBackUpScale[0] = channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar;
+                prevBackUpScale[1] = channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar;
 
                 #region 設定された音声を再生
 
@@ -1385,8 +1385,8 @@ namespace CR_WA
                 try
                 {
                     // 左右に設定する音声の大きさを設定
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = SpeakerFirstVolumeLeft;
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = SpeakerFirstVolumeRight;
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = SpeakerFirstVolumeLeft;
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = SpeakerFirstVolumeRight;
 
                     #region v1.4 自分を失って
 
@@ -1471,7 +1471,7 @@ namespace CR_WA
                         if (strErrMsg == "")
                         {
                             //LA4440 EXE terminate
-                            if (!commLA4440.changeStateLA4440(WeldaRa.NtdCommunicateLA4440.StatusSTT.Z, true))
+                            if (!commLA4440.changeStateLA4440(WeldaRa.CalvevoCommunicateLA4440.StatusSTT.Z, true))
                             {
                                 strErrMsg = strErrMsg + "Failed to set status Z of LA4440." + Environment.NewLine;
                             }
@@ -1502,7 +1502,7 @@ namespace CR_WA
                         //LA4440 Measurement waiting
                         if (strErrMsg == "")
                         {
-                            if (!commLA4440.changeStateLA4440(WeldaRa.NtdCommunicateLA4440.StatusSTT.N, false))
+                            if (!commLA4440.changeStateLA4440(WeldaRa.CalvevoCommunicateLA4440.StatusSTT.N, false))
                             {
                                 strErrMsg = strErrMsg + "Failed to set status N of LA4440." + Environment.NewLine;
                             }
@@ -1555,7 +1555,7 @@ namespace CR_WA
                         {
                             // The meter is put back from state N whenever N was entered, even if
                             // polling failed, so the next iteration starts from a known state.
-                            if (!commLA4440.changeStateLA4440(WeldaRa.NtdCommunicateLA4440.StatusSTT.S, true))
+                            if (!commLA4440.changeStateLA4440(WeldaRa.CalvevoCommunicateLA4440.StatusSTT.S, true))
                             {
                                 strErrMsg = strErrMsg + "Failed to set status P of LA4440." + Environment.NewLine;
                             }
@@ -1732,14 +1732,14 @@ namespace CR_WA
 
                         // 理由不明だけど、０が入って設定しようとするとエラーが起こる
                         // なお、０を設定しようとしたら元は０だった場合なぜか無音になる
-                        if(channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar != 0)
+                        if(channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar != 0)
                         {
-                            channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeLeft;
+                            channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeLeft;
                         }
 
-                        if (channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar != 0)
+                        if (channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar != 0)
                         {
-                            channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeRight;
+                            channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = fSpeakerCorrectedVolumeRight;
                         }
 
                         string wkLogStr3 = "Volume that you set again = " + fSpeakerCorrectedVolumeLeft.ToString() + Environment.NewLine;
@@ -1767,8 +1767,8 @@ namespace CR_WA
                     playSoundForSpeakerVolumeCalibration.Stop();
 
                     //// 設定された元のスピーカーボリュームに戻す
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.FirstChannel];
-                    channelVolLR[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.NtdDefine.DeviceSpeakerChannelNo.SecondChannel];
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel];
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = prevBackUpScale[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel];
 
                     // プロセス検索
                     for (int ctS = 0; ctS < cols.Count; ctS++)

@@ -4,9 +4,9 @@ using WeldaRa;
 using System.Configuration;
 using System.Xml.Linq;
 
-using NtdFR = WeldaRa.NtdFR;
-using EnumFRCommand = WeldaRa.NtdDefine.EnumFRCommand;
-using EnumResultStatusCode = WeldaRa.NtdDefine.EnumResultStatusCode;
+using CalvevoFR = WeldaRa.CalvevoFR;
+using EnumFRCommand = WeldaRa.CalvevoDefine.EnumFRCommand;
+using EnumResultStatusCode = WeldaRa.CalvevoDefine.EnumResultStatusCode;
 
 namespace CR_WA
 {
@@ -30,7 +30,7 @@ namespace CR_WA
         override public bool Do()
         {
             //--- header out ----
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + System.Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + System.Environment.NewLine);
 
             // Without an AP controller, the method returns early and does not release the RF
             // resource or write the result label.
@@ -78,8 +78,8 @@ namespace CR_WA
 
             if (sequenceResult == ResultType.PASS)
             {
-                NtdFR.F2USBCommand commandF2USB = new NtdFR.F2USBCommand(EnumFRCommand.ExecCWWIFIReceive, "");
-                NtdFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
+                CalvevoFR.F2USBCommand commandF2USB = new CalvevoFR.F2USBCommand(EnumFRCommand.ExecCWWIFIReceive, "");
+                CalvevoFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
 
                 if (false == resultComms.totalResult)
                 {
@@ -94,8 +94,8 @@ namespace CR_WA
             {
 
                 string SSID_str = Program.clsMngApp.application.AP_SSID.get();
-                NtdFR.F2USBCommand commandF2USB = new NtdFR.F2USBCommand(EnumFRCommand.SET_SSID_NAME_TOCR, SSID_str);
-                NtdFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
+                CalvevoFR.F2USBCommand commandF2USB = new CalvevoFR.F2USBCommand(EnumFRCommand.SET_SSID_NAME_TOCR, SSID_str);
+                CalvevoFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
 
                 if (false == resultComms.totalResult)
                 {
@@ -112,8 +112,8 @@ namespace CR_WA
                 // "B".
                 string Channel_Hex = string.Format("{0,0:X}", connectChannel);
 
-                NtdFR.F2USBCommand commandF2USB = new NtdFR.F2USBCommand(EnumFRCommand.SET_CHANNEL_OF_SSID_TOCR, Channel_Hex);
-                NtdFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
+                CalvevoFR.F2USBCommand commandF2USB = new CalvevoFR.F2USBCommand(EnumFRCommand.SET_CHANNEL_OF_SSID_TOCR, Channel_Hex);
+                CalvevoFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
 
                 if (false == resultComms.totalResult)
                 {
@@ -136,9 +136,9 @@ namespace CR_WA
                     // The scan wait time comes from app settings, and Convert throws if the key is
                     // missing or not numeric.
                     int ScnArgTime_value = Convert.ToInt32(ConfigurationSettings.AppSettings["MP_StartActiveScan_WAIT_RECEIVED_FROM_CTR"]);
-                    NtdFR.F2USBCommand commandF2USB = new NtdFR.F2USBCommand(EnumFRCommand.MP_StartActiveScan, "");
+                    CalvevoFR.F2USBCommand commandF2USB = new CalvevoFR.F2USBCommand(EnumFRCommand.MP_StartActiveScan, "");
 
-                    NtdFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB
+                    CalvevoFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB
                         , inspectProperty.COMMAND_LOOP_WAIT, inspectProperty.CALLBACK_TIME_OUT, ScnArgTime_value, inspectProperty.CommandRetryLimit);
 
                     // A failed scan sets a fail result, but the loop keeps going and later
@@ -194,8 +194,8 @@ namespace CR_WA
                     // release after the loop handles that when isRunProcess is true.
                     if ((i + 1) <= this.InspectRetry_num)
                     {
-                        NtdFR.F2USBCommand commandF2USB2 = new NtdFR.F2USBCommand(EnumFRCommand.EXIT_RfResource, "");
-                        NtdFR.CommunicationResultF2USB resultComms2 = comFR.SendCommandWithRetry(commandF2USB2);
+                        CalvevoFR.F2USBCommand commandF2USB2 = new CalvevoFR.F2USBCommand(EnumFRCommand.EXIT_RfResource, "");
+                        CalvevoFR.CommunicationResultF2USB resultComms2 = comFR.SendCommandWithRetry(commandF2USB2);
                         if (false == resultComms2.totalResult)
                         {
                             //FAIL Update
@@ -209,8 +209,8 @@ namespace CR_WA
 
             if (this.isRunProcess == true)
             {
-                NtdFR.F2USBCommand commandF2USB = new NtdFR.F2USBCommand(EnumFRCommand.EXIT_RfResource, "");
-                NtdFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
+                CalvevoFR.F2USBCommand commandF2USB = new CalvevoFR.F2USBCommand(EnumFRCommand.EXIT_RfResource, "");
+                CalvevoFR.CommunicationResultF2USB resultComms = comFR.SendCommandWithRetry(commandF2USB);
                 if (false == resultComms.totalResult)
                 {
                     //FAIL Update
@@ -220,7 +220,7 @@ namespace CR_WA
             }            
 
             // Shows "-" when no RSSI reading was ever parsed.
-            NtdUtility.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, lblResult, this.sequenceResult, (RSSI_Value_str == "") ? "-" : RSSI_Value_str);
+            ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, lblResult, this.sequenceResult, (RSSI_Value_str == "") ? "-" : RSSI_Value_str);
             // Always returns false; the outcome is reported only through sequenceResult.
             return false;
         }

@@ -19,7 +19,7 @@ namespace CR_WA
         /// <returns>true:正常終了 false:異常終了</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             // Execute function
             if (this.sequenceResult == ResultType.STEP_OK)
@@ -232,7 +232,7 @@ namespace CR_WA
             }
 
             // Write result
-            NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return false;
         }
     }

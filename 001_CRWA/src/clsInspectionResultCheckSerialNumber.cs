@@ -18,15 +18,15 @@ namespace CR_WA
         {
             // Heads the log section with the sequence title and ErrorLocation before any command
             // is sent.
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //リセット
-            NtdFR.F2USBCommand OneTimeResetRequest = new NtdFR.F2USBCommand(NtdDefine.F2USBCommandMode.WRITE,
-                                                                    NtdDefine.EnumSPIAccessControlRegister.ONE_TIME_RESET,
+            CalvevoFR.F2USBCommand OneTimeResetRequest = new CalvevoFR.F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE,
+                                                                    CalvevoDefine.EnumSPIAccessControlRegister.ONE_TIME_RESET,
                                                                     1, "01");     // SSIZE unused.
             // The write sequence 01, 00, 01 to the one-time reset register must stay in this
             // order; a failure sets NG but the later writes are still sent.
-            NtdFR.CommunicationResultF2USB OneTimeResetResult = comFR.SendCommandToF2UsbWithRetry(OneTimeResetRequest);
+            CalvevoFR.CommunicationResultF2USB OneTimeResetResult = comFR.SendCommandToF2UsbWithRetry(OneTimeResetRequest);
             if (false == OneTimeResetResult.totalResult)
             {
                 sequenceResult = ResultType.NG;
@@ -34,10 +34,10 @@ namespace CR_WA
             }
 
             //ビジー解除
-            NtdFR.F2USBCommand OneTimeResetRequest2 = new NtdFR.F2USBCommand(NtdDefine.F2USBCommandMode.WRITE,
-                                                                    NtdDefine.EnumSPIAccessControlRegister.ONE_TIME_RESET,
+            CalvevoFR.F2USBCommand OneTimeResetRequest2 = new CalvevoFR.F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE,
+                                                                    CalvevoDefine.EnumSPIAccessControlRegister.ONE_TIME_RESET,
                                                                     1, "00");     // SSIZE unused.
-            NtdFR.CommunicationResultF2USB OneTimeResetResult2 = comFR.SendCommandToF2UsbWithRetry(OneTimeResetRequest2);
+            CalvevoFR.CommunicationResultF2USB OneTimeResetResult2 = comFR.SendCommandToF2UsbWithRetry(OneTimeResetRequest2);
             if (false == OneTimeResetResult2.totalResult)
             {
                 sequenceResult = ResultType.NG;
@@ -45,10 +45,10 @@ namespace CR_WA
             }
 
             //リセット
-            NtdFR.F2USBCommand OneTimeResetRequest3 = new NtdFR.F2USBCommand(NtdDefine.F2USBCommandMode.WRITE,
-                                                                    NtdDefine.EnumSPIAccessControlRegister.ONE_TIME_RESET,
+            CalvevoFR.F2USBCommand OneTimeResetRequest3 = new CalvevoFR.F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE,
+                                                                    CalvevoDefine.EnumSPIAccessControlRegister.ONE_TIME_RESET,
                                                                     1, "01");     // SSIZE unused.
-            NtdFR.CommunicationResultF2USB OneTimeResetResult3 = comFR.SendCommandToF2UsbWithRetry(OneTimeResetRequest3);
+            CalvevoFR.CommunicationResultF2USB OneTimeResetResult3 = comFR.SendCommandToF2UsbWithRetry(OneTimeResetRequest3);
             if (false == OneTimeResetResult3.totalResult)
             {
                 sequenceResult = ResultType.NG;
@@ -63,12 +63,12 @@ namespace CR_WA
                 // used as given.
                 if (inspectProperty.SerialNo == "")
                 {
-                    NtdFR.F2USBCommand getSerialNumCommand = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.MT_RESPONCE_SERIAL_IN, "");
-                    NtdFR.CommunicationResultF2USB GetSerialNumResult = comFR.SendCommandWithRetry(getSerialNumCommand);
+                    CalvevoFR.F2USBCommand getSerialNumCommand = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.MT_RESPONCE_SERIAL_IN, "");
+                    CalvevoFR.CommunicationResultF2USB GetSerialNumResult = comFR.SendCommandWithRetry(getSerialNumCommand);
                     if (false == GetSerialNumResult.totalResult)
                     {
                         // An NG_OK status code becomes ERROR_OK; any other failure becomes NG.
-                        sequenceResult = (GetSerialNumResult.RSC == NtdDefine.EnumResultStatusCode.NG_OK) ? ResultType.ERROR_OK : ResultType.NG;
+                        sequenceResult = (GetSerialNumResult.RSC == CalvevoDefine.EnumResultStatusCode.NG_OK) ? ResultType.ERROR_OK : ResultType.NG;
                         BravoDexFR.SequenceError(5, 0, 0, 0, "RSC = " + GetSerialNumResult.RSC);
                     }
                     else
@@ -86,12 +86,12 @@ namespace CR_WA
             if (sequenceResult == ResultType.UNKNOWN)
             {
                 bool isValid;
-                if (NtdUtility.IsCheckBarcode(inspectProperty.SerialNo, System.Configuration.ConfigurationSettings.AppSettings["SerialMasterFileForCheckMode"], true, out isValid))
+                if (ElneNo.IsCheckBarcode(inspectProperty.SerialNo, System.Configuration.ConfigurationSettings.AppSettings["SerialMasterFileForCheckMode"], true, out isValid))
                 {
                     // The reference file name is built from the PC ID in the summary header
                     // together with the serial.
-                    string RegistryFileName = NtdUtility.generateRegistryFileName(SummaryCsv.Header["PC ID"], inspectProperty.SerialNo);
-                    string refPath = NtdUtility.findRegistryFile(System.Configuration.ConfigurationSettings.AppSettings["RegistryDataDirPath"], RegistryFileName);
+                    string RegistryFileName = ElneNo.generateRegistryFileName(SummaryCsv.Header["PC ID"], inspectProperty.SerialNo);
+                    string refPath = ElneNo.findRegistryFile(System.Configuration.ConfigurationSettings.AppSettings["RegistryDataDirPath"], RegistryFileName);
 
                     // A serial listed in the master without a reference file falls back to normal
                     // inspection and reports ERROR_OK, not NG.
@@ -117,7 +117,7 @@ namespace CR_WA
             }
 
             // 検査結果
-            NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             // Always returns false; the outcome travels only through sequenceResult and the result
             // label.

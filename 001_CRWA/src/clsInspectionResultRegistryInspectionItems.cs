@@ -17,20 +17,20 @@ namespace CR_WA
         /// <returns>true:正常終了 false:異常終了</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //***
             // Execute serial number
             if (this.sequenceResult == ResultType.STEP_OK && this.inspectProperty.SerialNo == "")
             {
-                NtdFR.F2USBCommand command0;
-                NtdFR.CommunicationResultF2USB result0;
+                CalvevoFR.F2USBCommand command0;
+                CalvevoFR.CommunicationResultF2USB result0;
 
-                command0 = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.PC_GET_CTR_SERIAL_NUMBER, "");
+                command0 = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_GET_CTR_SERIAL_NUMBER, "");
                 result0 = comFR.SendCommandWithRetry(command0);
                 if (result0.totalResult == false)
                 {
-                    this.sequenceResult = (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
+                    this.sequenceResult = (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
                     BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_REGISTRYINSPECTION, (int)GENERAL_SUBITEM.SEND_COMMAND, 0, 0, "RSC = " + result0.RSC);
 
                 }
@@ -53,13 +53,13 @@ namespace CR_WA
 
                 // The file name depends on the serial number, so the record is only written on
                 // STEP_OK with a serial in hand. A failed read-back skips the write.
-                string registryFileName = NtdUtility.generateRegistryFileName(SummaryCsv.Header["PC ID"], this.inspectProperty.SerialNo);
+                string registryFileName = ElneNo.generateRegistryFileName(SummaryCsv.Header["PC ID"], this.inspectProperty.SerialNo);
                 Program.clsMng.write(ConfigurationSettings.AppSettings["RegistryDataDirPath"] + @"\" + registryFileName, Program.clsMng.registry);
             }
             //***
 
             // Write result
-            NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return false;
         }
     }

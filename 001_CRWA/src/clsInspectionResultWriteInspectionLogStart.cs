@@ -16,7 +16,7 @@ namespace CR_WA
         {
             //----- シーケンス名を表示
 
-            Logger.WriteWithDateTime(WeldaRa.NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(WeldaRa.ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //----- 測定結果 : チェックモードの場合は作業ログを新規作成しない
 
@@ -25,7 +25,7 @@ namespace CR_WA
                 // A process that is not enabled returns in check mode without updating the label.
                 if (this.isRunProcess == true)
                 {
-                    WeldaRa.NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
+                    WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
                         "-");
 
                     Logger.WriteWithDateTime("Now processing check mode. So this sequence." + Environment.NewLine);
@@ -40,14 +40,14 @@ namespace CR_WA
                 // "/" and ":" separators follow the current culture.
                 string sTyme = now.ToString("yyyy/MM/dd#HH:mm");
 
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.NTD_CMD_FN_EEPROM_WRITE_INSPECTOR_START, sTyme);
-                WeldaRa.NtdFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.NTD_CMD_FN_EEPROM_WRITE_INSPECTOR_START, sTyme);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
                 if (communicationResult.totalResult == false)
                 {
-                    this.sequenceResult = communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
+                    this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
                     WeldaRa.BravoDexFR.SequenceError(3, 0,
-                        communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                        communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                        communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                        communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                         "RSC = " + communicationResult.RSC);
                 }
             }
@@ -57,23 +57,23 @@ namespace CR_WA
             // closed.
             if (this.sequenceResult == WeldaRa.ResultType.SUCCESS)
             {
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.NTD_CMD_FN_EEPROM_WRITE_INSPECTOR_CLOSE, "");
-                WeldaRa.NtdFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.NTD_CMD_FN_EEPROM_WRITE_INSPECTOR_CLOSE, "");
+                WeldaRa.CalvevoFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
                 if (communicationResult.totalResult == false)
                 {
-                    this.sequenceResult = communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
+                    this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
                     // Both commands share error code 3. Subcode 0 marks the start write and
                     // subcode 1 the close.
                     WeldaRa.BravoDexFR.SequenceError(3, 1,
-                        communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                        communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                        communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                        communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                         "RSC = " + communicationResult.RSC);
                 }
             }
 
             //----- ラベル出力
 
-            WeldaRa.NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             //-----
             return false;

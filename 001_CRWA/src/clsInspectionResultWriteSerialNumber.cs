@@ -18,7 +18,7 @@ namespace CR_WA
         /// <returns>true:正常終了 false:異常終了</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //***
             // Check mode
@@ -28,7 +28,7 @@ namespace CR_WA
                 // mode returns before any command is sent.
                 if (this.isRunProcess == true)
                 {
-                    NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+                    ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
                     Logger.WriteWithDateTime("Now processing check mode. So this sequence." + Environment.NewLine);
                 }
                 return false;
@@ -44,19 +44,19 @@ namespace CR_WA
 
             //***
             // Execute CTR_SetSerialNumber
-            NtdFR.F2USBCommand command;
-            NtdFR.CommunicationResultF2USB result;
+            CalvevoFR.F2USBCommand command;
+            CalvevoFR.CommunicationResultF2USB result;
             if (this.sequenceResult == ResultType.STEP_OK)
             {
                 // A failed command gives STEP_OUT on COM_NG and STEP_NG for any other status code.
                 // Only COM_NG passes the response length into the error record.
-                command = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.PC_SET_CTR_SERIAL_NUMBER, this.inspectProperty.SerialNo);
+                command = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_SET_CTR_SERIAL_NUMBER, this.inspectProperty.SerialNo);
                 result = comFR.SendCommandWithRetry(command);
                 if (result.totalResult == false)
                 {
-                    this.sequenceResult = (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)GENERAL_SUBITEM.SEND_COMMAND, (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                       (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                    this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
+                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)GENERAL_SUBITEM.SEND_COMMAND, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                       (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                 }
                 else
                 {
@@ -71,13 +71,13 @@ namespace CR_WA
             // otherwise, but every later check is also gated on STEP_OK.
             if (this.sequenceResult == ResultType.STEP_OK)
             {
-                command = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.PC_GET_CTR_SERIAL_NUMBER, "");
+                command = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_GET_CTR_SERIAL_NUMBER, "");
                 result = comFR.SendCommandWithRetry(command);
                 if (result.totalResult == false)
                 {
-                    this.sequenceResult = (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_SERIAL_NUMBER, (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                        (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                    this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
+                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_SERIAL_NUMBER, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                 }
                 else
                 {
@@ -105,13 +105,13 @@ namespace CR_WA
             {
                 if (this.sequenceResult == ResultType.STEP_OK)
                 {
-                    command = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.PC_GET_CTR_EMS_LABEL, "");
+                    command = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_GET_CTR_EMS_LABEL, "");
                     result = comFR.SendCommandWithRetry(command);
                     if (result.totalResult == false)
                     {
-                        this.sequenceResult = (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_EMS_LABEL, (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                            (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                        this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
+                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_EMS_LABEL, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                            (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                     }
                     else
                     {
@@ -124,13 +124,13 @@ namespace CR_WA
             //***
             if (Convert.ToInt32(ConfigurationSettings.AppSettings["IsExecute_CTR_GetPlatform"]) == 1)
             {
-                command = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.PC_GET_PLATFORM, "");
+                command = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_GET_PLATFORM, "");
                 result = comFR.SendCommandWithRetry(command);
                 if (result.totalResult == false)
                 {
-                    this.sequenceResult = (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_PLATFORM, (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                        (result.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                    this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
+                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_PLATFORM, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                 }
                 else
                 {
@@ -195,7 +195,7 @@ namespace CR_WA
             }
 
             //***
-            NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return false;
         }
     }

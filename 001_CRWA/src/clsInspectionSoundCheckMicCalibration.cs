@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-
-using MioLib;
 using WeldaRa;
 
 using System.Windows.Forms;
@@ -26,7 +24,7 @@ namespace CR_WA
         /// <returns></returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + System.Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + System.Environment.NewLine);
 
             //▽▽▽チェック機能▽▽▽
             if (inspectProperty.isCheckMode)
@@ -36,8 +34,8 @@ namespace CR_WA
                 if (isRunProcess)
                 {
                     //ResultLabelへ結果書き込み
-                    NtdUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, "SKIP");
-                    NtdUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, "SKIP");
+                    ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, "SKIP");
+                    ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, "SKIP");
 
                     Logger.WriteWithDateTime("Now processing check mode. so skip mic calibration." + System.Environment.NewLine);
                 }
@@ -108,17 +106,17 @@ namespace CR_WA
 
                     if (sequenceResult == ResultType.NOTDONE)
                     {
-                        WeldaRa.NtdFR.F2USBCommand tx_F2USBCommand_TestCommand
-                            = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.bR_Audio_TestCommand, String.Format("{0,0:X2}", pga_gain_Hex));
-                        WeldaRa.NtdFR.CommunicationResultF2USB result_F2USBCommand_TestCommand
+                        WeldaRa.CalvevoFR.F2USBCommand tx_F2USBCommand_TestCommand
+                            = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.bR_Audio_TestCommand, String.Format("{0,0:X2}", pga_gain_Hex));
+                        WeldaRa.CalvevoFR.CommunicationResultF2USB result_F2USBCommand_TestCommand
                             = comFR.SendCommandWithRetry(tx_F2USBCommand_TestCommand);                       
 
                         if (!result_F2USBCommand_TestCommand.totalResult)
                         {
                             // A device-reported ResultFail counts as NG; any other communication
                             // failure counts as NOTGOOD. Both end the loop at the break step.
-                            sequenceResult = (result_F2USBCommand_TestCommand.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                            BravoDexFR.SequenceError(11, 1, result_F2USBCommand_TestCommand.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommand.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommand.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommand.RSC);
+                            sequenceResult = (result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
+                            BravoDexFR.SequenceError(11, 1, result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommand.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommand.RSC);
                         }
                         else
                         {
@@ -137,16 +135,16 @@ namespace CR_WA
                     #region 2.stand by sampling (超音波前待機) ▽▽▽
                     if (sequenceResult == ResultType.NOTDONE)
                     {
-                        WeldaRa.NtdFR.F2USBCommand tx_F2USBCommand_StandBySampling
-                            = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.bR_Audio_StandBySampling, "");
-                        WeldaRa.NtdFR.CommunicationResultF2USB result_F2USBCommand_StandBySampling
+                        WeldaRa.CalvevoFR.F2USBCommand tx_F2USBCommand_StandBySampling
+                            = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.bR_Audio_StandBySampling, "");
+                        WeldaRa.CalvevoFR.CommunicationResultF2USB result_F2USBCommand_StandBySampling
                             = comFR.SendCommandWithRetry(tx_F2USBCommand_StandBySampling);
                         
 
                         if (!result_F2USBCommand_StandBySampling.totalResult)
                         {
-                            sequenceResult = (result_F2USBCommand_StandBySampling.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                            BravoDexFR.SequenceError(11, 2, result_F2USBCommand_StandBySampling.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StandBySampling.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StandBySampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StandBySampling.RSC);
+                            sequenceResult = (result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
+                            BravoDexFR.SequenceError(11, 2, result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StandBySampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StandBySampling.RSC);
                         }
                     }
                     #endregion 2.stand by sampling  (超音波前待機) △△△
@@ -159,15 +157,15 @@ namespace CR_WA
                         // joined by '#', e.g. 256 and 10 give "100#00A".
                         string arg = String.Format("{0,0:X3}", numOfPlot) + "#" + String.Format("{0,0:X3}", numOfFrinet);
 
-                        WeldaRa.NtdFR.F2USBCommand tx_F2USBCommand_StartSampling
-                            = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.bR_Audio_StartSampling, arg);
-                        WeldaRa.NtdFR.CommunicationResultF2USB result_F2USBCommand_StartSampling
+                        WeldaRa.CalvevoFR.F2USBCommand tx_F2USBCommand_StartSampling
+                            = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.bR_Audio_StartSampling, arg);
+                        WeldaRa.CalvevoFR.CommunicationResultF2USB result_F2USBCommand_StartSampling
                             = comFR.SendCommandWithRetry(tx_F2USBCommand_StartSampling);
                         
                         if (!result_F2USBCommand_StartSampling.totalResult)
                         {
-                            sequenceResult = (result_F2USBCommand_StartSampling.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                            BravoDexFR.SequenceError(11, 3, result_F2USBCommand_StartSampling.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StartSampling.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StartSampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StartSampling.RSC);
+                            sequenceResult = (result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
+                            BravoDexFR.SequenceError(11, 3, result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StartSampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StartSampling.RSC);
                         }
                         else
                         {
@@ -243,15 +241,15 @@ namespace CR_WA
                             if (sequenceResult == ResultType.NOTDONE)
                             {
                                 string arg = String.Format("{0,0:X2}", pga_gain_Hex);
-                                WeldaRa.NtdFR.F2USBCommand tx_F2USBCommand_MicCheck
-                                    = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.bR_Audio_SetMicCheck, arg);
-                                WeldaRa.NtdFR.CommunicationResultF2USB result_F2USBCommand_MicCheck
+                                WeldaRa.CalvevoFR.F2USBCommand tx_F2USBCommand_MicCheck
+                                    = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.bR_Audio_SetMicCheck, arg);
+                                WeldaRa.CalvevoFR.CommunicationResultF2USB result_F2USBCommand_MicCheck
                                     = comFR.SendCommandWithRetry(tx_F2USBCommand_MicCheck);
 
                                 if (!result_F2USBCommand_MicCheck.totalResult)
                                 {
-                                    sequenceResult = (result_F2USBCommand_MicCheck.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                                    BravoDexFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
+                                    sequenceResult = (result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
+                                    BravoDexFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
                                 }
                                 else
                                 {
@@ -295,15 +293,15 @@ namespace CR_WA
                             if (sequenceResult == ResultType.NOTDONE)
                             {
                                 string arg = String.Format("{0,0:X2}", pga_gain_Hex);
-                                WeldaRa.NtdFR.F2USBCommand tx_F2USBCommand_MicCheck
-                                    = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.bR_Audio_SetMicCheck, arg);
-                                WeldaRa.NtdFR.CommunicationResultF2USB result_F2USBCommand_MicCheck
+                                WeldaRa.CalvevoFR.F2USBCommand tx_F2USBCommand_MicCheck
+                                    = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.bR_Audio_SetMicCheck, arg);
+                                WeldaRa.CalvevoFR.CommunicationResultF2USB result_F2USBCommand_MicCheck
                                     = comFR.SendCommandWithRetry(tx_F2USBCommand_MicCheck);
 
                                 if (!result_F2USBCommand_MicCheck.totalResult)
                                 {
-                                    sequenceResult = (result_F2USBCommand_MicCheck.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                                    BravoDexFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
+                                    sequenceResult = (result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
+                                    BravoDexFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
                                 }
                                 else
                                 {
@@ -350,15 +348,15 @@ namespace CR_WA
                 // long as nothing has failed yet.
                 if (sequenceResult == ResultType.NOTDONE)
                 {
-                    WeldaRa.NtdFR.F2USBCommand tx_F2USBCommand_TestCommandCmp
-                        = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.bR_Audio_TestCommandCmp, "");
-                    WeldaRa.NtdFR.CommunicationResultF2USB result_F2USBCommand_TestCommandCmp
+                    WeldaRa.CalvevoFR.F2USBCommand tx_F2USBCommand_TestCommandCmp
+                        = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.bR_Audio_TestCommandCmp, "");
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result_F2USBCommand_TestCommandCmp
                         = comFR.SendCommandWithRetry(tx_F2USBCommand_TestCommandCmp);
 
                     if (!result_F2USBCommand_TestCommandCmp.totalResult)
                     {
-                        sequenceResult = (result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                        BravoDexFR.SequenceError(11, 6, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommandCmp.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommandCmp.RSC);
+                        sequenceResult = (result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
+                        BravoDexFR.SequenceError(11, 6, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommandCmp.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommandCmp.RSC);
                     }
                 }
                 #endregion 6.bR_Audio_TestCommandCmp △△△
@@ -383,8 +381,8 @@ namespace CR_WA
             // including on failure.
             if (isRunProcess)
             {
-                WeldaRa.NtdUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, csv_pga_gain_hex == "" ? "-" : csv_pga_gain_hex);
-                WeldaRa.NtdUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, csv_amp_input == "" ? "-" : csv_amp_input);
+                WeldaRa.ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, csv_pga_gain_hex == "" ? "-" : csv_pga_gain_hex);
+                WeldaRa.ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, csv_amp_input == "" ? "-" : csv_amp_input);
             }
             #endregion ResultLabelへ表示
 

@@ -1,11 +1,7 @@
 using System;
 using WeldaRa;
-using WeldaRa.NtdDefine;
-using WeldaRa.NtdDefine_NT;
+using static WeldaRa.CalvevoDefine;
 using CR_WA;
-using WeldaRa.NtdDefine.ResultStatusCode;
-using WeldaRa.NtdUtilityAudio;
-using WeldaRa.NtdDefine.ResultSubStatusCode;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -20,7 +16,7 @@ namespace CR_WA
         {
             // Later steps run only while sequenceResult is OK, so an earlier failure skips the
             // command.
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             ushort stabletime = 0;
             int initData = 0;
@@ -33,8 +29,8 @@ namespace CR_WA
                 string maxString = string.Format("{0,0:X5}", inspectProperty.Inspection_Sound_CheckMicStability_AUDIO_CheckMicStableTimeMax);
 
                 // Transmit the command to FR
-                NtdFR.F2USBCommand command = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.TELEPHONY_AUDIO_CHECK_MIC_STABLE, minString + "#" + maxString);
-                NtdFR.CommunicationResultF2USB FRResult = comFR.SendCommandWithRetry(command);
+                CalvevoFR.F2USBCommand command = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.TELEPHONY_AUDIO_CHECK_MIC_STABLE, minString + "#" + maxString);
+                CalvevoFR.CommunicationResultF2USB FRResult = comFR.SendCommandWithRetry(command);
 
                 if (FRResult.totalResult == false)
                 {
@@ -95,7 +91,7 @@ namespace CR_WA
             {
                 // The label is written for every result, showing the stable time in ms and the
                 // init level.
-                NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "" + stabletime + " ms" +Environment.NewLine + initData);
+                ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "" + stabletime + " ms" +Environment.NewLine + initData);
             }
 
             return false;

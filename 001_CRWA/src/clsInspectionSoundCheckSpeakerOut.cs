@@ -38,7 +38,7 @@ namespace CR_WA
 		public override bool Do()
 		{
 			#region "Sequence Executing LOG."
-			Logger.WriteWithDateTime(NtdUtility.createSeqTitle(this.sequenceTitle ,this.ErrorLocation)
+			Logger.WriteWithDateTime(ElneNo.createSeqTitle(this.sequenceTitle ,this.ErrorLocation)
 					+ Environment.NewLine);
 			#endregion
 
@@ -88,12 +88,12 @@ namespace CR_WA
 				}
 
 				// Payload format is "LL#RR", left then right.
-				WeldaRa.NtdFR.F2USBCommand sendData =
-					new WeldaRa.NtdFR.F2USBCommand(
-						WeldaRa.NtdDefine.EnumFRCommand.Command_CHANGE_SOUND_VOLUME,
+				WeldaRa.CalvevoFR.F2USBCommand sendData =
+					new WeldaRa.CalvevoFR.F2USBCommand(
+						WeldaRa.CalvevoDefine.EnumFRCommand.Command_CHANGE_SOUND_VOLUME,
 						valLeftFixedLength + "#" + valRightFixedLength);
 
-				WeldaRa.NtdFR.CommunicationResultF2USB resFR =
+				WeldaRa.CalvevoFR.CommunicationResultF2USB resFR =
 					comFR.SendCommandWithRetry(sendData);
 
 				// An NG reply from the device becomes a Warning with detail 9 and the response
@@ -101,15 +101,15 @@ namespace CR_WA
 				if (!resFR.totalResult)
 				{
 					this.sequenceResult =
-						(resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code) ?
+						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
 					BravoDexFR.SequenceError(
 						13,
 						0,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						(ushort)9 : (ushort)0,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						resFR.responseArgument.Length : 0,
 						"RSC = " + resFR.RSC);
 				}
@@ -121,26 +121,26 @@ namespace CR_WA
 			{
 				// Starts the test tone on the device. The recording below relies on it still
 				// playing after the wait.
-				WeldaRa.NtdFR.F2USBCommand sendData =
-					new WeldaRa.NtdFR.F2USBCommand(
-						WeldaRa.NtdDefine.EnumFRCommand.Command_SPEAKER_PRE_INSPECTION,
+				WeldaRa.CalvevoFR.F2USBCommand sendData =
+					new WeldaRa.CalvevoFR.F2USBCommand(
+						WeldaRa.CalvevoDefine.EnumFRCommand.Command_SPEAKER_PRE_INSPECTION,
 						"");
 
-				WeldaRa.NtdFR.CommunicationResultF2USB resFR =
+				WeldaRa.CalvevoFR.CommunicationResultF2USB resFR =
 					comFR.SendCommandWithRetry(sendData);
 
 				if (!resFR.totalResult)
 				{
 					this.sequenceResult =
-						(resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code) ?
+						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
 					BravoDexFR.SequenceError(
 						13,
 						1,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						(ushort)9 : (ushort)0,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						resFR.responseArgument.Length : 0,
 						"RSC = " + resFR.RSC);
 				}
@@ -214,26 +214,26 @@ namespace CR_WA
 					valRightFixedLength = valRightFixedLength.Remove(0, valRightFixedLength.Length - 2);
 				}
 
-				WeldaRa.NtdFR.F2USBCommand sendData =
-					new WeldaRa.NtdFR.F2USBCommand(
-						WeldaRa.NtdDefine.EnumFRCommand.Command_CHANGE_SOUND_VOLUME,
+				WeldaRa.CalvevoFR.F2USBCommand sendData =
+					new WeldaRa.CalvevoFR.F2USBCommand(
+						WeldaRa.CalvevoDefine.EnumFRCommand.Command_CHANGE_SOUND_VOLUME,
 						valLeftFixedLength + "#" + valRightFixedLength);
 
-				WeldaRa.NtdFR.CommunicationResultF2USB resFR =
+				WeldaRa.CalvevoFR.CommunicationResultF2USB resFR =
 					comFR.SendCommandWithRetry(sendData);
 
 				if (!resFR.totalResult)
 				{
 					this.sequenceResult =
-						(resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code) ?
+						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
 					BravoDexFR.SequenceError(
 						13,
 						4,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						(ushort)9 : (ushort)0,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						resFR.responseArgument.Length : 0,
 						"RSC = " + resFR.RSC);
 				}
@@ -284,26 +284,26 @@ namespace CR_WA
 			// sequenceResult.
 			if (isRunProcess && inspectProperty.Inspection_Sound_CheckSpeakerOut_IsEnableParameter)
 			{
-				WeldaRa.NtdFR.F2USBCommand sendData =
-					new WeldaRa.NtdFR.F2USBCommand(
-						WeldaRa.NtdDefine.EnumFRCommand.Command_SET_SOUND_VOLUME_DEFAULT,
+				WeldaRa.CalvevoFR.F2USBCommand sendData =
+					new WeldaRa.CalvevoFR.F2USBCommand(
+						WeldaRa.CalvevoDefine.EnumFRCommand.Command_SET_SOUND_VOLUME_DEFAULT,
 						"");
 
-				WeldaRa.NtdFR.CommunicationResultF2USB resFR =
+				WeldaRa.CalvevoFR.CommunicationResultF2USB resFR =
 					comFR.SendCommandWithRetry(sendData);
 
 				if (!resFR.totalResult)
 				{
 					this.sequenceResult =
-						(resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code) ?
+						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
 					BravoDexFR.SequenceError(
 						13,
 						7,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						(ushort)9 : (ushort)0,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						resFR.responseArgument.Length : 0,
 						"RSC = " + resFR.RSC);
 				}
@@ -312,26 +312,26 @@ namespace CR_WA
 			#region "Rest Sound Device Volume To default"
 			if (isRunProcess && inspectProperty.Inspection_Sound_CheckSpeakerOut_IsEnableParameter)
 			{
-				WeldaRa.NtdFR.F2USBCommand sendData =
-					new WeldaRa.NtdFR.F2USBCommand(
-						WeldaRa.NtdDefine.EnumFRCommand.Command_SET_DEVICE_INIT,
+				WeldaRa.CalvevoFR.F2USBCommand sendData =
+					new WeldaRa.CalvevoFR.F2USBCommand(
+						WeldaRa.CalvevoDefine.EnumFRCommand.Command_SET_DEVICE_INIT,
 						"");
 
-				WeldaRa.NtdFR.CommunicationResultF2USB resFR =
+				WeldaRa.CalvevoFR.CommunicationResultF2USB resFR =
 					comFR.SendCommandWithRetry(sendData);
 
 				if (!resFR.totalResult)
 				{
 					this.sequenceResult =
-						(resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code) ?
+						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
 					BravoDexFR.SequenceError(
 						13,
 						8,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						(ushort)9 : (ushort)0,
-						((resFR.RSC == NtdDefine.EnumResultStatusCode.NG_Code)) ?
+						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
 						resFR.responseArgument.Length : 0,
 						"RSC = " + resFR.RSC);
 				}
@@ -342,7 +342,7 @@ namespace CR_WA
 
 			// Both formatted levels are joined with " : ". A set that did not run contributes an
 			// empty string.
-			WeldaRa.NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, paramString1 + " : " + paramString2);
+			WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, paramString1 + " : " + paramString2);
 
 			#endregion
 

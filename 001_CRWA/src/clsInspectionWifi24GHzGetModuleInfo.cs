@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using MioTime;
 using WeldaRa;
-using WeldaRa.NtdFR;
-using WeldaRa.NtdDefine;
+using static WeldaRa.CalvevoFR;
+using static WeldaRa.CalvevoDefine;
 
 namespace CR_WA
 {
@@ -31,7 +30,7 @@ namespace CR_WA
         /// <returns>検査シーケンスを多重起動する場合はtrue</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             // --------------------------------------------------
             // IDを取得する。
@@ -175,7 +174,7 @@ namespace CR_WA
             // --------------------------------------------------
             // 終了処理
             // --------------------------------------------------
-            NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             // Always returns false, so this sequence is never started more than once at a time.
             return false;

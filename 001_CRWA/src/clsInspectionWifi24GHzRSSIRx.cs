@@ -3,7 +3,7 @@ using System.Configuration;
 using System.Globalization;
 
 using WeldaRa;
-using WeldaRa.NtdFR;
+using static WeldaRa.CalvevoFR;
 
 namespace CR_WA
 {
@@ -45,7 +45,7 @@ namespace CR_WA
         {
             //----- シーケンス名を表示
 
-            Logger.WriteWithDateTime(WeldaRa.NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(WeldaRa.ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //----- 実行するプロセスか確認
 
@@ -102,28 +102,28 @@ namespace CR_WA
                 // grow to three or more digits.
                 string sTimeOut = waitTimeOut.ToString("X2");
 
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.NTD_CMD_FN_ATH_RX_RSSI, sTimeOut);
-                WeldaRa.NtdFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.NTD_CMD_FN_ATH_RX_RSSI, sTimeOut);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
                 if (communicationResult.totalResult == false)
                 {
                     // An error reported by the device counts as a measurement NG. Any other
                     // transport failure counts as an equipment ERROR.
-                    this.sequenceResult = communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
+                    this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
 
                     if (Wifi24GHz_C == 1)
                         WeldaRa.BravoDexFR.SequenceError(22, 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 2)
                         WeldaRa.BravoDexFR.SequenceError(32, 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 3)
                         WeldaRa.BravoDexFR.SequenceError(42, 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                 }
             }
@@ -157,7 +157,7 @@ namespace CR_WA
 
                     //----- USBコマンド送信
 
-                    WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.NTD_CMD_FN_ATH_START_RX_TEST, "");
+                    WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.NTD_CMD_FN_ATH_START_RX_TEST, "");
                     // Arms the device for the receive test before any packet is streamed. The raw
                     // command is kept so the reply can be matched to it later.
                     string strSendCommand = this.comFR.SendCommandForRxTest(sendCommand, inspectProperty.COMMAND_LOOP_WAIT, inspectProperty.CALLBACK_TIME_OUT);
@@ -209,7 +209,7 @@ namespace CR_WA
 
                         //----- USBコマンド送信の結果
 
-                        WeldaRa.NtdFR.CommunicationResultF2USB communicationResult = new CommunicationResultF2USB();
+                        WeldaRa.CalvevoFR.CommunicationResultF2USB communicationResult = new CommunicationResultF2USB();
                         // A result is built by hand here because the reply arrived through polling
                         // instead of SendCommandWithRetry.
                         communicationResult.response = resultStartRxTestSte;
@@ -220,10 +220,10 @@ namespace CR_WA
 
                         if (communicationResult.response != "")
                         {
-                            WeldaRa.NtdUtility.WriteColorResponseCommandFR(resultStartRxTestSte, Logger, WeldaRa.NtdDefine.ComLogModeAll);
-                            WeldaRa.NtdFRUtil.CheckForSuccessfulCommunication(resultStartRxTestSte, strSendCommand, ref communicationResult);
-                            communicationResult.responseArgument = WeldaRa.NtdFRUtil.GetArgumentByResponse(resultStartRxTestSte);
-                            string responseResult = WeldaRa.NtdFRUtil.GenerateStringFromResult(communicationResult);
+                            WeldaRa.ElneNo.WriteColorResponseCommandFR(resultStartRxTestSte, Logger, WeldaRa.CalvevoDefine.ComLogModeAll);
+                            WeldaRa.CalvevoFRUtil.CheckForSuccessfulCommunication(resultStartRxTestSte, strSendCommand, ref communicationResult);
+                            communicationResult.responseArgument = WeldaRa.CalvevoFRUtil.GetArgumentByResponse(resultStartRxTestSte);
+                            string responseResult = WeldaRa.CalvevoFRUtil.GenerateStringFromResult(communicationResult);
                             Logger.WriteWithDateTime("ResponseResult = " + responseResult + Environment.NewLine);
                         }
                         else
@@ -231,7 +231,7 @@ namespace CR_WA
                             Logger.WriteWithDateTime("ResponseResult = Received Timeout Error!!" + Environment.NewLine);
                         }
 
-                        communicationResult.totalResult = WeldaRa.NtdFRUtil.getTotalResult(communicationResult);
+                        communicationResult.totalResult = WeldaRa.CalvevoFRUtil.getTotalResult(communicationResult);
 
                         // A reply that holds "#" after its first character counts as success
                         // whatever the generic check said. This relies on responseArgument not
@@ -243,22 +243,22 @@ namespace CR_WA
 
                         if (communicationResult.totalResult == false)
                         {
-                            this.sequenceResult = communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
+                            this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
 
                             if (Wifi24GHz_C == 1)
                                 WeldaRa.BravoDexFR.SequenceError(23, 0,
-                                    communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                                    communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                                    communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                                    communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                                     "RSC = " + communicationResult.RSC);
                             else if (Wifi24GHz_C == 2)
                                 WeldaRa.BravoDexFR.SequenceError(33, 0,
-                                    communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                                    communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                                    communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                                    communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                                     "RSC = " + communicationResult.RSC);
                             else if (Wifi24GHz_C == 3)
                                 WeldaRa.BravoDexFR.SequenceError(43, 0,
-                                    communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                                    communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                                    communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                                    communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                                     "RSC = " + communicationResult.RSC);
 
 
@@ -345,28 +345,28 @@ namespace CR_WA
             {
                 Logger.WriteWithDateTime("Get CTR RSSI Value after CTR TestRx." + Environment.NewLine);
 
-                WeldaRa.NtdFR.F2USBCommand sendCommand = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.NTD_CMD_FN_ATH_GET_RSSI, "");
+                WeldaRa.CalvevoFR.F2USBCommand sendCommand = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.NTD_CMD_FN_ATH_GET_RSSI, "");
                 // RSSI is read only once, after the receive test. The loop below does not read it
                 // again.
-                WeldaRa.NtdFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB communicationResult = this.comFR.SendCommandWithRetry(sendCommand);
                 if (communicationResult.totalResult == false)
                 {
-                    this.sequenceResult = communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
+                    this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
 
                     if (Wifi24GHz_C == 1)
                         WeldaRa.BravoDexFR.SequenceError(22, 2,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 2)
                         WeldaRa.BravoDexFR.SequenceError(32, 2,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 3)
                         WeldaRa.BravoDexFR.SequenceError(42, 2,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)NtdDefine.EnumBlockNuumber.ATH_COMMAND : 0,
-                            communicationResult.RSC == NtdDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
+                            communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                 }
                 else
@@ -464,7 +464,7 @@ namespace CR_WA
 
             //----- ラベル出力
 
-            WeldaRa.NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
+            WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
                 resultLogString != "" ? resultLogString : "-");
 
             //-----

@@ -3,7 +3,7 @@ using System.Configuration;
 using System.Threading;
 using ZenneLin;
 using WeldaRa;
-using WeldaRa.NtdFR;
+using static WeldaRa.CalvevoFR;
 
 namespace CR_WA
 {
@@ -29,7 +29,7 @@ namespace CR_WA
 
 		public override bool Do()
 		{
-			Logger.WriteWithDateTime(NtdUtility.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + Environment.NewLine);
+			Logger.WriteWithDateTime(ElneNo.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + Environment.NewLine);
 			if (!this.isRunProcess)
 			{
 				return false;
@@ -89,7 +89,7 @@ namespace CR_WA
 			value2 = this.UDPErrorRateTx_Packets_num.ToString("X");
 			this.Logger.WriteWithDateTime("-- Set CTR Tx Packet Number --" + Environment.NewLine);
 			this.Logger.WriteWithDateTime("CTR Tx Packet Num (HEX) = " + value2.ToString() + Environment.NewLine);
-			F2USBCommand command = new F2USBCommand(NtdDefine.EnumFRCommand.ATHER_IRADIO_F2_Tx_TotalNumber, value2);
+			F2USBCommand command = new F2USBCommand(CalvevoDefine.EnumFRCommand.ATHER_IRADIO_F2_Tx_TotalNumber, value2);
 			CommunicationResultF2USB communicationResultF2USB = this.comFR.SendCommandWithRetry(command);
 			if (!communicationResultF2USB.totalResult)
 			{
@@ -97,40 +97,40 @@ namespace CR_WA
 				// was rejected, so the result is OK_MANUAL and the response length is passed to
 				// the error report. Any other RSC is NG_CONTINUE. The sequence carries on in both
 				// cases and does not return.
-				this.sequenceResult = ((communicationResultF2USB.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
+				this.sequenceResult = ((communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 				// The first argument selects the error group for each value of Wifi24GHz_C: 1
 				// gives 24, 2 gives 34, 3 gives 44. Any other value records no error code and,
 				// further down, stores no result.
 				if (this.Wifi24GHz_C == 1)
 				{
-					BravoDexFR.SequenceError(24, 0, (communicationResultF2USB.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
+					BravoDexFR.SequenceError(24, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 2)
 				{
-					BravoDexFR.SequenceError(34, 0, (communicationResultF2USB.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
+					BravoDexFR.SequenceError(34, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 3)
 				{
-					BravoDexFR.SequenceError(44, 0, (communicationResultF2USB.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
+					BravoDexFR.SequenceError(44, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
 				}
 			}
 			this.Logger.WriteWithDateTime("-- Set CTR Tx Packet Length --" + Environment.NewLine);
-			F2USBCommand command2 = new F2USBCommand(NtdDefine.EnumFRCommand.ATHER_IRADIO_F2_Packet_Lenth, value);
+			F2USBCommand command2 = new F2USBCommand(CalvevoDefine.EnumFRCommand.ATHER_IRADIO_F2_Packet_Lenth, value);
 			CommunicationResultF2USB communicationResultF2USB2 = this.comFR.SendCommandWithRetry(command2);
 			if (!communicationResultF2USB2.totalResult)
 			{
-				this.sequenceResult = ((communicationResultF2USB2.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
+				this.sequenceResult = ((communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 				if (this.Wifi24GHz_C == 1)
 				{
-					BravoDexFR.SequenceError(24, 1, (communicationResultF2USB2.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
+					BravoDexFR.SequenceError(24, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 2)
 				{
-					BravoDexFR.SequenceError(34, 1, (communicationResultF2USB2.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
+					BravoDexFR.SequenceError(34, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 3)
 				{
-					BravoDexFR.SequenceError(44, 1, (communicationResultF2USB2.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
+					BravoDexFR.SequenceError(44, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
 				}
 			}
 			// Each of the four optional raw writes is sent only when its App.config entry is
@@ -138,85 +138,85 @@ namespace CR_WA
 			// sub-code 2 if they fail.
 			if (text9.CompareTo("") != 0)
 			{
-				F2USBCommand command3 = new F2USBCommand(NtdDefine.EnumFRCommand.ATHER_WRITE, text9);
+				F2USBCommand command3 = new F2USBCommand(CalvevoDefine.EnumFRCommand.ATHER_WRITE, text9);
 				CommunicationResultF2USB communicationResultF2USB3 = this.comFR.SendCommandWithRetry(command3);
 				if (!communicationResultF2USB3.totalResult)
 				{
-					this.sequenceResult = ((communicationResultF2USB3.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
+					this.sequenceResult = ((communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB3.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
+						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB3.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
+						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB3.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
+						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
 					}
 				}
 			}
 			if (text10.CompareTo("") != 0)
 			{
-				F2USBCommand command4 = new F2USBCommand(NtdDefine.EnumFRCommand.ATHER_WRITE, text10);
+				F2USBCommand command4 = new F2USBCommand(CalvevoDefine.EnumFRCommand.ATHER_WRITE, text10);
 				CommunicationResultF2USB communicationResultF2USB4 = this.comFR.SendCommandWithRetry(command4);
 				if (!communicationResultF2USB4.totalResult)
 				{
-					this.sequenceResult = ((communicationResultF2USB4.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
+					this.sequenceResult = ((communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB4.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
+						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB4.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
+						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB4.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
+						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
 					}
 				}
 			}
 			if (text11.CompareTo("") != 0)
 			{
-				F2USBCommand command5 = new F2USBCommand(NtdDefine.EnumFRCommand.ATHER_WRITE, text11);
+				F2USBCommand command5 = new F2USBCommand(CalvevoDefine.EnumFRCommand.ATHER_WRITE, text11);
 				CommunicationResultF2USB communicationResultF2USB5 = this.comFR.SendCommandWithRetry(command5);
 				if (!communicationResultF2USB5.totalResult)
 				{
-					this.sequenceResult = ((communicationResultF2USB5.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
+					this.sequenceResult = ((communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB5.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
+						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB5.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
+						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB5.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
+						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
 					}
 				}
 			}
 			if (text12.CompareTo("") != 0)
 			{
-				F2USBCommand command6 = new F2USBCommand(NtdDefine.EnumFRCommand.ATHER_WRITE, text12);
+				F2USBCommand command6 = new F2USBCommand(CalvevoDefine.EnumFRCommand.ATHER_WRITE, text12);
 				CommunicationResultF2USB communicationResultF2USB6 = this.comFR.SendCommandWithRetry(command6);
 				if (!communicationResultF2USB6.totalResult)
 				{
-					this.sequenceResult = ((communicationResultF2USB6.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
+					this.sequenceResult = ((communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB6.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
+						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB6.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
+						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB6.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
+						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
 					}
 				}
 			}
@@ -238,22 +238,22 @@ namespace CR_WA
 				this.Logger.WriteWithDateTime("Wait : " + millisecondsTimeout.ToString() + "(PC_START_RX_AFTER_WAIT)" + Environment.NewLine);
 				Thread.Sleep(millisecondsTimeout);
 				this.Logger.WriteWithDateTime("-- RSSI New Flow(Tx) Start Tx TEST -- " + Environment.NewLine);
-				F2USBCommand command9 = new F2USBCommand(NtdDefine.EnumFRCommand.ATHER_Wifi_Tx_Rate, "");
+				F2USBCommand command9 = new F2USBCommand(CalvevoDefine.EnumFRCommand.ATHER_Wifi_Tx_Rate, "");
 				CommunicationResultF2USB communicationResultF2USB7 = this.comFR.SendCommandWithRetry(command9);
 				if (!communicationResultF2USB7.totalResult)
 				{
-					this.sequenceResult = ((communicationResultF2USB7.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
+					this.sequenceResult = ((communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 3, (communicationResultF2USB7.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
+						BravoDexFR.SequenceError(24, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 3, (communicationResultF2USB7.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
+						BravoDexFR.SequenceError(34, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 3, (communicationResultF2USB7.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == NtdDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
+						BravoDexFR.SequenceError(44, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
 					}
 				}
 				this.Logger.WriteWithDateTime("Wait for ATH_StartTxTest" + Environment.NewLine);
@@ -410,7 +410,7 @@ namespace CR_WA
 					}
 				}
 			}
-			NtdUtility.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, (!(text15 != "")) ? "-" : text15);
+			ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, (!(text15 != "")) ? "-" : text15);
 			// The method always returns false once it gets this far. The outcome is carried in
 			// sequenceResult and the recorded errors, not in the return value.
 			return false;

@@ -31,7 +31,7 @@ namespace CR_WA
         {
             // Every step below runs only while sequenceResult is still Normal, so the first
             // failure skips all later steps. The result label is still updated at the end.
-            Logger.WriteWithDateTime(WeldaRa.NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(WeldaRa.ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //事前チェック
             if (sequenceResult == WeldaRa.ResultType.Normal)
@@ -63,26 +63,26 @@ namespace CR_WA
                     // 31 or 41 for Wifi24GHz_C 1, 2 or 3, and the second is the step index (0
                     // here). The third is 9 on NG_RECEIVE and 0 otherwise, and the fourth is the
                     // response length on NG_RECEIVE and 0 otherwise.
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_SetTxAntenna, cmdArg);
-                    WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_SetTxAntenna, cmdArg);
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                     if (result.totalResult == false)
                     {
                         // NG_RECEIVE means a reply came back but did not match, so it counts as
                         // UnMatch; any other status counts as Error.
-                        sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                        sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                         // If Wifi24GHz_C is not 1, 2 or 3, no error code is recorded, but
                         // sequenceResult still holds the failure.
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(21, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(31, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(41, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -94,22 +94,22 @@ namespace CR_WA
                     // The same SSID is later set on the AP side, so both ends must read the same
                     // AP_SSID setting.
                     string cmdArg = Program.clsMngApp.application.AP_SSID.get();
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_SetSSID, cmdArg);
-                    WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_SetSSID, cmdArg);
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                     if (result.totalResult == false)
                     {
-                        sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                        sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 1, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(21, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 1, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(31, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 1, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(41, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -121,23 +121,23 @@ namespace CR_WA
                     // CTR_IP_ADDRESS is also the address the UDP receiver and sender open on
                     // further down. Changing it here alone would split the two.
                     string cmdArg = Program.clsMngApp.application.CTR_IP_ADDRESS.get();
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_SetIPAddress, cmdArg);
-                    WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_SetIPAddress, cmdArg);
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                     if (result.totalResult == false)
                     {
-                        sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                        sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
 
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 2, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(21, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 2, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(31, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 2, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(41, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -149,22 +149,22 @@ namespace CR_WA
                     // The subnet mask is fixed to a /24 network, so CTR_IP_ADDRESS and
                     // AP_IP_ADDRESS are expected to share their first three octets.
                     string cmdArg = "255.255.255.0";
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_SetSubMask, cmdArg);
-                    WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_SetSubMask, cmdArg);
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                     if (result.totalResult == false)
                     {
-                        sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                        sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 3, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(21, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 3, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(31, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 3, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(41, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -175,22 +175,22 @@ namespace CR_WA
                 {
                     // The AP address is used as the gateway for the device.
                     string cmdArg = Program.clsMngApp.application.AP_IP_ADDRESS.get();
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_SetGatewayIPAddr, cmdArg);
-                    WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_SetGatewayIPAddr, cmdArg);
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                     if (result.totalResult == false)
                     {
-                        sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                        sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 4, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(21, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 4, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(31, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 4, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(41, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -272,11 +272,11 @@ namespace CR_WA
                 int retryCount = int.Parse(ConfigurationSettings.AppSettings["RETRY_NUM_ATH_CONNECT"]);     //ATH_Connectリトライ回数
                 // If the retry count is 0 or less, the loop never runs. The failure is then judged
                 // from this empty result.
-                WeldaRa.NtdFR.CommunicationResultF2USB result = new WeldaRa.NtdFR.CommunicationResultF2USB();
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = new WeldaRa.CalvevoFR.CommunicationResultF2USB();
                 for (int cnt = 0; cnt < retryCount; cnt++)
                 {
                     string cmdArg = "";
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_Connect, cmdArg);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_Connect, cmdArg);
                     result = comFR.SendCommandWithRetry(cmd);
                     if (result.totalResult)
                     {
@@ -292,18 +292,18 @@ namespace CR_WA
                 // supplies the reported response length.
                 if (inspectProperty.isSuccessATH_Connect == false)
                 {
-                    sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                    sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
 
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 6, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(21, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 6, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(31, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 6, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(41, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -315,22 +315,22 @@ namespace CR_WA
                 string cmdArg = "";
                 // The channel the device reports must equal connectChannel, which was set on the
                 // AP above.
-                WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_GetChannel, cmdArg);
-                WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_GetChannel, cmdArg);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                 if (result.totalResult == false)
                 {
-                    sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                    sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 7, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(21, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 7, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(31, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 7, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(41, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -371,23 +371,23 @@ namespace CR_WA
             if (sequenceResult == WeldaRa.ResultType.Normal)
             {
                 string cmdArg = "";
-                WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_GetLinkStatus, cmdArg);
+                WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_GetLinkStatus, cmdArg);
                 // The link status is only logged; its content is not checked.
-                WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                 if (result.totalResult == false)
                 {
-                    sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                    sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -401,26 +401,26 @@ namespace CR_WA
             if (sequenceResult == WeldaRa.ResultType.Normal)
             {
                 string cmdArg = "";
-                WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.ATH_GetIPAddress, cmdArg);
+                WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.ATH_GetIPAddress, cmdArg);
                 // This step, host IP and UDP port all share step index 9. They are told apart by
                 // the third value, which is 1, 2 or 3 here (0 is link status), and 9 on NG_RECEIVE
                 // for all of them.
-                WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                 if (result.totalResult == false)
                 {
-                    sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                    sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
 
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -467,22 +467,22 @@ namespace CR_WA
                     // The host address given to the device is the PC's own address, so the device
                     // knows where to send its UDP packets.
                     string cmdArg = Program.clsMngApp.application.PC_IP_ADDRESS.get();
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.EZN_SetHostIPAddr, cmdArg);
-                    WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.EZN_SetHostIPAddr, cmdArg);
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                     if (result.totalResult == false)
                     {
-                        sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                        sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break ;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -495,22 +495,22 @@ namespace CR_WA
                     // The port is sent as uppercase hex, padded to at least 3 digits. For example,
                     // 256 becomes "100", 4660 becomes "1234" and 10 becomes "00A".
                     string cmdArg = string.Format("{0,0:X3}", fr_udpsocket_port);
-                    WeldaRa.NtdFR.F2USBCommand cmd = new WeldaRa.NtdFR.F2USBCommand(WeldaRa.NtdDefine.EnumFRCommand.EZN_SetUDPPortNum, cmdArg);
-                    WeldaRa.NtdFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
+                    WeldaRa.CalvevoFR.F2USBCommand cmd = new WeldaRa.CalvevoFR.F2USBCommand(WeldaRa.CalvevoDefine.EnumFRCommand.EZN_SetUDPPortNum, cmdArg);
+                    WeldaRa.CalvevoFR.CommunicationResultF2USB result = comFR.SendCommandWithRetry(cmd);
 
                     if (result.totalResult == false)
                     {
-                        sequenceResult = (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
+                        sequenceResult = (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? WeldaRa.ResultType.UnMatch : WeldaRa.ResultType.Error;
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.NtdDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -518,7 +518,7 @@ namespace CR_WA
             }
 
             //表示更新
-            WeldaRa.NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             // Do always returns false; the outcome is carried only in sequenceResult.
             return false;

@@ -26,29 +26,29 @@ namespace CR_WA
         /// <returns>true:OK, false:NG</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(NtdUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
  
             //***
             // Execute Wifi24GHz_DisconnectToAPforTP
             if (this.sequenceResult == ResultType.STEP_OK)
             {
-                NtdFR.F2USBCommand command0;
-                NtdFR.CommunicationResultF2USB result0;
+                CalvevoFR.F2USBCommand command0;
+                CalvevoFR.CommunicationResultF2USB result0;
 
-                command0 = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.PC_WIFI_DISCONNECT_FROM_AP_TP, "");
+                command0 = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_WIFI_DISCONNECT_FROM_AP_TP, "");
                 result0 = comFR.SendCommandWithRetry(command0);
                 if (result0.totalResult == false)
                 {
-                    this.sequenceResult = (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
+                    this.sequenceResult = (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
                     if (this.Wifi24GHz_C == 1)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                             (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
+                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                             (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
                     else if (this.Wifi24GHz_C == 2)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                             (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
+                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                             (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
                     else if (this.Wifi24GHz_C == 3)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                             (result0.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
+                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                             (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
                 }
                 else
                 {
@@ -61,29 +61,29 @@ namespace CR_WA
             //finalize
             if (this.isInspectionWifi24GHzFinalize == true && this.sequenceResult == ResultType.STEP_OK)
             {
-                NtdFR.F2USBCommand command1;
-                NtdFR.CommunicationResultF2USB result1;
+                CalvevoFR.F2USBCommand command1;
+                CalvevoFR.CommunicationResultF2USB result1;
 
-                command1 = new NtdFR.F2USBCommand(NtdDefine.EnumFRCommand.PC_TE_TEST_FINALIZE, "");
+                command1 = new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_TE_TEST_FINALIZE, "");
                 result1 = comFR.SendCommandWithRetry(command1);
                 if (result1.totalResult == false)
                 {
-                    this.sequenceResult = (result1.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
+                    this.sequenceResult = (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
                     if (this.Wifi24GHz_C == 1)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                             (result1.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
+                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                             (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
                     else if (this.Wifi24GHz_C == 2)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                             (result1.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
+                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                             (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
                     else if (this.Wifi24GHz_C == 3)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? (int)NtdFR.SequenceStatus.DATA_IS_NOT_NULL : (int)NtdFR.SequenceStatus.NONE,
-                             (result1.RSC == NtdDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
+                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                             (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
                 }
             }
            
 
             // Write result
-            NtdUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return false;
         }
     }

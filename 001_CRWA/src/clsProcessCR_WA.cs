@@ -16,7 +16,7 @@ namespace CR_WA
         /// written to lblResult.
         /// </summary>
         public Control ownControl;
-        public MioDelegateWriteText DelegeteWriteText;
+        public CalteviaDelegateWriteText DelegeteWriteText;
 
         /// <summary>
         /// コンストラクタ
@@ -24,11 +24,11 @@ namespace CR_WA
         public clsProcessCR_WA()
             : base()
         {
-            DelegeteWriteText = new MioDelegateWriteText(); // F2_Control関係には対応していないため，少し特殊
+            DelegeteWriteText = new CalteviaDelegateWriteText(); // F2_Control関係には対応していないため，少し特殊
         }
 
-        public NtdLogger Logger;
-        public NtdCommunicateFR comFR;
+        public SolraZo Logger;
+        public CalvevoCommunicateFR comFR;
         public DateTime dtNow;
         public bool isRunProcess;
         public Label lblResult;
@@ -37,7 +37,7 @@ namespace CR_WA
 
         public int ErrorLocation;
 
-        public NtdDefine.SummaryCsvStruct SummaryCsv;
+        public CalvevoDefine.SummaryCsvStruct SummaryCsv;
 
         public clsPropertyInspection inspectProperty;
 

@@ -87,9 +87,9 @@ namespace CR_WA
         public int WAIT_RECEIVED_FROM_CTR;
         #endregion
 
-        private NtdDefine.ScanningBarcodeType eScanningBarcodeType;
+        private CalvevoDefine.ScanningBarcodeType eScanningBarcodeType;
 
-        public NtdDefine.ScanningBarcodeType ScanningBarcodeType { get { return eScanningBarcodeType; } set { eScanningBarcodeType = value; } }
+        public CalvevoDefine.ScanningBarcodeType ScanningBarcodeType { get { return eScanningBarcodeType; } set { eScanningBarcodeType = value; } }
 
 		#region --Wifi Service Number
 

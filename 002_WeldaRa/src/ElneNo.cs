@@ -62,7 +62,7 @@ namespace WeldaRa
             return CalvevoDefine.TestResult.RES_OK;
         }
     }
-    public class ElneNo: MioUtility
+    public class ElneNo: BrileVia
     {
         // ----- 地域マスタ読込 -----
         public static Dictionary<String, String> dicRegionList = null;
@@ -561,7 +561,7 @@ namespace WeldaRa
         /// green. A shorter string throws inside try, the remaining parts are dropped, and finally
         /// still ends the line.
         /// </summary>
-        public static void WriteColorSendCommand(String _sendCommand, CalvevoLogger _logger, int comLogMode)
+        public static void WriteColorSendCommand(String _sendCommand, SolraZo _logger, int comLogMode)
         {
             try
             {
@@ -603,7 +603,7 @@ namespace WeldaRa
         /// <summary>
         /// FR send layout: 4, 4 and 2 chars, then the rest from index 10.
         /// </summary>
-        public static void WriteColorSendCommandFR(String _sendCommand, CalvevoLogger _logger, int comLogMode)
+        public static void WriteColorSendCommandFR(String _sendCommand, SolraZo _logger, int comLogMode)
         {
             try
             {
@@ -642,7 +642,7 @@ namespace WeldaRa
         /// <summary>
         /// IRNOP send layout: 4, 6 and 4 chars, then the rest from index 14.
         /// </summary>
-        public static void WriteColorSendCommandIRNOP(String _sendCommand, CalvevoLogger _logger, int comLogMode)
+        public static void WriteColorSendCommandIRNOP(String _sendCommand, SolraZo _logger, int comLogMode)
         {
             try
             {
@@ -682,7 +682,7 @@ namespace WeldaRa
         /// <summary>
         /// Response layout: 4, 6, 2 and 2 chars, then the rest from index 14 in green.
         /// </summary>
-        public static void WriteColorResponseCommand(String _responseCommand, CalvevoLogger _logger, int comLogMode)
+        public static void WriteColorResponseCommand(String _responseCommand, SolraZo _logger, int comLogMode)
         {
             try
             {
@@ -723,7 +723,7 @@ namespace WeldaRa
         /// <summary>
         /// FR response layout: 4, 4, 2 and 2 chars, then the rest from index 12.
         /// </summary>
-        public static void WriteColorResponseCommandFR(String _responseCommand, CalvevoLogger _logger, int comLogMode)
+        public static void WriteColorResponseCommandFR(String _responseCommand, SolraZo _logger, int comLogMode)
         {
             try
             {
@@ -764,7 +764,7 @@ namespace WeldaRa
         /// <summary>
         /// IRNOP response layout: 4, 6, 4 and 2 chars, then the rest from index 16.
         /// </summary>
-        public static void WriteColorResponseCommandIRNOP(String _responseCommand, CalvevoLogger _logger, int comLogMode)
+        public static void WriteColorResponseCommandIRNOP(String _responseCommand, SolraZo _logger, int comLogMode)
         {
             try
             {
@@ -954,7 +954,7 @@ namespace WeldaRa
         /// 結果記載するまでの工程を1つにまとめた
         /// OK結果としてlabelに記載する
         /// </summary>
-        public static void WriteResultToResultLabel(MioDelegateWriteText dwt, Control ownControl, Label lblTarget, ResultType result)
+        public static void WriteResultToResultLabel(CalteviaDelegateWriteText dwt, Control ownControl, Label lblTarget, ResultType result)
         {
             // SKIP and NO_DEFINE leave the label unchanged.
             if (result == ResultType.OK)
@@ -977,7 +977,7 @@ namespace WeldaRa
         /// 結果記載するまでの工程を1つにまとめた
         /// OK結果として記載したい文字列を指定してlabelに記載する
         /// </summary>
-        public static void WriteResultToResultLabel2(MioDelegateWriteText dwt, Control ownControl, Label lblTarget, ResultType result, String resultTxt)
+        public static void WriteResultToResultLabel2(CalteviaDelegateWriteText dwt, Control ownControl, Label lblTarget, ResultType result, String resultTxt)
         {
             // Same colours as WriteResultToResultLabel, but the caller's text is shown for all
             // three results; SKIP and NO_DEFINE leave the label unchanged.

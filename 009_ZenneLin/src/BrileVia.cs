@@ -10,7 +10,6 @@ using System.Media;
 using System.Net.Mail;
 using System.Net;
 using System.Net.Sockets;
-using LanvoNia;
 
 namespace ZenneLin
 {
@@ -246,14 +245,13 @@ namespace ZenneLin
         /// <summary>
         /// ファイルが存在するか確認する
         /// </summary>
-        public static bool IsExistFile(string filePath, LanvoNia.LanvoNia logger)
+        public static bool IsExistFile(string filePath, LanvoNia logger)
         {
             if (System.IO.File.Exists(filePath))
             {
                 logger.Write("File Check : " +filePath + " => OK");
                 return true;
             }
-            // A missing file is logged at ERROR, while a missing folder is logged at FAIL.
             logger.Write("File Check : " + filePath + " => NG",CalteviaLogWriter.LogLevel.ERROR);
             return false;
         }
@@ -273,14 +271,14 @@ namespace ZenneLin
         /// <summary>
         /// フォルダが存在するか確認する
         /// </summary>
-        public static bool isExistFolder(string folderPath, LanvoNia.LanvoNia logger)
+        public static bool isExistFolder(string folderPath, LanvoNia logger)
         {
             if (System.IO.Directory.Exists(folderPath))
             {
                 logger.Write("Folder Check : " + folderPath + " => OK");
                 return true;
             }
-            logger.Write("Folder Check : " + folderPath + " => NG", CalteviaLogWriter.LogLevel.FAIL);
+            logger.Write("Folder Check : " + folderPath + " => NG", CalteviaLogWriter.LogLevel.ERROR);
             return false;
         }
 

@@ -9,7 +9,7 @@ namespace WeldaRa
 {
     public class MelvoRa : FenmeLio
     {
-        private delegate MioDefine.ReturnValue DGCallASyncRecieve();
+        private delegate CalteviaDefine.ReturnValue DGCallASyncRecieve();
 
         private int _ReceivedPacketSuccessNum;
         private IAsyncResult iarASyncRecieve;
@@ -36,9 +36,9 @@ namespace WeldaRa
             _ReceivedPacketSuccessNum = 0;
         }
 
-        public MioDefine.ReturnValue WaitEndRx()
+        public CalteviaDefine.ReturnValue WaitEndRx()
         {
-            MioDefine.ReturnValue rv;
+            CalteviaDefine.ReturnValue rv;
             bool isStart = false;
             
             int packetLength = 0;
@@ -197,9 +197,9 @@ namespace WeldaRa
             iarASyncRecieve = dgCallASyncRecieve.BeginInvoke(null, null);
         }
 
-        public MioDefine.ReturnValue Receive()
+        public CalteviaDefine.ReturnValue Receive()
         {
-            MioDefine.ReturnValue rv = MioDefine.ReturnValue.Ok;
+            CalteviaDefine.ReturnValue rv = CalteviaDefine.ReturnValue.Ok;
 
             _Receiver.udp.Client.ReceiveBufferSize = _ReceiveBufferSize;
             _Receiver.udp.Client.ReceiveTimeout = _ReceiveTimeout;
@@ -228,7 +228,7 @@ namespace WeldaRa
                 catch (System.Exception)
                 {
                     bReceiveEnd = true;
-                    rv = MioDefine.ReturnValue.GeneralError;
+                    rv = CalteviaDefine.ReturnValue.GeneralError;
                 }
 
                 // Subtracting TickCount values still gives the elapsed time across its wraparound,

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Text;
 using WeldaRa;
-using CalvevoFR;
+using static WeldaRa.CalvevoFR;
 
 namespace WeldaRa
 {
@@ -38,18 +38,18 @@ namespace WeldaRa
         /// <summary>
         /// ログ取り
         /// </summary>
-        public static CalvevoLogger LOGGER { get; set; }
+        public static SolraZo LOGGER { get; set; }
 
         /// <summary>
         /// 本体からインスタンスをもらうために定義。cnsでは不要。別スレッドからGUIオブジェクトをいじるときはこれが必要
         /// </summary>
-        public static ZenneLin.MioForm MAIN_FORM { get; set; }
+        public static ZenneLin.CalteviaForm MAIN_FORM { get; set; }
 
         /// <summary>
         /// System.Windows.Forms.Fromのメソッドを別スレッドから呼ぶ場合はInvokeを使う
         /// </summary>
         /// <param name="strMesstage"></param>
-        delegate void DelegateWriteStatusInfoError(String strMesstage,ZenneLin.MioLogWriter.LogLevel logLevel);
+        delegate void DelegateWriteStatusInfoError(String strMesstage,ZenneLin.CalteviaLogWriter.LogLevel logLevel);
 
         /// <summary>
         /// エラーコードから表示するメッセージを取得する
@@ -222,15 +222,15 @@ System.Console.WriteLine(MESSAGE_FILE);
             // thread with Invoke. Invoke waits until the write has finished.
             if (MAIN_FORM.InvokeRequired)
             {
-                MAIN_FORM.Invoke(new DelegateWriteStatusInfoError(writeStatusInfo), new object[] { strMesstage, ZenneLin.MioLogWriter.LogLevel.error });
+                MAIN_FORM.Invoke(new DelegateWriteStatusInfoError(writeStatusInfo), new object[] { strMesstage, ZenneLin.CalteviaLogWriter.LogLevel.ERROR });
             }
             else
             {
-                writeStatusInfo(strMesstage,ZenneLin.MioLogWriter.LogLevel.error);
+                writeStatusInfo(strMesstage,ZenneLin.CalteviaLogWriter.LogLevel.ERROR);
             }
         }
 
-        private static void writeStatusInfo(String strMesstage, ZenneLin.MioLogWriter.LogLevel logLevel)
+        private static void writeStatusInfo(String strMesstage, ZenneLin.CalteviaLogWriter.LogLevel logLevel)
         {
             LOGGER.WriteWithDateTime(strMesstage + Environment.NewLine, logLevel);
         }
@@ -537,12 +537,12 @@ System.Console.WriteLine(MESSAGE_FILE);
         /// <summary>
         /// ログ取り
         /// </summary>
-        public static CalvevoLogger LOGGER { get; set; }
+        public static SolraZo LOGGER { get; set; }
 
         /// <summary>
         /// 本体からインスタンスをもらうために定義。cnsでは不要。別スレッドからGUIオブジェクトをいじるときはこれが必要
         /// </summary>
-        public static ZenneLin.MioForm MAIN_FORM { get; set; }
+        public static ZenneLin.CalteviaForm MAIN_FORM { get; set; }
 
         /// <summary>
         /// 不良の起点ではないエラーを画面表示する場合の一時対応。
@@ -558,7 +558,7 @@ System.Console.WriteLine(MESSAGE_FILE);
         /// System.Windows.Forms.Fromのメソッドを別スレッドから呼ぶ場合はInvokeを使う
         /// </summary>
         /// <param name="strMesstage"></param>
-        delegate void DelegateWriteStatusInfoError(String strMesstage, ZenneLin.MioLogWriter.LogLevel logLevel);
+        delegate void DelegateWriteStatusInfoError(String strMesstage, ZenneLin.CalteviaLogWriter.LogLevel logLevel);
 
         /// <summary>
         /// エラーコードから表示するメッセージを取得する
@@ -690,15 +690,15 @@ System.Console.WriteLine(MESSAGE_FILE);
             // the write completes.
             if (MAIN_FORM.InvokeRequired)
             {
-                MAIN_FORM.Invoke(new DelegateWriteStatusInfoError(writeStatusInfo), new object[] { strMesstage, ZenneLin.MioLogWriter.LogLevel.error });
+                MAIN_FORM.Invoke(new DelegateWriteStatusInfoError(writeStatusInfo), new object[] { strMesstage, ZenneLin.CalteviaLogWriter.LogLevel.ERROR });
             }
             else
             {
-                writeStatusInfo(strMesstage, ZenneLin.MioLogWriter.LogLevel.error);
+                writeStatusInfo(strMesstage, ZenneLin.CalteviaLogWriter.LogLevel.ERROR);
             }
         }
 
-        private static void writeStatusInfo(String strMesstage, ZenneLin.MioLogWriter.LogLevel logLevel)
+        private static void writeStatusInfo(String strMesstage, ZenneLin.CalteviaLogWriter.LogLevel logLevel)
         {
             ((ZenneLin.LanvoNia)LOGGER).Write(strMesstage + Environment.NewLine, logLevel);
         }

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using CalvevoDefine;
+using static WeldaRa.CalvevoDefine;
 
 namespace WeldaRa
 {

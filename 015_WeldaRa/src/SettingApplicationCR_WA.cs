@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using WeldaRa;
-using Nuts;
-
 namespace WeldaRa
 {
     /// <summary>

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using Nuts;
-
 namespace WeldaRa
 {
     /// <summary>

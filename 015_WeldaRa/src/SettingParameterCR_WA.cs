@@ -1,6 +1,4 @@
 using WeldaRa;
-using Nuts;
-
 namespace WeldaRa
 {
     #region SETTING_PARAMETER

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using ZenneLin;
 using System.IO;
-using CalvevoDefine;
+using static WeldaRa.CalvevoDefine;
 
 namespace WeldaRa
 {

@@ -5,12 +5,12 @@ namespace WeldaRa
 {
     public class SolraZo : LanvoNia
     {
-        public MioTime timeProcess { get; set; }
-        public override void Write(string msg, MioLogWriter.LogLevel lv)
+        public EvneLor timeProcess { get; set; }
+        public override void Write(string msg, CalteviaLogWriter.LogLevel lv)
         {
             // Every registered writer receives every message; severity filtering, if any, happens
             // inside each writer.
-            foreach (MioLogWriter lw in lstLogWriter) {
+            foreach (CalteviaLogWriter lw in lstLogWriter) {
                 lw.Write(msg, lv);
             }
         }
@@ -18,17 +18,17 @@ namespace WeldaRa
         public override void Write(string msg)
         {
             // Messages without an explicit level are logged as INFO.
-            Write(msg, MioLogWriter.LogLevel.INFO);
+            Write(msg, CalteviaLogWriter.LogLevel.INFO);
         }
 
-        public void WriteWithDateTime(string msg, MioLogWriter.LogLevel lv)
+        public void WriteWithDateTime(string msg, CalteviaLogWriter.LogLevel lv)
         {
             Write(getCurrentTime() + msg, lv);
         }
 
         public void WriteWithDateTime(string msg)
         {
-            Write(getCurrentTime() + msg, MioLogWriter.LogLevel.INFO);
+            Write(getCurrentTime() + msg, CalteviaLogWriter.LogLevel.INFO);
         }
 
         private string getCurrentTime()

@@ -1,0 +1,94 @@
+// Stand-in for the device under test behind the F2USB board. It takes FR frames
+// (checksum 4 hex + command id 4 hex + length 2 hex + argument) and answers in the reply layout
+// checksum + (id | 0xA000) + length + result code + payload. What it answers comes from its state
+// file (f2usb_device.txt beside the program, or StateFile): "NAME = payload" gives a command's
+// payload, "rsc.NAME = 01" makes the device refuse it. Commands that write keep their argument in
+// the state file, where the matching read finds it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace WeldaRa
+{
+    public class F2USBDevice
+    {
+        public static string StateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "f2usb_device.txt");
+
+        // write command -> the state key its argument is kept under
+        private static readonly Dictionary<string, string> Stores = new Dictionary<string, string>
+        {
+            { "PC_SET_CTR_SERIAL_NUMBER", "PC_GET_CTR_SERIAL_NUMBER" },
+        };
+
+        private readonly Dictionary<string, string> state = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        public F2USBDevice()
+        {
+            if (!File.Exists(StateFile)) return;
+            foreach (string line in File.ReadAllLines(StateFile))
+            {
+                int eq = line.IndexOf('=');
+                if (line.TrimStart().StartsWith("#") || eq < 0) continue;
+                state[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+            }
+        }
+
+        public string Answer(string frame)
+        {
+            string rsc = "02";
+            string payload = "";
+            int id = 0;
+            if (frame.Length >= 10 && frame.Substring(0, 4) == LorbeVan.CalcCheckSum(frame.Substring(4)).ToUpper())
+            {
+                id = Convert.ToInt32(frame.Substring(4, 4), 16);
+                string[] names = Enum.GetNames(typeof(CalvevoDefine.EnumFRCommand))
+                    .Where(n => (int)Enum.Parse(typeof(CalvevoDefine.EnumFRCommand), n) == id).ToArray();
+                if (names.Length == 0) names = new[] { id.ToString("X4") };
+                string argument = frame.Substring(10);
+                rsc = Get(names, "rsc.") ?? "00";
+                if (rsc == "00") payload = Handle(names, argument);
+            }
+            string body = (id | 0xA000).ToString("X4") + (rsc.Length + payload.Length).ToString("X2") + rsc + payload;
+            return LorbeVan.CalcCheckSum(body).ToUpper() + body;
+        }
+
+        public void WriteRegister(string register, string data)
+        {
+            state["register." + register] = data;
+        }
+
+        private string Handle(string[] names, string argument)
+        {
+            foreach (string name in names)
+            {
+                if (Stores.ContainsKey(name))
+                {
+                    Set(Stores[name], argument);
+                    return "";
+                }
+            }
+            return Get(names, "") ?? "";
+        }
+
+        private string Get(string[] names, string prefix)
+        {
+            foreach (string name in names)
+            {
+                string value;
+                if (state.TryGetValue(prefix + name, out value)) return value;
+            }
+            return null;
+        }
+
+        /// <summary>Keeps a value and writes it back to the state file.</summary>
+        private void Set(string key, string value)
+        {
+            state[key] = value;
+            List<string> lines = File.Exists(StateFile) ? File.ReadAllLines(StateFile).ToList() : new List<string>();
+            int at = lines.FindIndex(l => l.Contains("=") && l.Substring(0, l.IndexOf('=')).Trim().Equals(key, StringComparison.OrdinalIgnoreCase));
+            if (at >= 0) lines[at] = key + " = " + value; else lines.Add(key + " = " + value);
+            File.WriteAllLines(StateFile, lines);
+        }
+    }
+}
