@@ -103,7 +103,7 @@ namespace CR_WA
             WaveData wavDataRecord = null;
             if (sequenceResult == ResultType.PASS)
             {
-                string targetDirPath = ConfigurationSettings.AppSettings["Inspection_Sound_CheckSpeakerOut_WaveDataPath"] + "\\" + dtNow.ToString("yyyyMMdd");
+                string targetDirPath = ConfigurationSettings.AppSettings["Inspection_Sound_CheckSpeakerOut_WaveDataPath"] + "/" + dtNow.ToString("yyyyMMdd");
                 string fileName =
                      System.Environment.MachineName + "_"
                        + inspectProperty.SerialNo + "_"
@@ -113,7 +113,7 @@ namespace CR_WA
                        + Inspection_Sound_CheckSpeakerOut_FFTDataSeprate_num.ToString() + "_"
                        + inspectProperty.MacAddress
                        + dtNow.ToString("yyyyMMdd_HHmmss") + ".log";
-                string targetFilePath = targetDirPath + "\\" + fileName;
+                string targetFilePath = targetDirPath + "/" + fileName;
 
                 Logger.WriteWithDateTime("StartCapture. " + Environment.NewLine);
 

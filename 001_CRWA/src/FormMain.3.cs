@@ -158,7 +158,7 @@ namespace CR_WA
                 // These static fields are assigned again on every pass because SummaryCsv is
                 // recreated by InitSummaryCsv. If they were left alone, error codes would be
                 // written to the previous pass's CSV.
-                BravoDexFR.MESSAGE_FILE = Directory.GetCurrentDirectory() + "\\" + ConfigurationSettings.AppSettings["ErrorDefine.MessageFile"];
+                BravoDexFR.MESSAGE_FILE = Directory.GetCurrentDirectory() + "/" + ConfigurationSettings.AppSettings["ErrorDefine.MessageFile"];
                 BravoDexFR.SUMMARY_CSV = SummaryCsv;
                 BravoDexFR.LOGGER = Program.clsLogger;
                 BravoDexFR.MAIN_FORM = this;
@@ -259,19 +259,19 @@ namespace CR_WA
                 }
 
                 CalvevoDefine.TestResult result = CalvevoDefine.TestResult.NG;
-                // Check mode keeps the same totals but changes OK to CHECK_OK and NON_CONFORMITY
-                // to CHECK_NONC. That means check-mode results are never sent over serial and
+                // Check mode keeps the same totals but changes OK to CHECKOK and NG
+                // to CHECKNG. That means check-mode results are never sent over serial and
                 // never cause a repeat pass.
                 if (inspectProperty.isCheckMode == true)
                 {
                     result = this.sequenceResultManager.sumTotalResult(false);
                     if (result == CalvevoDefine.TestResult.OK)
                     {
-                        result = CalvevoDefine.TestResult.CHECK_OK;
+                        result = CalvevoDefine.TestResult.CHECKOK;
                     }
-                    else if (result == CalvevoDefine.TestResult.NON_CONFORMITY)
+                    else if (result == CalvevoDefine.TestResult.NG)
                     {
-                        result = CalvevoDefine.TestResult.CHECK_NONC;
+                        result = CalvevoDefine.TestResult.CHECKNG;
                     }
                 }
                 else { result = this.sequenceResultManager.sumTotalResult(false); }
@@ -280,9 +280,9 @@ namespace CR_WA
 
                 if (Program.clsMngApp.application.SerialOutputResult.get() == 0)
                 {
-                    // Only OK and NON_CONFORMITY results are sent over serial. NG and the
+                    // Only OK and NG results are sent over serial. ERROR, STOP and the
                     // check-mode results are never sent.
-                    if ((result == CalvevoDefine.TestResult.OK) || (result == CalvevoDefine.TestResult.NON_CONFORMITY))
+                    if ((result == CalvevoDefine.TestResult.OK) || (result == CalvevoDefine.TestResult.NG))
                     {
                         this.serialCom(result);
                     }
@@ -301,16 +301,16 @@ namespace CR_WA
                 timeStatus.Stop();
                 timeStatus.Dispose();
                 this.WriteTestLog(Program.clsLogWriterString.GetLog());
-                if ((result == CalvevoDefine.TestResult.OK) || (result == CalvevoDefine.TestResult.CHECK_OK))
+                if ((result == CalvevoDefine.TestResult.OK) || (result == CalvevoDefine.TestResult.CHECKOK))
                 {
                     this.rtbNGCode.Text = "";
                 }
                 this.rtbNGCode.SelectionStart = 0;
                 this.rtbNGCode.ScrollToCaret();
 
-                // Another pass runs after OK. It also runs after NON_CONFORMITY, but only when
+                // Another pass runs after OK. It also runs after NG, but only when
                 // NGSetting is true. Any other result ends the run.
-                if (result == CalvevoDefine.TestResult.OK || (result == CalvevoDefine.TestResult.NON_CONFORMITY && Program.clsMngApp.application.NGSetting.get()))
+                if (result == CalvevoDefine.TestResult.OK || (result == CalvevoDefine.TestResult.NG && Program.clsMngApp.application.NGSetting.get()))
                 {
                     ctAging++;
                     continue;

@@ -15,85 +15,6 @@ namespace CR_WA
     /// </summary>
     public partial class FormMain : ZenneLin.CalteviaForm
     {
-        #region 型定義
-
-        /// <summary>
-        /// 制御用ステートマシン定義
-        /// </summary>
-        public enum stateType
-        {
-            SystemWaiting,                                      // システム制御用状態
-
-            InspectionExiting,                                  // 試験終了
-
-            Inspection_Result_ScanSerialNumber,                 // 試験結果状態_シリアル番号認識
-            Inspection_Result_CheckSerialNumber,                // 試験結果状態_シリアル番号チェック
-            Inspection_Result_CheckDUTConnection,               // 試験結果状態_試験対象機器接続チェック
-            Inspection_Result_WriteSerialNumber,                // 試験結果状態_シリアル番号登録
-            Inspection_Result_WriteInspectionLogStart,          // 試験結果状態_試験開始記録書込み
-
-            Inspection_Sound_CheckMicStability,                 // 試験_マイクの安定性チェック
-
-            Inspection_Wifi24GHz_GetModuleInfo,                 // 試験_WiFi2.4GHz_モジュール情報取得
-            Inspection_Wifi24GHz_C1_Wifi24GHzConnect,           // 試験_WiFi2.4GHz_スループットテストサーバC1にWiFi2.4GHz接続
-            Inspection_Wifi24GHz_C1_UDPErrorRateRx,             // 試験_WiFi2.4GHz_C1受信パケットエラー率チェック
-            Inspection_Wifi24GHz_C1_RSSIRx,                     // 試験_WiFi2.4GHz_C1受信電界強度チェック
-            Inspection_Wifi24GHz_C1_UDPErrorRateTx,             // 試験_WiFi2.4GHz_C1送信パケットエラー率チェック
-            Inspection_Wifi24GHz_C1_RSSITx,                     // 試験_WiFi2.4GHz_C1送信電界強度チェック
-            Inspection_Wifi24GHz_C1_Wifi24GHzDisconnect,        // 試験_WiFi2.4GHz_スループットテストサーバC1の WiFi2.4GHz接続を解除する
-            Inspection_Wifi24GHz_C2_Wifi24GHzConnect,           // 試験_WiFi2.4GHz_スループットテストサーバC2にWiFi2.4GHz接続
-            Inspection_Wifi24GHz_C2_UDPErrorRateRx,             // 試験_WiFi2.4GHz_C2受信パケットエラー率チェック
-            Inspection_Wifi24GHz_C2_RSSIRx,                     // 試験_WiFi2.4GHz_C2受信電界強度チェック
-            Inspection_Wifi24GHz_C2_UDPErrorRateTx,             // 試験_WiFi2.4GHz_C2送信パケットエラー率チェック
-            Inspection_Wifi24GHz_C2_RSSITx,                     // 試験_WiFi2.4GHz_C2送信電界強度チェック
-            Inspection_Wifi24GHz_C2_Wifi24GHzDisconnect,        // 試験_WiFi2.4GHz_スループットテストサーバC2の WiFi2.4GHz接続を解除する
-            Inspection_Wifi24GHz_C3_Wifi24GHzConnect,           // 試験_WiFi2.4GHz_スループットテストサーバC3にWiFi2.4GHz接続
-            Inspection_Wifi24GHz_C3_UDPErrorRateRx,             // 試験_WiFi2.4GHz_C3受信パケットエラー率チェック
-            Inspection_Wifi24GHz_C3_RSSIRx,                     // 試験_WiFi2.4GHz_C3受信電界強度チェック
-            Inspection_Wifi24GHz_C3_UDPErrorRateTx,             // 試験_WiFi2.4GHz_C3送信パケットエラー率チェック
-            Inspection_Wifi24GHz_C3_RSSITx,                     // 試験_WiFi2.4GHz_C3送信電界強度チェック
-            Inspection_Wifi24GHz_C3_Wifi24GHzDisconnect,        // 試験_WiFi2.4GHz_スループットテストサーバC3の WiFi2.4GHz接続を解除する
-
-            Inspection_Sound_CheckMicCalibration,               // 試験_マイクキャリブレーションチェック
-
-            Inspection_RFU_RSSIRx,                              // 試験_RFU_RSSIチェック
-
-            Inspection_Sound_CheckMicSensitivity,               // 試験_マイク感度チェック
-            Inspection_Sound_CheckSpeakerOut,                   // 試験_スピーカー出力のチェック
-
-            Inspection_Result_CheckInspectionItems,             // 試験結果状態_試験終了項合否結果チェック
-            Inspection_Result_RegistryInspectionItems,          // 試験結果状態_試験項目	登録
-            Inspection_Result_WriteInspectionLogOKNG,           // 試験結果状態_試験結果書込み最終記録
-
-            InspectionEnd,                                      // 試験終了
-        }
-
-        /// <summary>
-        /// ステートマシン制御用 
-        /// </summary>
-        private class stateManageType
-        {
-            /// <summary>
-            /// Both states start at SystemWaiting, so the buttons begin in their idle state.
-            /// </summary>
-            public stateType curState = stateType.SystemWaiting;
-            public stateType nextState = stateType.SystemWaiting;
-
-            /// <summary>
-            /// -1 means no sequence step has been taken yet.
-            /// </summary>
-            public int SequenceNumber = -1;
-        }
-
-
-        #endregion
-
-        #region メンバ変数
-
-        delegate void StartHandlingForRecevingStartInspectionCueProc(EvnoZoReceive.WaitMode waitMode);
-
-        #endregion
-
         #region メソッド定義
 
         /// <summary>
@@ -348,7 +269,7 @@ namespace CR_WA
                 DateTime serverTime = DateTime.Parse(this.SummaryCsv.Header["Date"].ToString());
                 string logPath = System.IO.Path.Combine(ConfigurationSettings.AppSettings["TestLogOutputPath"], serverTime.ToString("yyyyMMdd"));
                 Util.MakeFolder(logPath);
-                sendLogPath = logPath + "\\SendLog.txt";
+                sendLogPath = logPath + "/SendLog.txt";
             }
 
             string errormsg;
@@ -403,7 +324,7 @@ namespace CR_WA
                 DateTime now = DateTime.Now;
                 string logPath = System.IO.Path.Combine(ConfigurationSettings.AppSettings["TestLogOutputPath"], now.ToString("yyyyMMdd"));
                 Util.MakeFolder(logPath);
-                sendLogPath = logPath + "\\SendLog.txt";
+                sendLogPath = logPath + "/SendLog.txt";
             }
 
             this.evnoZoReceive.startHandlingForRecevingStartInspectionCue(

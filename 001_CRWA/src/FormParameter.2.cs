@@ -65,7 +65,7 @@ namespace CR_WA
             // The CRC is recomputed after reading the form so the written file matches its
             // checksum.
             setting.CRC = setting.calcCrc();
-            Program.clsMng.write(Program.clsMngApp.settingGroupFilesDir + "\\" + setting.fileName, setting);
+            Program.clsMng.write(Program.clsMngApp.settingGroupFilesDir + "/" + setting.fileName, setting);
             btnCancel.DialogResult = DialogResult.Yes;
             btnCancel.Text = btnBack.Text;
             this.Text = setting.getFormTitle();

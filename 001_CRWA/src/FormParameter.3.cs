@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using WeldaRa;
 using ZenneLin;
-using ZenneLin.CalteviaDefine;
+using static ZenneLin.CalteviaDefine;
 namespace CR_WA {
   public partial class FormParameter : CalteviaForm  {
 

@@ -94,19 +94,19 @@ namespace CR_WA
             // for the clear-at-test-start option.
             switch (Program.clsMngApp.application.ClearSetting)
             {
-                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.NONE:
+                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.NOT_CLEAR:
                     rdoClear1.Checked = true;
                     break;
 
-                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.AT_SEQ_CHANGE:
+                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.SEQUENCE_CHANGED:
                     rdoClear2.Checked = true;
                     break;
 
-                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.AT_BOOT_UP:
+                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.RUN_APPLICATION:
                     rdoClear3.Checked = true;
                     break;
 
-                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.AT_TEST_START:
+                case WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.BUTTON_CLICK:
                     rdoClear4.Checked = true;
                     btnClear.Enabled = true;
                     break;
@@ -313,19 +313,19 @@ namespace CR_WA
         {
             if (rdoClear1.Checked)
             {
-                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.NONE;
+                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.NOT_CLEAR;
             }
             else if (rdoClear2.Checked)
             {
-                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.AT_SEQ_CHANGE;
+                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.SEQUENCE_CHANGED;
             }
             else if (rdoClear3.Checked)
             {
-                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.AT_BOOT_UP;
+                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.RUN_APPLICATION;
             }
             else if (rdoClear4.Checked)
             {
-                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.AT_TEST_START;
+                clsMngClone.application.ClearSetting = WeldaRa.SettingApplicationCR_WA.CLEAR_SETTING.BUTTON_CLICK;
             }
 
 

@@ -82,7 +82,7 @@ namespace CR_WA
             }
 
             // Application file directory
-            settingApplicationPath = settingBasePath + "\\" + ConfigurationSettings.AppSettings["PathSettings.ApplicationDirName"];
+            settingApplicationPath = settingBasePath + "/" + ConfigurationSettings.AppSettings["PathSettings.ApplicationDirName"];
             if (!BrileVia.isExistFolder(settingApplicationPath, clsLogger))
             {
                 MessageBox.Show(settingApplicationPath + " NOT FOUND");
@@ -90,14 +90,14 @@ namespace CR_WA
             }
 
             //Group file directory
-            if (!BrileVia.isExistFolder(settingBasePath + "\\" + rsc.getResource("CountryCode"), clsLogger))
+            if (!BrileVia.isExistFolder(settingBasePath + "/" + rsc.getResource("CountryCode"), clsLogger))
             {
-                MessageBox.Show(settingBasePath + "\\" + rsc.getResource("CountryCode") + " NOT FOUND");
+                MessageBox.Show(settingBasePath + "/" + rsc.getResource("CountryCode") + " NOT FOUND");
                 Environment.Exit(1);//Forcefully terminate
             }
             // Group files live under the base directory in a folder named by the CountryCode
             // resource.
-            settingGroupFilesDir = settingBasePath + "\\" + rsc.getResource("CountryCode");
+            settingGroupFilesDir = settingBasePath + "/" + rsc.getResource("CountryCode");
 
             //Application file Load
             //Generate application filenames as absolute paths for name locking
@@ -107,7 +107,7 @@ namespace CR_WA
             {
                 // Missing file and unknown module both throw here so they take the same recovery
                 // path in the catch below.
-                settingApplicationFilePath = settingApplicationPath + "\\" + applicationFileName;
+                settingApplicationFilePath = settingApplicationPath + "/" + applicationFileName;
                 if (!BrileVia.IsExistFile(settingApplicationFilePath, clsLogger))
                 {
                     MessageBox.Show(settingApplicationFilePath + " NOT FOUND");
@@ -134,7 +134,7 @@ namespace CR_WA
                 //Error application file backup
                 if (BrileVia.IsExistFile(settingApplicationFilePath, clsLogger))
                 {
-                    File.Copy(settingApplicationFilePath, settingApplicationPath + "\\" + "error" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + "." + applicationFileName);
+                    File.Copy(settingApplicationFilePath, settingApplicationPath + "/" + "error" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + "." + applicationFileName);
                 }
                 //Create Empty instance
                 application = new SettingApplicationCR_WA();
@@ -149,9 +149,9 @@ namespace CR_WA
                 write<SettingApplicationCR_WA>(settingApplicationFilePath, application);
             }
 
-            // The counters are cleared only at startup with ClearSetting ON, and this also runs
+            // The counters are cleared only at startup with ClearSetting RUN_APPLICATION, and this also runs
             // right after the defaults were written.
-            if (isStartUp && application.ClearSetting == SettingApplicationCR_WA.CLEAR_SETTING.ON)
+            if (isStartUp && application.ClearSetting == SettingApplicationCR_WA.CLEAR_SETTING.RUN_APPLICATION)
             {
                 application.ExecuteTestCount.TOTAL = 0;
                 application.ExecuteTestCount.OK = 0;

@@ -29,12 +29,13 @@ namespace CR_WA
             SettingFileDir = app.settingGroupFilesDir;
 
             //Retrieving group files
-            string _filePath = SettingFileDir + "\\" + app.application.LastGroupName.get() as String;
+            string _filePath = SettingFileDir + "/" + app.application.LastGroupName.get() as String;
             try
             {
                 // Only FileNotFoundException is handled here; any other read error leaves this
                 // constructor.
                 group = read<SettingGroupCR_WA>(_filePath as String);
+                group.fileName = app.application.LastGroupName.get();
             }
             catch (FileNotFoundException e)
             {
@@ -64,7 +65,7 @@ namespace CR_WA
                 if (ret != "")
                 {
                     //Read if file name is obtained in SelectFile
-                    sequence = read<SettingSequenceCR_WA>(SettingFileDir + "\\" + ret as String);
+                    sequence = read<SettingSequenceCR_WA>(SettingFileDir + "/" + ret as String);
                     sequence.fileName = ret;
                 }
                 else
@@ -96,7 +97,7 @@ namespace CR_WA
 
                 if (ret != "")
                 {
-                    parameter = read<SettingParameterCR_WA>(SettingFileDir + "\\" + ret as String);
+                    parameter = read<SettingParameterCR_WA>(SettingFileDir + "/" + ret as String);
                     parameter.fileName = ret;
                 }
                 else
@@ -155,7 +156,7 @@ namespace CR_WA
         public string SelectFile(string file)
         {
             // If a file of the specified number exists, it is loaded and returned
-            if (BrileVia.IsExistFile(SettingFileDir + "\\" + file, clsLogger))
+            if (BrileVia.IsExistFile(SettingFileDir + "/" + file, clsLogger))
             {
                 // Only the name is returned; callers build the full path again from
                 // SettingFileDir.

@@ -153,8 +153,8 @@ namespace CR_WA
                 prevScaleForDev = new float[2];
                 // The saved levels are required by stopSoundForSpeakerCalibAndInspect, which
                 // restores from this array.
-                prevScaleForDev[(int)ChannelNumbers.FirstChannel] = channelVolLR[(int)ChannelNumbers.FirstChannel].VolumeLevelScalar;
-                prevScaleForDev[(int)ChannelNumbers.SecondChannel] = channelVolLR[(int)ChannelNumbers.SecondChannel].VolumeLevelScalar;
+                prevScaleForDev[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel] = channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar;
+                prevScaleForDev[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel] = channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar;
 
                 //設定された音声を再生
                 try
@@ -254,8 +254,8 @@ namespace CR_WA
                     AudioEndpointVolumeChannels channelVolLR = endpointVol.Channels;
 
                     // 違うスケールにパーセンテージで変更、左右どうようのボリュームのが必要ならどちらも変更する
-                    channelVolLR[(int)ChannelNumbers.FirstChannel].VolumeLevelScalar = ((float)MicInspectionVolumeLeft / (float)100);
-                    channelVolLR[(int)ChannelNumbers.SecondChannel].VolumeLevelScalar = ((float)MicInspectionVolumeRight / (float)100);
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = ((float)MicInspectionVolumeLeft / (float)100);
+                    channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = ((float)MicInspectionVolumeRight / (float)100);
 
                     #region v1.4 自分を見つけてプロセスを調整
 
@@ -355,8 +355,8 @@ namespace CR_WA
                 AudioEndpointVolumeChannels channelVolLR = endpointVol.Channels;
 
                 // 設定された元のスピーカーボリュームに戻す
-                channelVolLR[(int)ChannelNumbers.FirstChannel].VolumeLevelScalar = prevScaleForDev[(int)ChannelNumbers.FirstChannel];
-                channelVolLR[(int)ChannelNumbers.SecondChannel].VolumeLevelScalar = prevScaleForDev[(int)ChannelNumbers.SecondChannel];
+                channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel].VolumeLevelScalar = prevScaleForDev[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.FirstChannel];
+                channelVolLR[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel].VolumeLevelScalar = prevScaleForDev[(int)WeldaRa.CalvevoDefine.DeviceSpeakerChannelNo.SecondChannel];
 
                 // セッションコレクションを取得
                 AudioSessionManager asm = speakerDevice.AudioSessionManager;

@@ -478,7 +478,7 @@ namespace CR_WA
 			if (sequenceResult == ResultType.Success)
 			{
 				string waveDataPath = ConfigurationSettings.AppSettings["Inspection_Sound_CheckSpeakerOut_WaveDataPath"]
-										+ "\\" + dtNow.ToString("yyyyMMdd");
+										+ "/" + dtNow.ToString("yyyyMMdd");
 
 				// This name is used only for the optional FFT log. The wave file gets its own name
 				// further down.
@@ -492,7 +492,7 @@ namespace CR_WA
 					+ inspectProperty.MacAddress
 					+ dtNow.ToString("yyyyMMdd_HHmmss")
 					+ ".log";
-				string waveDatapath = waveDataPath + "\\" + waveDataFileName;
+				string waveDatapath = waveDataPath + "/" + waveDataFileName;
 
 
 				#region "Start Capture"
@@ -840,10 +840,10 @@ namespace CR_WA
 			if (this.isRunProcess && waveData != null)
 			{
 				string waveDataPath = ConfigurationSettings.AppSettings["Inspection_Sound_CheckSpeakerOut_WaveDataPath"]
-										+ "\\" + dtNow.ToString("yyyyMMdd");
+										+ "/" + dtNow.ToString("yyyyMMdd");
 				string waveDataFileName = Environment.MachineName + "_"
 											+ inspectProperty.SerialNo + "_" + inspectProperty.MacAddress + "_" + fileNameTag + "_" + dtNow.ToString("yyyyMMdd_HHmmss") + ".wav";
-				string waveDatapath = waveDataPath + "\\" + waveDataFileName;
+				string waveDatapath = waveDataPath + "/" + waveDataFileName;
 
 				if ((this.inspectProperty.Inspection_Sound_CheckSpeakerOut_SaveWaveDataMode == 1)
 						|| ((this.inspectProperty.Inspection_Sound_CheckSpeakerOut_SaveWaveDataMode == 2)

@@ -22,7 +22,12 @@ namespace WeldaRa
         SKIP,       // スキップ
         OK,         // 成功
         NG,         // 品質不良
-        ERROR       // 失敗
+        ERROR,      // 失敗
+        // 各ステップでの呼び名(開始値は成功扱い、機器の拒否・判定外れはNG、通信・設定の失敗はERROR)
+        OK_NG = NO_DEFINE, Skip = SKIP,
+        UNKNOWN = OK, STEP_OK = OK, Normal = OK, PASS = OK, SUCCESS = OK, Success = OK, Incomplete = OK, NOTDONE = OK, OK_AUTO = OK,
+        UnMatch = NG, FAIL_M = NG, STEP_OUT = NG, NG_COMPARE = NG, Failed = NG, Warning = NG, OK_MANUAL = NG, NGCode = NG,
+        Error = ERROR, FAIL = ERROR, NG_CONTINUE = ERROR, STEP_NG = ERROR, NOTGOOD = ERROR, NA = ERROR, COMMUNICATION_ERROR = ERROR, ERROR_OK = ERROR,
     }
     public class CalvevoSequenceResultManager : SequenceResult
     {
@@ -33,33 +38,32 @@ namespace WeldaRa
 
         /// <summary>
         /// Precedence is stop flag, then any ERROR, then any NG, then any NO_DEFINE unless ignored,
-        /// else OK. Example: one ERROR and two NG gives RES_ERROR. An empty dictionary gives
-        /// RES_OK.
+        /// else OK. Example: one ERROR and two NG gives ERROR. An empty dictionary gives OK.
         /// </summary>
         public CalvevoDefine.TestResult sumTotalResult(Boolean isIgnoreNoDefine)
         {
             if (IsStopSequence)
             {
-                return CalvevoDefine.TestResult.RES_STOP;
+                return CalvevoDefine.TestResult.STOP;
             }
 
             if (Count(ResultType.ERROR) > 0)
             {
-                return CalvevoDefine.TestResult.RES_ERROR;
+                return CalvevoDefine.TestResult.ERROR;
             }
 
             if (Count(ResultType.NG) > 0)
             {
-                return CalvevoDefine.TestResult.RES_NG;
+                return CalvevoDefine.TestResult.NG;
             }
 
             // With isIgnoreNoDefine true, steps that never ran do not block OK, so a partial run
             // can pass.
             if (!isIgnoreNoDefine && Count(ResultType.NO_DEFINE) > 0)
             {
-                return CalvevoDefine.TestResult.RES_NO_DEFINE;
+                return CalvevoDefine.TestResult.NO_DEFINE;
             }
-            return CalvevoDefine.TestResult.RES_OK;
+            return CalvevoDefine.TestResult.OK;
         }
     }
     public class ElneNo: BrileVia

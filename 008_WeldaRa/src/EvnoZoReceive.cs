@@ -50,6 +50,9 @@ namespace WeldaRa
 
             //CloseShieldBoxDialog
             CloseShieldBoxDialog = 1,
+
+            Main = StartInspection, Inspecion = StartInspection,
+            InspectionPreparing = CloseShieldBoxDialog, CloseShieldBox = CloseShieldBoxDialog,
         }
 
         public WaitMode currentWaitMode = WaitMode.StartInspection;

@@ -716,7 +716,7 @@ System.Console.WriteLine(MESSAGE_FILE);
         /// <param name="lotRow">グリッド上の行</param>
         /// <param name="lotCol">グリッド上の列ラベル名 行AB...</param>
         /// <param name="errorCode">エラーコード</param>
-        public static void SequenceError(int inspectionItemCode, int sequenceCode, int ngFactorCode, int microCode, String message)
+        public static void SequenceError(int inspectionItemCode, int sequenceCode = 0, int ngFactorCode = 0, int microCode = 0, String comment = "")
         {
             String messageErrorCode = GetErrorCode(SYSTEM_NO_ERROR_CODE, inspectionItemCode, sequenceCode, ngFactorCode, microCode);
 

@@ -205,7 +205,7 @@ namespace WeldaRa
         /// </summary>
         public string getNextFileName(string dir, string extension, string prefix)
         {
-            char[] separator = {'.', '\\'};
+            char[] separator = {'.', '\\', '/'};
 
             int iFileNum = -1;
 
@@ -310,7 +310,7 @@ namespace WeldaRa
 
         public string getNextFileName(string dir, string extension, string prefix)
         {
-            char[] separator = {'.', '\\'};
+            char[] separator = {'.', '\\', '/'};
 
             int iFileNum = -1;
 

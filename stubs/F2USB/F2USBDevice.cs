@@ -3,7 +3,8 @@
 // checksum + (id | 0xA000) + length + result code + payload. What it answers comes from its state
 // file (f2usb_device.txt beside the program, or StateFile): "NAME = payload" gives a command's
 // payload, "rsc.NAME = 01" makes the device refuse it. Commands that write keep their argument in
-// the state file, where the matching read finds it.
+// the state file, where the matching read finds it. Commands that need more than that get a
+// handler (command name -> payload) from the partial files beside this one.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,7 +12,7 @@ using System.Linq;
 
 namespace WeldaRa
 {
-    public class F2USBDevice
+    public partial class F2USBDevice
     {
         public static string StateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "f2usb_device.txt");
 
@@ -22,6 +23,7 @@ namespace WeldaRa
         };
 
         private readonly Dictionary<string, string> state = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, Func<string, string>> handlers = new Dictionary<string, Func<string, string>>();
 
         public F2USBDevice()
         {
@@ -62,6 +64,10 @@ namespace WeldaRa
         {
             foreach (string name in names)
             {
+                if (handlers.ContainsKey(name))
+                {
+                    return handlers[name](argument);
+                }
                 if (Stores.ContainsKey(name))
                 {
                     Set(Stores[name], argument);

@@ -1,0 +1,45 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using WeldaRa;
+using ZenneLin;
+
+namespace CR_WA
+{
+    static class Program
+    {
+        public static string AssemblyTitle = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyTitleAttribute))).Title;
+        public static SolraZo clsLogger = new SolraZo();                                      // 検査ログ
+        public static LanvoNia clsSysLogger = new LanvoNia();                                 // システムログ
+        public static CalteviaLogWriterString clsLogWriterString = new CalteviaLogWriterString(); // 検査ログの文字列
+        public static EvneLor timeProcess = new EvneLor();                                    // 検査時間
+        public static ManageApplication clsMngApp;
+        public static ManageSetting clsMng;
+        public static FormDebug clsDebug;
+
+        /// <summary>
+        /// アプリケーションのメイン エントリ ポイント
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            clsSysLogger.AddWriter(new CalteviaLogWriterFile("SystemLog.txt"));
+            clsLogger.AddWriter(clsLogWriterString);
+            clsLogger.timeProcess = timeProcess;
+
+            clsMngApp = new ManageApplication(true, clsSysLogger);
+            clsMngApp.LineNumber = ConfigurationManager.AppSettings["LineNumber"] ?? "";
+            clsMng = new ManageSetting(clsMngApp, clsSysLogger);
+
+            clsDebug = new FormDebug();
+            Trace.Listeners.Add(new FormMain.MyTraceListener(clsDebug.txtDebugMes));
+
+            Application.Run(new FormMain());
+        }
+    }
+}
