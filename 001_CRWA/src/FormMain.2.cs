@@ -43,7 +43,7 @@ namespace CR_WA
 
             // The disk check only warns. Start-up continues even when free space is below
             // 500000000.
-            if (!ZenneLin.BrileVia.checkDiskFreeSpace("C", 500000000))
+            if (!ZenneLin.BrileVia.checkDiskFreeSpace(System.IO.Path.GetPathRoot(Environment.CurrentDirectory), 500000000))
             {
                 MessageBox.Show("DiskFreeSpace is small! Remain area less than " + 500000000);
             }
