@@ -27,6 +27,8 @@ namespace WeldaRa
 
         public F2USBDevice()
         {
+            AddSoundHandlers();
+            AddWifiHandlers();
             if (!File.Exists(StateFile)) return;
             foreach (string line in File.ReadAllLines(StateFile))
             {
@@ -35,6 +37,10 @@ namespace WeldaRa
                 state[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
             }
         }
+
+        partial void AddSoundHandlers();
+
+        partial void AddWifiHandlers();
 
         public string Answer(string frame)
         {
