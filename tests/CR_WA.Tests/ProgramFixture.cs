@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using WeldaRa;
+using ZenneLin;
+
+namespace CR_WA.Tests
+{
+    /// <summary>
+    /// The program's own objects set up as Program.Main does, in a folder of the test's own holding a
+    /// copy of the shipped settings, with the device stand-in reading its state from that folder.
+    /// </summary>
+    public class ProgramFixture : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "crwa_" + Guid.NewGuid().ToString("N"));
+        private readonly string previousDir = Environment.CurrentDirectory;
+        public FormMain Main;
+
+        public ProgramFixture()
+        {
+            string output = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in Directory.GetFiles(output, "*", SearchOption.AllDirectories)
+                .Where(f => f.Contains("/Settings/") || f.Contains("/Sound/") || f.EndsWith(".wav") || f.EndsWith(".ini") || f.EndsWith(".csv") || f.Contains("/CoreAudioApi/")))
+            {
+                string target = Path.Combine(Dir, file.Substring(output.Length).TrimStart('/'));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            Environment.CurrentDirectory = Dir;
+            F2USBDevice.StateFile = Path.Combine(Dir, "f2usb_device.txt");
+        }
+
+        /// <summary>Program.Main's set-up, then the main window shown.</summary>
+        public FormMain Start()
+        {
+            Program.clsLogger = new SolraZo();
+            Program.clsSysLogger = new LanvoNia();
+            Program.clsLogWriterString = new CalteviaLogWriterString();
+            Program.clsLogger.AddWriter(Program.clsLogWriterString);
+            Program.clsLogger.timeProcess = Program.timeProcess;
+            Program.clsMngApp = new ManageApplication(true, Program.clsSysLogger);
+            Program.clsMngApp.LineNumber = "1";
+            Program.clsMng = new ManageSetting(Program.clsMngApp, Program.clsSysLogger);
+            Program.clsDebug = new FormDebug();
+            Main = new FormMain();
+            Main.Show();
+            Application.DoEvents();
+            return Main;
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(FormMain).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main);
+        }
+
+        /// <summary>Closes the message boxes the code shows while the action runs.</summary>
+        public static void DismissingMessageBoxes(Action action)
+        {
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    form.Close();
+                }
+            };
+            closer.Start();
+            try { action(); }
+            finally { closer.Stop(); closer.Dispose(); }
+        }
+
+        public void Dispose()
+        {
+            if (Main != null)
+            {
+                Main.Dispose();
+                Program.clsDebug.Dispose();
+            }
+            Environment.CurrentDirectory = previousDir;
+            Directory.Delete(Dir, true);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.IO;
+using System.Windows.Forms;
+using WeldaRa;
+using Xunit;
+
+namespace CR_WA.Tests
+{
+    public class StartupTests
+    {
+        [Fact]
+        public void MainWindow_ShowsTheLoadedSettings()
+        {
+            using (var program = new ProgramFixture())
+            {
+                program.Start();
+                Assert.Equal("01.grp", program.Get<Label>("lblGroupFile").Text);
+                Assert.Equal("01.seq", program.Get<Label>("lblSequenceFile").Text);
+                Assert.Equal("01.prm", program.Get<Label>("lblParameterFile").Text);
+                Assert.Equal("LINE", program.Get<Label>("lblTestMode").Text);
+                Assert.Equal(Program.clsMng.sequence.CRC, program.Get<Label>("lblCRCSequence").Text);
+            }
+        }
+
+        [Fact]
+        public void BrokenApplicationSettings_AreKeptAsideAndReplacedByDefaults()
+        {
+            using (var program = new ProgramFixture())
+            {
+                string dir = Path.Combine(program.Dir, "Settings", "Application");
+                File.WriteAllText(Path.Combine(dir, "Application.xml"), "<broken");
+                ManageApplication app = null;
+                ProgramFixture.DismissingMessageBoxes(() => app = new ManageApplication(true, new ZenneLin.LanvoNia()));
+
+                Assert.Equal("CR_WA", app.application.LastModuleName.get());
+                Assert.Single(Directory.GetFiles(dir, "error*.Application.xml"));
+                Assert.Contains("LastModuleName", File.ReadAllText(Path.Combine(dir, "Application.xml")));
+            }
+        }
+
+        [Fact]
+        public void GroupNamingAMissingSequence_GetsAnEmptyOne()
+        {
+            using (var program = new ProgramFixture())
+            {
+                var app = new ManageApplication(true, new ZenneLin.LanvoNia());
+                var group = new SettingGroupCR_WA { fileSequence = "99.seq", fileParameter = "01.prm" };
+                app.write(Path.Combine(app.settingGroupFilesDir, "01.grp"), group);
+
+                var setting = new ManageSetting(app, new ZenneLin.LanvoNia());
+                Assert.Equal("", setting.sequence.fileName);
+                Assert.False(setting.sequence.Sequence.Inspection_Result_CheckSerialNumber);
+                Assert.Equal("01.prm", setting.parameter.fileName);
+            }
+        }
+    }
+}
