@@ -54,7 +54,7 @@ namespace CR_WA
                 // The file name depends on the serial number, so the record is only written on
                 // STEP_OK with a serial in hand. A failed read-back skips the write.
                 string registryFileName = ElneNo.generateRegistryFileName(SummaryCsv.Header["PC ID"], this.inspectProperty.SerialNo);
-                Program.clsMng.write(ConfigurationSettings.AppSettings["RegistryDataDirPath"] + @"\" + registryFileName, Program.clsMng.registry);
+                Program.clsMng.write(ConfigurationSettings.AppSettings["RegistryDataDirPath"] + "/" + registryFileName, Program.clsMng.registry);
             }
             //***
 
