@@ -720,8 +720,9 @@ System.Console.WriteLine(MESSAGE_FILE);
         {
             String messageErrorCode = GetErrorCode(SYSTEM_NO_ERROR_CODE, inspectionItemCode, sequenceCode, ngFactorCode, microCode);
 
-            // Only the code is logged, with no message text. The message parameter is not used.
-            OtherThreadWriteStatusInfoError(messageErrorCode);
+            // The code is logged with its message from MESSAGE_FILE and the caller's comment, as
+            // SequenceErrorWithText does.
+            OtherThreadWriteStatusInfoError(messageErrorCode + " " + GetMessage(messageErrorCode) + " | " + comment);
             SetTestCsvErrorSummaryLog(messageErrorCode);
             //クラス変数で最初のエラーのみを保存する
             LastErrorCode = messageErrorCode;

@@ -16,17 +16,18 @@ namespace WeldaRa
     {
         public static string StateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "f2usb_device.txt");
 
-        // write command -> the state key its argument is kept under
-        private static readonly Dictionary<string, string> Stores = new Dictionary<string, string>
-        {
-            { "PC_SET_CTR_SERIAL_NUMBER", "PC_GET_CTR_SERIAL_NUMBER" },
-        };
-
         private readonly Dictionary<string, string> state = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Func<string, string>> handlers = new Dictionary<string, Func<string, string>>();
 
         public F2USBDevice()
         {
+            // what the result steps write is kept, the serial number where its read finds it
+            handlers["PC_SET_CTR_SERIAL_NUMBER"] = argument => Set("PC_GET_CTR_SERIAL_NUMBER", argument);
+            handlers["ENUM_FR_COMMAND_SETT_WRI_PARING"] = argument => Set("PAIRING", argument);
+            handlers["NTD_CMD_FN_EEPROM_WRITE_INSPECTOR_START"] = argument => Set("INSPECTION_LOG", "START " + argument);
+            handlers["NTD_CMD_FN_EEPROM_WRITE_INSPECTOR_CLOSE"] = argument => Set("INSPECTION_LOG", Get(new[] { "INSPECTION_LOG" }, "") + " CLOSE");
+            handlers["ENUM_FR_COMMAND_SETT_WRI_INSPECTION_OK"] = argument => Set("INSPECTION_RESULT", "OK");
+            handlers["ENUM_FR_COMMAND_SETT_WRI_INSPECTION_NG"] = argument => Set("INSPECTION_RESULT", "NG " + argument);
             AddSoundHandlers();
             AddWifiHandlers();
             if (!File.Exists(StateFile)) return;
@@ -74,11 +75,6 @@ namespace WeldaRa
                 {
                     return handlers[name](argument);
                 }
-                if (Stores.ContainsKey(name))
-                {
-                    Set(Stores[name], argument);
-                    return "";
-                }
             }
             return Get(names, "") ?? "";
         }
@@ -93,14 +89,15 @@ namespace WeldaRa
             return null;
         }
 
-        /// <summary>Keeps a value and writes it back to the state file.</summary>
-        private void Set(string key, string value)
+        /// <summary>Keeps a value and writes it back to the state file; the command answers no payload.</summary>
+        private string Set(string key, string value)
         {
             state[key] = value;
             List<string> lines = File.Exists(StateFile) ? File.ReadAllLines(StateFile).ToList() : new List<string>();
             int at = lines.FindIndex(l => l.Contains("=") && l.Substring(0, l.IndexOf('=')).Trim().Equals(key, StringComparison.OrdinalIgnoreCase));
             if (at >= 0) lines[at] = key + " = " + value; else lines.Add(key + " = " + value);
             File.WriteAllLines(StateFile, lines);
+            return "";
         }
     }
 }
