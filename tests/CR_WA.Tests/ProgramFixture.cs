@@ -23,7 +23,7 @@ namespace CR_WA.Tests
         {
             string output = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string file in Directory.GetFiles(output, "*", SearchOption.AllDirectories)
-                .Where(f => f.Contains("/Settings/") || f.Contains("/Sound/") || f.EndsWith(".wav") || f.EndsWith(".ini") || f.EndsWith(".csv") || f.Contains("/CoreAudioApi/")))
+                .Where(f => f.Contains("/Settings/") || f.Contains("/Sound/") || f.EndsWith(".wav") || f.EndsWith(".ini") || f.EndsWith(".csv") || f.EndsWith("f2usb_device.txt") || f.Contains("/CoreAudioApi/")))
             {
                 string target = Path.Combine(Dir, file.Substring(output.Length).TrimStart('/'));
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
@@ -49,6 +49,40 @@ namespace CR_WA.Tests
             Main.Show();
             Application.DoEvents();
             return Main;
+        }
+
+        /// <summary>
+        /// Presses Start and answers the barcode prompt with each serial in turn; onTick runs on every
+        /// tick of the run (e.g. to press Stop). Returns when the run has ended.
+        /// </summary>
+        public void Run(Action onTick, params string[] serials)
+        {
+            int next = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                if (Main.IsBarcodeMode && next < serials.Length)
+                {
+                    Get<TextBox>("txtBarcode").Text = serials[next++];
+                    Call("FormMain_KeyPress", null, new KeyPressEventArgs('\r'));
+                }
+                onTick?.Invoke();
+            };
+            timer.Start();
+            Call("btnStartTest_Click", null, EventArgs.Empty);
+            timer.Stop();
+            timer.Dispose();
+        }
+
+        public void Call(string method, params object[] arguments)
+        {
+            typeof(FormMain).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Main, arguments);
+        }
+
+        /// <summary>The detail log of the last run.</summary>
+        public string DetailLog()
+        {
+            return File.ReadAllText(Directory.GetFiles(Path.Combine(Dir, "Log"), "*.log", SearchOption.AllDirectories).OrderBy(File.GetLastWriteTime).Last());
         }
 
         public T Get<T>(string field)
