@@ -132,7 +132,7 @@ namespace WeldaRa
                 return false;
             }
 
-            // A failed setup has still raised the reference count, and it is not undone here.
+            // A failed setup leaves nothing to tear down.
             if (setup(comPortName, baudrate, outputlogpath) == false)
             {
                 errormsg = " Cannot Open Serial Port.";

@@ -17,8 +17,6 @@ namespace WeldaRa
 
         protected static bool setup(string serialPortName, int baudrate, string outputlogpath)
         {
-            // Incremented before the open attempt, so a failed open still counts a user the caller
-            // never tears down.
             referenceCount++;
             // Later callers reuse the open port, and their port name and baud rate are ignored.
             if (sSerialPort == null)
@@ -26,6 +24,10 @@ namespace WeldaRa
                 sSerialPort = new SerialPortW(serialPortName, baudrate);
                 if (sSerialPort.Open() == false)
                 {
+                    // The caller tears nothing down after a failed setup: drop the port and the
+                    // count here, so the next setup opens it again.
+                    sSerialPort = null;
+                    referenceCount--;
                     return false;
                 }
             }
