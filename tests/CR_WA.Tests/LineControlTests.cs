@@ -36,8 +36,6 @@ namespace CR_WA.Tests
                     xml.Root.Element("SerialOutputResult").Element("value").Value = "0";
                     xml.Root.Element("ComPortSerial").Element("value").Value = crwa;
                     xml.Save(app);
-                    foreach (string file in new[] { "NclTester.dll", "f2usb_device.txt" })
-                        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(program.Dir, file));
                     FormMain main = program.Start();
                     Assert.True(ListenerWaiting(program));
 

@@ -23,7 +23,7 @@ namespace CR_WA.Tests
         {
             string output = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string file in Directory.GetFiles(output, "*", SearchOption.AllDirectories)
-                .Where(f => f.Contains("/Settings/") || f.Contains("/Sound/") || f.EndsWith(".wav") || f.EndsWith(".ini") || f.EndsWith(".csv") || f.EndsWith("f2usb_device.txt") || f.Contains("/CoreAudioApi/")))
+                .Where(f => f.Contains("/Settings/") || f.Contains("/Sound/") || f.EndsWith(".wav") || f.EndsWith(".ini") || f.EndsWith(".csv") || f.EndsWith("f2usb_device.txt") || f.EndsWith("NclTester.dll") || f.Contains("/CoreAudioApi/")))
             {
                 string target = Path.Combine(Dir, file.Substring(output.Length).TrimStart('/'));
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
