@@ -184,6 +184,7 @@ namespace WeldaRa
             // 音声
             ENUM_FR_COMMAND_AUDIO_STO_INIT = 0x0201,
             CMD_INIT_MIC = ENUM_FR_COMMAND_AUDIO_STO_INIT,
+            AUDIO_SetSamplingRate = 0x0204,
             bR_Audio_TestCommand = 0x0207,
             bR_Audio_StandBySampling = 0x0210,
             CMD_PLAY_INSPECTION_SOUND_CALB_START = bR_Audio_StandBySampling,
@@ -192,6 +193,7 @@ namespace WeldaRa
             bR_Audio_StartSampling = 0x0212,
             CMD_GET_MIC_INFO = bR_Audio_StartSampling,
             bR_Audio_SetMicCheck = 0x0216,
+            AUDIO_ApplyMicCal = 0x0217,
             TELEPHONY_AUDIO_CHECK_MIC_STABLE = 0x0220,
             Command_SET_DEVICE_INIT = 0x0230,
             Command_SET_SOUND_VOLUME_DEFAULT = 0x0231,
