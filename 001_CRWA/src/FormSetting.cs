@@ -52,6 +52,7 @@ namespace CR_WA
         /// show a popup for that selection.
         /// </summary>
         bool isNeedShowDeviceSelectedPopUp = true;
+        private ToolTip devicePopup = new ToolTip();
 
 
 
@@ -221,6 +222,8 @@ namespace CR_WA
 
             // シリアル関連の初期設定
             ZenneLin.BrileVia.settingValueInComboBox(this.cmbComPortSerial, System.IO.Ports.SerialPort.GetPortNames(), Program.clsMngApp.application.ComPortSerial.get());
+            // A saved port that is not listed now (unplugged, or a pty under Mono) is kept, not cleared by Save
+            if (this.cmbComPortSerial.SelectedIndex < 0) this.cmbComPortSerial.Text = Program.clsMngApp.application.ComPortSerial.get();
             // Serial flags are stored with 0 meaning ON and 1 meaning OFF. Any other value keeps
             // the designer default ON.
             if (Program.clsMngApp.application.SerialOutputResult.get() == 0)
@@ -825,7 +828,8 @@ namespace CR_WA
             }
 
             //ポップアップ表示
-            Help.ShowPopup(this, info.FriendlyName + Environment.NewLine + info.DeviceId + Environment.NewLine + info.State + Environment.NewLine + info.DataFlow, Control.MousePosition);
+            // Help.ShowPopup does nothing under Mono; a tool tip shows the same details at the mouse
+            devicePopup.Show(info.FriendlyName + Environment.NewLine + info.DeviceId + Environment.NewLine + info.State + Environment.NewLine + info.DataFlow, this, PointToClient(Control.MousePosition), 5000);
         }
 
         /// <summary>
@@ -1336,6 +1340,12 @@ namespace CR_WA
                 uint FFTDataSeprateMsec = (uint)(Program.clsMng.parameter.Inspection_Sound_CheckSpeakerOut_Param1.FFTDataSeprate_msec.get(0));
                 WaveData waveData = WaveReader.readWaveFile(FFT_WaveFileName);
                 List<CalcFFT.CalcFFTResult> FFTResults = CalcFFT.culcMain(waveData.conv16bitData().ToArray(), waveData.sampleRate, (uint)FFTDataSeprateMsec);
+                // No whole slice (FFTDataSeprate_msec unset in the parameter file, or a shorter wave): nothing to draw
+                if (FFTResults.Count == 0)
+                {
+                    MessageBox.Show("No FFT result. Check FFT Data seprate (msec) of the parameter file and the wave file.");
+                    return;
+                }
 
                 FormFFTWave SS = new FormFFTWave(FFTResults);
                 SS.KeyPreview = true;
