@@ -16,6 +16,7 @@ namespace CR_WA.Tests
             using (var program = new ProgramFixture())
             {
                 program.Start();
+                program.ResultStepsOnly();
                 program.Run(null, "CR1234565");
                 Assert.Equal("OK", program.Get<Label>("lblResult").Text);
                 Assert.Equal("CR123456", File.ReadAllLines(F2USBDevice.StateFile).Single(l => l.StartsWith("PC_GET_CTR_SERIAL_NUMBER")).Split('=')[1].Trim());
@@ -39,6 +40,7 @@ namespace CR_WA.Tests
             using (var program = new ProgramFixture())
             {
                 program.Start();
+                program.ResultStepsOnly();
                 var reference = new SettingRegistryCR_WA();
                 reference.initAllValue();
                 reference.Wifi24GHz_RSSI_Rx_C1.set(-40.0);
@@ -59,6 +61,7 @@ namespace CR_WA.Tests
             using (var program = new ProgramFixture())
             {
                 program.Start();
+                program.ResultStepsOnly();
                 bool refusedSeen = false;
                 program.Run(() =>
                 {

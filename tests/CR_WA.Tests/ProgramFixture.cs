@@ -51,6 +51,18 @@ namespace CR_WA.Tests
             return Main;
         }
 
+        /// <summary>The sequence with only its Result steps on.</summary>
+        public void ResultStepsOnly()
+        {
+            Program.clsMng.sequence.Sequence = new SettingSequenceCR_WA.SettingSequenceStruct
+            {
+                Inspection_Result_ScanSerialNumber = true, Inspection_Result_CheckSerialNumber = true,
+                Inspection_Result_CheckDUTConnection = true, Inspection_Result_WriteSerialNumber = true,
+                Inspection_Result_WriteInspectionLogStart = true, Inspection_Result_CheckInspectionItems = true,
+                Inspection_Result_RegistryInspectionItems = true, Inspection_Result_WriteInspectionLogOKNG = true,
+            };
+        }
+
         /// <summary>
         /// Presses Start and answers the barcode prompt with each serial in turn; onTick runs on every
         /// tick of the run (e.g. to press Stop). Returns when the run has ended.
