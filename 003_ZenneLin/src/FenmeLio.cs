@@ -56,12 +56,16 @@ namespace ZenneLin
 			// The address only fills the stored endpoint; the socket below binds to the port on
 			// all local interfaces. A bad address throws here before any socket is made.
 			this._Receiver.ipEndPoint = new IPEndPoint(IPAddress.Parse(address), port);
-			// A bind failure such as a port already in use is swallowed, leaving udp null;
-			// CloseReceiver tolerates that.
+			// A receiver opened before is closed first. A bind failure such as a port already in
+			// use is swallowed, leaving udp unbound; CloseReceiver tolerates that.
+			CloseReceiver();
 			try
 			{
-				//指定したポートにバインド
-				this._Receiver.udp = new UdpClient(port);
+				//指定したポートにバインド (address reuse: a socket on one address of this port, as the
+				// device's on this machine, may share it, as Windows allows without the option)
+				this._Receiver.udp = new UdpClient();
+				this._Receiver.udp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+				this._Receiver.udp.Client.Bind(new IPEndPoint(IPAddress.Any, port));
 			}
 			catch (SocketException)
 			{

@@ -124,6 +124,8 @@ namespace WeldaRa
 
         public void StartRx()
         {
+            // Each reception counts only its own packets.
+            _ReceivedMessageList.Clear();
             ASyncRecieve();
         }
 

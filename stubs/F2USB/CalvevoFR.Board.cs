@@ -78,6 +78,7 @@ namespace WeldaRa
             int count = Convert.ToInt32(length, 16);
             if (register == "000008")
             {
+                foreach (byte b in Encoding.ASCII.GetBytes(device.TakeLater())) fromDevice.Enqueue(b);
                 Rise(0x44, Math.Min(fromDevice.Count, 255));
             }
             else if (register == "00000C")

@@ -4,7 +4,8 @@
 // file (f2usb_device.txt beside the program, or StateFile): "NAME = payload" gives a command's
 // payload, "rsc.NAME = 01" makes the device refuse it. Commands that write keep their argument in
 // the state file, where the matching read finds it. Commands that need more than that get a
-// handler (command name -> payload) from the partial files beside this one.
+// handler (command name -> payload; null: refused; LATER: answered later with AnswerLater) from the
+// partial files beside this one.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +25,9 @@ namespace WeldaRa
 
         private readonly Dictionary<string, string> state = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Func<string, string>> handlers = new Dictionary<string, Func<string, string>>();
+        // replies to commands answered after them, taken by the board at its next poll
+        private readonly Queue<string> later = new Queue<string>();
+        private const string LATER = "\0later";
 
         public F2USBDevice()
         {
@@ -56,7 +60,30 @@ namespace WeldaRa
                 string argument = frame.Substring(10);
                 rsc = Get(names, "rsc.") ?? "00";
                 if (rsc == "00") payload = Handle(names, argument);
+                if (payload == LATER) return "";
+                if (payload == null) { rsc = "01"; payload = ""; }
             }
+            return Reply(id, rsc, payload);
+        }
+
+        /// <summary>The replies given since the last call to commands answered later.</summary>
+        public string TakeLater()
+        {
+            lock (later)
+            {
+                string replies = string.Concat(later);
+                later.Clear();
+                return replies;
+            }
+        }
+
+        private void AnswerLater(CalvevoDefine.EnumFRCommand command, string payload)
+        {
+            lock (later) later.Enqueue(Reply((int)command, "00", payload));
+        }
+
+        private static string Reply(int id, string rsc, string payload)
+        {
             string body = (id | 0xA000).ToString("X4") + (rsc.Length + payload.Length).ToString("X2") + rsc + payload;
             return LorbeVan.CalcCheckSum(body).ToUpper() + body;
         }
