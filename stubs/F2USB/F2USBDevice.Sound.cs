@@ -17,7 +17,7 @@ namespace WeldaRa
             handlers["ENUM_FR_COMMAND_AUDIO_STO_INIT"] = argument => Keep("mic.rate", argument.Split('#')[1]);
             handlers["AUDIO_SetSamplingRate"] = argument => Keep("mic.rate", argument);
             handlers["bR_Audio_TestCommand"] = argument => Keep("mic.pga_gain", argument);
-            handlers["bR_Audio_SetMicCheck"] = argument => { Set("mic.calibrated_gain", argument); return ""; };
+            handlers["bR_Audio_SetMicCheck"] = argument => Set("mic.calibrated_gain", argument);
             handlers["AUDIO_ApplyMicCal"] = argument =>
             {
                 string gain;
@@ -25,12 +25,6 @@ namespace WeldaRa
                 return state["mic.pga_gain"];
             };
             handlers["CMD_GET_MIC_INFO"] = argument => MicAmplitude();
-        }
-
-        private string Keep(string key, string value)
-        {
-            state[key] = value;
-            return "";
         }
 
         private double Number(string key)

@@ -37,6 +37,7 @@ namespace CR_WA.Tests
                     xml.Root.Element("ComPortSerial").Element("value").Value = crwa;
                     xml.Save(app);
                     FormMain main = program.Start();
+                    program.ResultStepsOnly();
                     Assert.True(ListenerWaiting(program));
 
                     // A frame with a bad checksum is skipped; the start cue after it is read.
