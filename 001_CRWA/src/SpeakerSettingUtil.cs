@@ -573,10 +573,11 @@ namespace CR_WA
 
                 try
                 {
-                    // Play followed immediately by Stop checks that the file can be loaded before
-                    // any volume is changed. A failure here leaves the device untouched.
-                    playSoundForSpeakerVolumeCalibration.Play();
-                    playSoundForSpeakerVolumeCalibration.Stop();
+                    // Loading checks that the file can be played before any volume is changed. A
+                    // failure here leaves the device untouched. (Play followed at once by Stop did
+                    // this; under Mono, Play loads and plays on a worker thread that may start after
+                    // Stop and then plays and loads beside the looping play that follows.)
+                    playSoundForSpeakerVolumeCalibration.Load();
                 }
                 catch
                 {
@@ -1335,8 +1336,8 @@ namespace CR_WA
 
                 try
                 {
-                    playSoundForSpeakerVolumeCalibration.Play();
-                    playSoundForSpeakerVolumeCalibration.Stop();
+                    // Loading checks the file (see speakerVolumeCorrect).
+                    playSoundForSpeakerVolumeCalibration.Load();
                 }
                 catch
                 {

@@ -2,11 +2,14 @@
 // endpoint and session volumes, WASAPI capture), which does not exist under Mono. Only the members
 // this program calls. The endpoints come from CoreAudioApi/endpoints.txt beside the program; a capture
 // endpoint delivers, in real time and looping, the samples of the WAV file named for it there. Volumes
-// that are set are kept for the life of the process; each endpoint's sessions hold this program's own.
+// that are set are kept for the life of the process, and written to CoreAudioApi/volumes.txt for stand-ins in
+// other processes (the sound level meter); each endpoint's sessions hold this program's own.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 
@@ -85,7 +88,8 @@ namespace CoreAudioApi
         public AudioClient AudioClient { get { return audioClient ?? (audioClient = new AudioClient(ID, wavPath)); } }
     }
 
-    // Volume scalars (0.0 to 1.0) by endpoint id and channel or session; 1.0 until set.
+    // Volume scalars (0.0 to 1.0) by endpoint id and channel or session; 1.0 until set. What is set is also
+    // written to volumes.txt beside endpoints.txt, "id|chN = scalar" or "id|session = scalar" lines.
     internal static class Volumes
     {
         private static readonly Dictionary<string, float> values = new Dictionary<string, float>();
@@ -108,6 +112,8 @@ namespace CoreAudioApi
             lock (values)
             {
                 values[key] = value;
+                File.WriteAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CoreAudioApi", "volumes.txt"),
+                    values.Select(v => v.Key + " = " + v.Value.ToString(CultureInfo.InvariantCulture)));
             }
         }
     }

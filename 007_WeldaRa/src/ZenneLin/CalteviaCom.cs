@@ -13,7 +13,7 @@ namespace ZenneLin {
     /// RS232C制御クラス
     /// Microsoft Visual StudioによるTSTカートリッジ用（NTDバイオミオ）RS232C制御プログラム
     /// </summary>
-    public class CalteviaCom {
+    public partial class CalteviaCom {
 
         //送信時に送信バッファあふれ回避のために、1文字送るたびに送信バッファ指定ms Sleep
         private const int SEND_DATA_WAIT_PAR_CHAR = 1;
@@ -137,8 +137,13 @@ namespace ZenneLin {
                 mcPort.Open();
                 isOpenFlag = true;
             } catch( Exception ) {
-                return CalteviaDefine.ReturnValue.OPEN_FAILED;
+                // Mono: a pseudo terminal (CalteviaCom.Mono.cs)
+                if( !openPty() ) {
+                    return CalteviaDefine.ReturnValue.OPEN_FAILED;
+                }
+                isOpenFlag = true;
             }
+            startMonoReader();
 
             mcPort.DtrEnable = true;
 
@@ -171,7 +176,7 @@ namespace ZenneLin {
                 SendAsciiString( sendData + '\r' );
             } else {
                 // 通常送信
-                mcPort.WriteLine( sendData );
+                if( !writePty( sendData + mNewLine ) ) mcPort.WriteLine( sendData );
             }
 
             return CalteviaDefine.ReturnValue.SUCCEEDED;
@@ -198,7 +203,7 @@ namespace ZenneLin {
 
                 } else {
                     // 通常送信
-                    mcPort.Write( sendData );
+                    if( !writePty( sendData ) ) mcPort.Write( sendData );
 
                 }
             } catch( Exception ) {
@@ -228,10 +233,10 @@ namespace ZenneLin {
 
                 } else {
                     // 通常送信
-                    mcPort.Write( sendData );
+                    if( !writePty( sendData ) ) mcPort.Write( sendData );
                     // Only this path writes _sendArgument, as raw bytes after the string. The
                     // ASCII path sends sendData alone.
-                    mcPort.Write( _sendArgument, 0, _sendArgument.Length );
+                    if( !writePty( _sendArgument, 0, _sendArgument.Length ) ) mcPort.Write( _sendArgument, 0, _sendArgument.Length );
 
                 }
             } catch( Exception ) {
@@ -255,7 +260,7 @@ namespace ZenneLin {
                 int num = text.Length;
                 byte[] bytes = Encoding.ASCII.GetBytes( text );
                 for( int i = 0; i < num; i++ ) {
-                    mcPort.Write( bytes, i, 1 );//1バイトずつ送信
+                    if( !writePty( bytes, i, 1 ) ) mcPort.Write( bytes, i, 1 );//1バイトずつ送信
                     Thread.Sleep( SEND_DATA_WAIT_PAR_CHAR );//送信バッファ溢れ防止のため指定ms待機
                 }
             } catch( Exception ) {
@@ -505,6 +510,7 @@ namespace ZenneLin {
                 return CalteviaDefine.ReturnValue.NOTYET_OPEN;
             }
             try {
+                stopMonoReader();
                 mcPort.Close();
                 isOpenFlag = false;
             } catch( Exception ex ) {
