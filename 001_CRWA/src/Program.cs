@@ -11,9 +11,9 @@ namespace CR_WA
     static class Program
     {
         public static string AssemblyTitle = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyTitleAttribute))).Title;
-        public static SolraZo clsLogger = new SolraZo();                                      // 検査ログ
+        public static SolraZo clsLogger;                                                      // 検査ログ
         public static LanvoNia clsSysLogger = new LanvoNia();                                 // システムログ
-        public static CalteviaLogWriterString clsLogWriterString = new CalteviaLogWriterString(); // 検査ログの文字列
+        public static CalteviaLogWriterString clsLogWriterString;                             // 検査ログの文字列
         public static EvneLor timeProcess = new EvneLor();                                    // 検査時間
         public static ManageApplication clsMngApp;
         public static ManageSetting clsMng;
@@ -29,6 +29,19 @@ namespace CR_WA
             Application.SetCompatibleTextRenderingDefault(false);
 
             clsSysLogger.AddWriter(new CalteviaLogWriterFile("SystemLog.txt"));
+            Setup();
+            Trace.Listeners.Add(new FormMain.MyTraceListener(clsDebug.txtDebugMes));
+
+            Application.Run(new FormMain());
+        }
+
+        /// <summary>
+        /// 検査ログ、設定、デバッグ画面を作る(コンストラクタが必要とする順)
+        /// </summary>
+        internal static void Setup()
+        {
+            clsLogger = new SolraZo();
+            clsLogWriterString = new CalteviaLogWriterString();
             clsLogger.AddWriter(clsLogWriterString);
             clsLogger.timeProcess = timeProcess;
 
@@ -37,9 +50,6 @@ namespace CR_WA
             clsMng = new ManageSetting(clsMngApp, clsSysLogger);
 
             clsDebug = new FormDebug();
-            Trace.Listeners.Add(new FormMain.MyTraceListener(clsDebug.txtDebugMes));
-
-            Application.Run(new FormMain());
         }
     }
 }

@@ -2,10 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using WeldaRa;
-using ZenneLin;
 
 namespace CR_WA.Tests
 {
@@ -36,15 +34,7 @@ namespace CR_WA.Tests
         /// <summary>Program.Main's set-up, then the main window shown.</summary>
         public FormMain Start()
         {
-            Program.clsLogger = new SolraZo();
-            Program.clsSysLogger = new LanvoNia();
-            Program.clsLogWriterString = new CalteviaLogWriterString();
-            Program.clsLogger.AddWriter(Program.clsLogWriterString);
-            Program.clsLogger.timeProcess = Program.timeProcess;
-            Program.clsMngApp = new ManageApplication(true, Program.clsSysLogger);
-            Program.clsMngApp.LineNumber = "1";
-            Program.clsMng = new ManageSetting(Program.clsMngApp, Program.clsSysLogger);
-            Program.clsDebug = new FormDebug();
+            Program.Setup();
             Main = new FormMain();
             Main.Show();
             Application.DoEvents();
