@@ -90,7 +90,7 @@ namespace CR_WA
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(493, 24);
             this.label2.TabIndex = 2;
-            this.label2.Text = "[S]:width scale up [A]:width scale down [W]:height scale up [Z]:height scale down [N]:Init scale \r\n[Click]:check detail point [Right and Left]:move detail point";
+            this.label2.Text = "[A]:width scale up [S]:width scale down [W]:height scale up [Z]:height scale down [N]:Init scale \r\n[Click]:check detail point [Right and Left]:move detail point";
             // 
             // FormFFTWave
             // 

@@ -89,7 +89,7 @@ namespace CR_WA
             Program.clsLogger.AddWriter(mlwrRichTextBoxLogDetails);
 
             //タイトルだけに反映すればいいが意味のある値をいれておく
-            SetScreenTestResult(CalvevoDefine.TestResult.OK);
+            SetScreenTestResult(CalvevoDefine.TestResult.OK, false);
 
 
             //デバッグ出力画面の初期化

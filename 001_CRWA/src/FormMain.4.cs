@@ -102,7 +102,8 @@ namespace CR_WA
         /// テスト終了時の各ラベルの色づけ
         /// </summary>
         /// <param name="testResult">総合試験結果</param>
-        void SetScreenTestResult(CalvevoDefine.TestResult testResult)
+        /// <param name="isCounted">false: the look only, no inspection counted (start-up)</param>
+        void SetScreenTestResult(CalvevoDefine.TestResult testResult, bool isCounted = true)
         {
             switch (testResult)
             {
@@ -116,8 +117,11 @@ namespace CR_WA
 
                     // Every result, including STOP, raises TOTAL by one along with exactly one
                     // per-result counter. TOTAL therefore equals the sum of the six counters.
-                    Program.clsMngApp.application.ExecuteTestCount.TOTAL++;
-                    Program.clsMngApp.application.ExecuteTestCount.OK++;
+                    if (isCounted)
+                    {
+                        Program.clsMngApp.application.ExecuteTestCount.TOTAL++;
+                        Program.clsMngApp.application.ExecuteTestCount.OK++;
+                    }
 
                     SetCornerColor();
 

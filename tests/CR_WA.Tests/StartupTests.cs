@@ -18,6 +18,11 @@ namespace CR_WA.Tests
                 Assert.Equal("01.prm", program.Get<Label>("lblParameterFile").Text);
                 Assert.Equal("LINE", program.Get<Label>("lblTestMode").Text);
                 Assert.Equal(Program.clsMng.sequence.CRC, program.Get<Label>("lblCRCSequence").Text);
+                // a start counts no inspection: the counters are those saved
+                var saved = Program.clsMngApp.read<SettingApplicationCR_WA>(Program.clsMngApp.settingApplicationFilePath).ExecuteTestCount;
+                Assert.Equal(saved.TOTAL.ToString(), program.Get<Label>("lblTestCountTotal").Text);
+                Assert.Equal(saved.OK, Program.clsMngApp.application.ExecuteTestCount.OK);
+                Assert.Equal("OK", program.Get<Label>("lblResult").Text);
             }
         }
 
