@@ -11,7 +11,7 @@ namespace CR_WA.Tests
     public class InspectionRunTests
     {
         [Fact]
-        public void Run_EndsOk_AndWritesLogsAndRegistry_NgWhenTheDeviceRefusesTheSerialWrite()
+        public void Run_EndsOk_AndWritesLogsAndRegistry_NgWhenTheDeviceRefusesTheSerialWrite() => ProgramFixture.OnUiThread(() =>
         {
             using (var program = new ProgramFixture())
             {
@@ -32,10 +32,10 @@ namespace CR_WA.Tests
                 Assert.Contains("INSPECTION_RESULT = NG 60-020-900", File.ReadAllText(F2USBDevice.StateFile));
                 Assert.Equal(1, Program.clsMngApp.application.ExecuteTestCount.NG);
             }
-        }
+        });
 
         [Fact]
-        public void CheckMode_IsNgWhenAValueIsOutOfTheThresholdRange()
+        public void CheckMode_IsNgWhenAValueIsOutOfTheThresholdRange() => ProgramFixture.OnUiThread(() =>
         {
             using (var program = new ProgramFixture())
             {
@@ -53,10 +53,10 @@ namespace CR_WA.Tests
                 Assert.Equal(1, Program.clsMngApp.application.ExecuteTestCount.CHECKNG);
                 Assert.Contains("60-061-000 Check mode: Wi-Fi RSSI Rx C1 out of range", program.DetailLog());
             }
-        }
+        });
 
         [Fact]
-        public void RefusedBarcode_KeepsThePrompt_AndStopEndsTheRunAsStop()
+        public void RefusedBarcode_KeepsThePrompt_AndStopEndsTheRunAsStop() => ProgramFixture.OnUiThread(() =>
         {
             using (var program = new ProgramFixture())
             {
@@ -75,6 +75,6 @@ namespace CR_WA.Tests
                 Assert.Equal("STOP", program.Get<Label>("lblResult").Text);
                 Assert.Equal(1, Program.clsMngApp.application.ExecuteTestCount.STOP);
             }
-        }
+        });
     }
 }

@@ -19,7 +19,7 @@ namespace CR_WA.Tests
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
         [Fact]
-        public void Cues_StartTheRunAndCloseTheShieldBoxDialog_AndTheResultIsSentBack()
+        public void Cues_StartTheRunAndCloseTheShieldBoxDialog_AndTheResultIsSentBack() => ProgramFixture.OnUiThread(() =>
         {
             using (var program = new ProgramFixture())
             {
@@ -99,7 +99,7 @@ namespace CR_WA.Tests
                     socat.WaitForExit();
                 }
             }
-        }
+        });
 
         [Fact]
         public void PortThatFailedToOpen_IsOpenedAgainByTheNextSend()

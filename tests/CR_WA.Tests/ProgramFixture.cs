@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 using WeldaRa;
 
@@ -16,6 +18,54 @@ namespace CR_WA.Tests
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "crwa_" + Guid.NewGuid().ToString("N"));
         private readonly string previousDir = Environment.CurrentDirectory;
         public FormMain Main;
+
+        /// <summary>
+        /// The tests' one UI thread, as Program.Main's: STA, with a message loop, for the whole test run;
+        /// every window, timer and handle of the tests is made and used on it (see OnUiThread). Mono's
+        /// WinForms puts its synchronization context on each thread that makes a control and posts to the
+        /// first such thread, so windows made on xunit's threads left work waiting on a thread that did
+        /// not pump messages.
+        /// </summary>
+        private static readonly Control uiThread = StartUiThread();
+
+        private static Control StartUiThread()
+        {
+            Control marshal = null;
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                marshal = new Control();
+                marshal.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true, Name = "UI" };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            return marshal;
+        }
+
+        /// <summary>
+        /// Runs the action from the UI thread's message loop, as the program runs an event handler, and
+        /// waits for it; what it throws is thrown here.
+        /// </summary>
+        public static void OnUiThread(Action action)
+        {
+            if (!uiThread.InvokeRequired)
+            {
+                action();
+                return;
+            }
+            ExceptionDispatchInfo thrown = null;
+            uiThread.Invoke(new Action(() =>
+            {
+                try { action(); }
+                catch (Exception e) { thrown = ExceptionDispatchInfo.Capture(e); }
+            }));
+            thrown?.Throw();
+        }
 
         public ProgramFixture()
         {
@@ -112,8 +162,11 @@ namespace CR_WA.Tests
         {
             if (Main != null)
             {
-                Main.Dispose();
-                Program.clsDebug.Dispose();
+                OnUiThread(() =>
+                {
+                    Main.Dispose();
+                    Program.clsDebug.Dispose();
+                });
             }
             Environment.CurrentDirectory = previousDir;
             Directory.Delete(Dir, true);

@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using WeldaRa;
 using Xunit;
@@ -15,7 +14,6 @@ namespace CR_WA.Tests
 {
     // The Setting window's buttons that drive devices: speaker volume correction through the device's mic and
     // through the LA-4440 meter stand-in on a socat pseudo terminal pair, mic gain correction, AP initialization.
-    // Each test awaits once first, so that xunit's timeout can end a run that hangs.
     public class SettingDeviceButtonTests : IDisposable
     {
         private const string Speaker = "{0.0.0.00000000}.{speaker-1}";
@@ -31,14 +29,13 @@ namespace CR_WA.Tests
         private static T Get<T>(object o, string field) =>
             (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        [Theory(Timeout = 60000)]
+        [Theory]
         // 700 at volume 0.5: 0.66 gives 924, 0.70 gives 980, inside 1000 +- 50
         [InlineData(700, true, 0.70f)]
         // 300: 600 at the most (1.0), never inside
         [InlineData(300, false, 1.0f)]
-        public async Task SpeakerVolume_WithTheDeviceMic_ConvergesOrRunsOutOfLoops(int level, bool expected, float volume)
+        public void SpeakerVolume_WithTheDeviceMic_ConvergesOrRunsOutOfLoops(int level, bool expected, float volume) => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             program.Start();
             File.AppendAllLines(F2USBDevice.StateFile, new[] { "mic.level.1 = " + level });
             float left, right;
@@ -46,16 +43,15 @@ namespace CR_WA.Tests
             Assert.Equal(expected, new SpeakerSettingUtil().speakerVolumeCorrect(Speaker, out left, out right, out message));
             Assert.Equal(new[] { volume, volume }, new[] { left, right }, new FloatEqual());
             Assert.Equal("", message);
-        }
+        });
 
-        [Theory(Timeout = 90000)]
+        [Theory]
         // 78 dB at volume 0.5: 0.61 gives 79.7 dB, inside 80 +- 0.5
         [InlineData(78, true, 0.61f, "")]
         // 40 dB: 41.2 over the 35 dB background, 38.8 below 80, past the 30 dB that the correction takes
         [InlineData(40, false, 0.5f, "Difference is too over.")]
-        public async Task SpeakerVolume_WithTheLA4440_ConvergesOrStopsOnATooLargeDifference(int levelDb, bool expected, float volume, string error)
+        public void SpeakerVolume_WithTheLA4440_ConvergesOrStopsOnATooLargeDifference(int levelDb, bool expected, float volume, string error) => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             program.Start();
             string meterState = Path.Combine(program.Dir, "LA4440.txt");
             File.WriteAllLines(meterState, new[] { "volumes=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CoreAudioApi", "volumes.txt"),
@@ -81,12 +77,11 @@ namespace CR_WA.Tests
                     socat.Kill();
                 }
             }
-        }
+        });
 
-        [Fact(Timeout = 60000)]
-        public async Task MicGain_IsStepped_UntilTheToneIsAtTheReference()
+        [Fact]
+        public void MicGain_IsStepped_UntilTheToneIsAtTheReference() => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             program.Start();
             FormSetting form = new FormSetting();
             form.Show();
@@ -96,12 +91,11 @@ namespace CR_WA.Tests
             Assert.Equal("50, 49, 48, 47, 46, 45, ", Get<TextBox>(form, "txtMicCalibCalibGain").Text);
             Assert.Equal("45", Get<TextBox>(form, "txtMicGain").Text);
             form.Dispose();
-        }
+        });
 
-        [Fact(Timeout = 60000)]
-        public async Task ApInitialization_TheAccessPointHoldsTheBaseSettings_UnderThisMachinesMac()
+        [Fact]
+        public void ApInitialization_TheAccessPointHoldsTheBaseSettings_UnderThisMachinesMac() => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             program.Start();
             string apState = Path.Combine(program.Dir, "AccessPoint.txt");
             File.WriteAllLines(apState, new[] { "user=Cisco", "password=Cisco", "channel=1" });
@@ -123,7 +117,7 @@ namespace CR_WA.Tests
             {
                 listener.Stop();
             }
-        }
+        });
 
         private class FloatEqual : System.Collections.Generic.IEqualityComparer<float>
         {

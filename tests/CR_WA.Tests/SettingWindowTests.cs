@@ -33,7 +33,7 @@ namespace CR_WA.Tests
 
         public void Dispose()
         {
-            Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Dispose());
+            ProgramFixture.OnUiThread(() => Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Dispose()));
             Environment.CurrentDirectory = home;
             Directory.Delete(dir, true);
         }
@@ -74,7 +74,7 @@ namespace CR_WA.Tests
         }
 
         [Fact]
-        public void Sequence_CancelAsksOnChange_SaveAsTakesTheNextName_AndKeepsTheMode()
+        public void Sequence_CancelAsksOnChange_SaveAsTakesTheNextName_AndKeepsTheMode() => ProgramFixture.OnUiThread(() =>
         {
             FormSequence form = new FormSequence(Program.clsMng.sequence);
             form.Show();
@@ -93,10 +93,10 @@ namespace CR_WA.Tests
             Assert.Equal("REGISTRY", read.testMode.get());
             Assert.True(read.Sequence.Inspection_Wifi24GHz_C2_RSSITx && !read.Sequence.Inspection_Result_CheckSerialNumber);
             Assert.Equal(read.CRC, read.calcCrc());
-        }
+        });
 
         [Fact]
-        public void Parameter_IsCheckedOnLeave_AndOverwritten()
+        public void Parameter_IsCheckedOnLeave_AndOverwritten() => ProgramFixture.OnUiThread(() =>
         {
             FormParameter form = new FormParameter(Program.clsMng.parameter);
             form.Show();
@@ -116,10 +116,10 @@ namespace CR_WA.Tests
             Program.clsMng.LoadParameter();
             Assert.Equal(70, Program.clsMng.parameter.Inspection_Result_CheckDUTConnection_AUDIOInitMicAmpGain.get());
             Assert.Equal(12.5, Program.clsMng.parameter.Inspection_Sound_CheckSpeakerOut_Param1.AUDIO_SetSoundVolume_left.get());
-        }
+        });
 
         [Fact]
-        public void Setting_RefusesLoopCountZero_ThenSavesAndGoesLive()
+        public void Setting_RefusesLoopCountZero_ThenSavesAndGoesLive() => ProgramFixture.OnUiThread(() =>
         {
             string file = Program.clsMngApp.settingApplicationFilePath;
             string before = File.ReadAllText(file);
@@ -143,10 +143,10 @@ namespace CR_WA.Tests
             Assert.Equal(new int?[] { 3, 0 }, new int?[] { next.LoopSettingCount.get(), next.ExecuteTestCount.TOTAL });
             Assert.Equal("/tmp/ttyCRWA", next.ComPortSerial.get());
             Assert.Equal(next.CRC, next.calcCrc());
-        }
+        });
 
         [Fact]
-        public void FFTWave_ShowsThePeakOfATone_WhereClicked_AndMovesWithTheArrows()
+        public void FFTWave_ShowsThePeakOfATone_WhereClicked_AndMovesWithTheArrows() => ProgramFixture.OnUiThread(() =>
         {
             WaveData tone = new WaveData { sampleRate = 48000, channels = 1, bitsPerSample = 16 };
             for (int i = 0; i < 24000; i++)
@@ -168,6 +168,6 @@ namespace CR_WA.Tests
 
             Raise(form, "OnKeyDown", new KeyEventArgs(Keys.Right | Keys.Shift));
             Assert.Equal((1500 + 5 * 48000 / 8192.0).ToString("0.00"), Get<TextBox>(form, "txtHz").Text);
-        }
+        });
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using WeldaRa;
 using Xunit;
@@ -8,7 +7,6 @@ using Xunit;
 namespace CR_WA.Tests
 {
     // The sound steps run from the Start button, one at a time, against the device and sound-endpoint stand-ins.
-    // Each test awaits once first, so that xunit's timeout can end a run that hangs.
     public class SoundStepTests : IDisposable
     {
         private readonly ProgramFixture program = new ProgramFixture();
@@ -39,25 +37,23 @@ namespace CR_WA.Tests
 
         private string Label(string name) { return program.Get<Label>(name).Text; }
 
-        [Theory(Timeout = 60000)]
+        [Theory]
         [InlineData(300, CalvevoDefine.TestResult.OK)]
         [InlineData(301, CalvevoDefine.TestResult.NG)]
-        public async Task MicStability_StableTimeOverTheMaximumIsNG(int stableTime, CalvevoDefine.TestResult expected)
+        public void MicStability_StableTimeOverTheMaximumIsNG(int stableTime, CalvevoDefine.TestResult expected) => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             Assert.Equal(expected, Run("Inspection_Sound_CheckMicStability", "mic.stable_time_ms = " + stableTime, "mic.init_level = 77"));
             Assert.Equal(stableTime + " ms" + Environment.NewLine + "77", Label("lblResult_Sound_CheckMicStability"));
             Assert.Equal(stableTime.ToString(), Csv("Mic Stability stabletime"));
-        }
+        });
 
-        [Theory(Timeout = 60000)]
+        [Theory]
         // 700 at 0 dB: +3 dB gives 989, inside 1000 +- 50, written as 06
         [InlineData(700, CalvevoDefine.TestResult.OK, "0,3,", "700,989,")]
         // 200 at 0 dB: +14 dB is clamped to 12 dB, 796 each of the 10 tries
         [InlineData(200, CalvevoDefine.TestResult.NG, "0,12,12,12,12,12,12,12,12,12,", "200,796,796,796,796,796,796,796,796,796,")]
-        public async Task MicCalibration_ConvergesOrRunsOutOfRetries(int level, CalvevoDefine.TestResult expected, string gains, string levels)
+        public void MicCalibration_ConvergesOrRunsOutOfRetries(int level, CalvevoDefine.TestResult expected, string gains, string levels) => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             Assert.Equal(expected, Run("Inspection_Sound_CheckMicCalibration", "mic.level.1 = " + level));
             Assert.Equal(gains, Label("lblResult_Sound_CheckMicCalibration_Calib"));
             Assert.Equal(levels, Label("lblResult_Sound_CheckMicCalibration_DFT"));
@@ -71,28 +67,26 @@ namespace CR_WA.Tests
             {
                 Assert.Equal("796", Csv("Mic Calibration 10 Amplitude"));
             }
-        }
+        });
 
-        [Theory(Timeout = 60000)]
+        [Theory]
         // calibrated +3 dB: 16 kHz 989, 32 kHz 918, both within 800-1200; a weak 16 kHz reads 706
         [InlineData(700, CalvevoDefine.TestResult.OK, "918")]
         [InlineData(500, CalvevoDefine.TestResult.NG, "16kHz/Ave/706")]
-        public async Task MicSensitivity_AmplitudeBelowTheMinimumIsNG(int level16k, CalvevoDefine.TestResult expected, string shown)
+        public void MicSensitivity_AmplitudeBelowTheMinimumIsNG(int level16k, CalvevoDefine.TestResult expected, string shown) => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             Assert.Equal(expected, Run("Inspection_Sound_CheckMicSensitivity", "mic.calibrated_gain = 06", "mic.level.1 = " + level16k));
             Assert.Equal("3", Label("lblResult_Sound_CheckMicSensitivity_Calib"));
             Assert.Equal(shown, Label("lblResult_Sound_CheckMicSensitivity_DFT"));
             Assert.Equal(expected == CalvevoDefine.TestResult.OK ? 989 : SettingRegistryCR_WA.UNDEFINE_VALUE, Program.clsMng.registry.MicSensitivity_16kHz.get().Value);
-        }
+        });
 
-        [Theory(Timeout = 60000)]
+        [Theory]
         // mic.wav's half-scale tone at 50 % reads -12 dB (reference -12 +- 3); at 10 % it reads -26 dB
         [InlineData(50, CalvevoDefine.TestResult.OK)]
         [InlineData(10, CalvevoDefine.TestResult.NG)]
-        public async Task SpeakerOut_LevelBelowTheRangeIsNG_AndItsWaveIsKept(int micGain, CalvevoDefine.TestResult expected)
+        public void SpeakerOut_LevelBelowTheRangeIsNG_AndItsWaveIsKept(int micGain, CalvevoDefine.TestResult expected) => ProgramFixture.OnUiThread(() =>
         {
-            await Task.Yield();
             program.Start();
             Program.clsMngApp.application.MicGainForSpeakerInspection.set(micGain);
             Assert.Equal(expected, Run("Inspection_Sound_CheckSpeakerOut"));
@@ -105,6 +99,6 @@ namespace CR_WA.Tests
             string[] saved = Directory.Exists("Wave") ? Directory.GetFiles("Wave", "*", SearchOption.AllDirectories) : new string[0];
             Assert.Equal(expected == CalvevoDefine.TestResult.OK ? 0 : 1, saved.Length);
             Assert.All(saved, f => Assert.InRange(ZenneLin.WaveReader.readWaveFile(f).data.Count, 2 * 44100, 2 * 44100 * 12 / 10));
-        }
+        });
     }
 }

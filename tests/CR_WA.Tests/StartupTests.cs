@@ -8,7 +8,7 @@ namespace CR_WA.Tests
     public class StartupTests
     {
         [Fact]
-        public void MainWindow_ShowsTheLoadedSettings()
+        public void MainWindow_ShowsTheLoadedSettings() => ProgramFixture.OnUiThread(() =>
         {
             using (var program = new ProgramFixture())
             {
@@ -24,10 +24,10 @@ namespace CR_WA.Tests
                 Assert.Equal(saved.OK, Program.clsMngApp.application.ExecuteTestCount.OK);
                 Assert.Equal("OK", program.Get<Label>("lblResult").Text);
             }
-        }
+        });
 
         [Fact]
-        public void BrokenApplicationSettings_AreKeptAsideAndReplacedByDefaults()
+        public void BrokenApplicationSettings_AreKeptAsideAndReplacedByDefaults() => ProgramFixture.OnUiThread(() =>
         {
             using (var program = new ProgramFixture())
             {
@@ -40,10 +40,10 @@ namespace CR_WA.Tests
                 Assert.Single(Directory.GetFiles(dir, "error*.Application.xml"));
                 Assert.Contains("LastModuleName", File.ReadAllText(Path.Combine(dir, "Application.xml")));
             }
-        }
+        });
 
         [Fact]
-        public void GroupNamingAMissingSequence_GetsAnEmptyOne()
+        public void GroupNamingAMissingSequence_GetsAnEmptyOne() => ProgramFixture.OnUiThread(() =>
         {
             using (var program = new ProgramFixture())
             {
@@ -56,6 +56,6 @@ namespace CR_WA.Tests
                 Assert.False(setting.sequence.Sequence.Inspection_Result_CheckSerialNumber);
                 Assert.Equal("01.prm", setting.parameter.fileName);
             }
-        }
+        });
     }
 }

@@ -28,7 +28,7 @@ namespace CR_WA.Tests
             deviceState = Path.Combine(program.Dir, "f2usb_device.txt");
             File.WriteAllLines(deviceState, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "f2usb_device.txt"))
                 .Where(l => !l.StartsWith("wifi.access_point")).Concat(new[] { "wifi.access_point = AccessPoint.txt" }));
-            program.Start();
+            ProgramFixture.OnUiThread(() => program.Start());
             Program.clsMngApp.application.AP_TELNET_PORT.set(((IPEndPoint)accessPoint.LocalEndpoint).Port);
             // a free port, so that a run of the program on this machine is not disturbed
             using (UdpClient free = new UdpClient(0))
@@ -67,7 +67,7 @@ namespace CR_WA.Tests
         }
 
         [Fact]
-        public void GoodDevice_AllChannelsAndRfu_OK_RatesAndRssisRecorded()
+        public void GoodDevice_AllChannelsAndRfu_OK_RatesAndRssisRecorded() => ProgramFixture.OnUiThread(() =>
         {
             Assert.Equal("OK", Run("Wifi24GHz", "RFU"));
 
@@ -86,19 +86,19 @@ namespace CR_WA.Tests
             Assert.Equal(55, Program.clsMng.registry.Wifi24GHz_RSSI_Tx_C3.get());
             Assert.Equal(-45, Program.clsMng.registry.WifiRFU_RSSI_Rx.get());
             Assert.Contains("channel=13", File.ReadAllLines(apState));
-        }
+        });
 
         [Fact]
-        public void DeviceMissingPackets_RxErrorRateNG()
+        public void DeviceMissingPackets_RxErrorRateNG() => ProgramFixture.OnUiThread(() =>
         {
             File.AppendAllLines(deviceState, new[] { "wifi.rx_loss = 20" });
             Assert.Equal("NG", Run("GetModuleInfo", "C1_Wifi24GHzConnect", "C1_RSSIRx", "C1_UDPErrorRateRx"));
             Assert.Equal("20.00", Csv("Wifi24GHz C1 UDPErrorRateRx"));
             Assert.Equal(Color.Red, Step("Wifi24GHz_C1_UDPErrorRateRx").BackColor);
-        }
+        });
 
         [Fact]
-        public void WeakSignal_TxAndRfuRssiNG()
+        public void WeakSignal_TxAndRfuRssiNG() => ProgramFixture.OnUiThread(() =>
         {
             File.WriteAllText(apState, File.ReadAllText(apState).Replace("-45", "-75"));
             File.AppendAllLines(deviceState, new[] { "wifi.scan_rssi = -80" });
@@ -108,23 +108,23 @@ namespace CR_WA.Tests
             Assert.Equal("NG", Run("RFU"));
             Assert.Equal("-80 dB", Step("RFU_RSSIRx").Text);
             Assert.Equal(Color.Red, Step("RFU_RSSIRx").BackColor);
-        }
+        });
 
         [Fact]
-        public void DeviceOnAnotherChannel_ConnectNG()
+        public void DeviceOnAnotherChannel_ConnectNG() => ProgramFixture.OnUiThread(() =>
         {
             File.AppendAllLines(deviceState, new[] { "ATH_GetChannel = 6" });
             Assert.Equal("NG", Run("GetModuleInfo", "C1_Wifi24GHzConnect"));
             Assert.Equal(Color.Red, Step("Wifi24GHz_C1_Wifi24GHzConnect").BackColor);
-        }
+        });
 
         [Fact]
-        public void AccessPointRefusingTheLogin_ConnectError()
+        public void AccessPointRefusingTheLogin_ConnectError() => ProgramFixture.OnUiThread(() =>
         {
             Program.clsMngApp.application.AP_PASSWORD.set("wrong");
             Assert.Equal("ERROR", Run("GetModuleInfo", "C1_Wifi24GHzConnect"));
             Assert.Equal(Color.Red, Step("Wifi24GHz_C1_Wifi24GHzConnect").BackColor);
             Assert.DoesNotContain("ssid=CRWA_TEST", File.ReadAllLines(apState));
-        }
+        });
     }
 }
