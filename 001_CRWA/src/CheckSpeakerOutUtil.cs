@@ -22,6 +22,8 @@ namespace CR_WA
     {
         private AudioInput _input;
 
+        private const int DeviceWaitTimeoutMsec = 5000;
+
         private delegate void updateDeviceDelegate(MMDevice dev);
         private delegate void updateDeviceListDelegate(List<DeviceInfo> info);
 
@@ -61,19 +63,29 @@ namespace CR_WA
                     _input = new AudioInput();
                     _input.UpdateDeviceInfo(false);
 
-                    // These waits have no timeout, so if no capture device ever appears, or the
-                    // device ID never resolves, the step hangs here.
+                    // These waits time out, so if no capture device ever appears, or the
+                    // device ID never resolves, the step fails here.
+                    DateTime waitLimit = DateTime.Now.AddMilliseconds(DeviceWaitTimeoutMsec);
                     while (_input.DeviceInfos.Count == 0)
                     {
-                        Logger.WriteWithDateTime("Waiting. _input.DeviceInfos.Count == 0" + Environment.NewLine);
+                        if (DateTime.Now > waitLimit)
+                        {
+                            Logger.WriteWithDateTime("Waiting. _input.DeviceInfos.Count == 0" + Environment.NewLine);
+                            throw new TimeoutException("_input.DeviceInfos.Count == 0");
+                        }
                         Thread.Sleep(5);
                     }
 
                     _input.SelectDevice(inspectProperty.Inspection_Sound_CheckSpeakerOut_SelectMicforSpeakerInspectDeviceID);
 
+                    waitLimit = DateTime.Now.AddMilliseconds(DeviceWaitTimeoutMsec);
                     while (_input.CapDevice == null)
                     {
-                        Logger.WriteWithDateTime("Waiting. _input.CapDevice == null" + Environment.NewLine);
+                        if (DateTime.Now > waitLimit)
+                        {
+                            Logger.WriteWithDateTime("Waiting. _input.CapDevice == null" + Environment.NewLine);
+                            throw new TimeoutException("_input.CapDevice == null");
+                        }
                         Thread.Sleep(5);
                     }
 
