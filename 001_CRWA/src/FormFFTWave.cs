@@ -144,6 +144,9 @@ namespace CR_WA
 		{
 			int ret = 0;
 
+			if (fftResult.getCount() > 0 && hz >= fftResult.hzList[fftResult.getCount() - 1])
+				ret = fftResult.getCount() - 1;
+
 			for (int i = 0; i < fftResult.getCount() - 1; i++)
 			{
 				if ((fftResult.hzList[i] <= hz) && (hz < fftResult.hzList[i + 1]))
