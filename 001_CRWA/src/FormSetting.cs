@@ -983,7 +983,7 @@ namespace CR_WA
                                 Program.clsLogger.WriteWithDateTime("Waiting. _input.DeviceInfos.Count == 0" + Environment.NewLine);
                                 System.Threading.Thread.Sleep(5);
                             }
-                            this._input.SelectDevice(this.clsMngClone.application.Inspection_Sound_CheckSpeakerOut_SelectMicforSpeakerInspectDeviceID.get());
+                            this._input.SelectDevice(deviceId_mic);
                             // CapDevice is set asynchronously after SelectDevice, and the volume
                             // below needs it.
                             while (this._input.CapDevice == null)

@@ -79,12 +79,27 @@ namespace CR_WA.Tests
             }
         });
 
-        [Fact]
-        public void MicGain_IsStepped_UntilTheToneIsAtTheReference() => ProgramFixture.OnUiThread(() =>
+        [Theory]
+        [InlineData(false)]
+        // saved: the speaker; the mic chosen in the list, not saved yet, is the one recorded
+        [InlineData(true)]
+        public void MicGain_IsStepped_UntilTheToneIsAtTheReference(bool micChosenInTheList) => ProgramFixture.OnUiThread(() =>
         {
             program.Start();
+            if (micChosenInTheList)
+            {
+                SettingApplicationCR_WA saved = Program.clsMngApp.application;
+                saved.Inspection_Sound_CheckSpeakerOut_SelectMicforSpeakerInspectDeviceID.set(Speaker);
+                saved.CRC = saved.calcCrc();
+                Program.clsMngApp.write(Program.clsMngApp.settingApplicationFilePath, saved);
+            }
             FormSetting form = new FormSetting();
             form.Show();
+            if (micChosenInTheList)
+            {
+                ListBox mics = Get<ListBox>(form, "lbSelectMicforSpeakerInspect");
+                mics.SelectedItem = mics.Items.Cast<ZenneLin.DeviceInfo>().Single(d => d.DeviceId == "{0.0.1.00000000}.{mic-1}");
+            }
             ProgramFixture.DismissingMessageBoxes(() => Get<Button>(form, "btnMicGainCorrect").PerformClick());
             // the tone at -12.1 dB at gain 0.50, 0.01 down a pass (less than 3 dB over) until inside -14 +- 1
             Assert.Equal("-12.1, -12.3, -12.5, -12.7, -12.9, -13.1, ", Get<TextBox>(form, "txtMicCalibFFTdb").Text);
