@@ -159,8 +159,8 @@ namespace CR_WA
 
                         Program.clsMng.registry.WifiRFU_RSSI_Rx.set(RSSIRx_value);
 
-                        // An out-of-range reading sets FAIL_M, and a later in-range attempt breaks
-                        // the loop without restoring PASS, so one retry cannot clear the failure.
+                        // An out-of-range reading sets FAIL_M, and a later in-range attempt restores
+                        // PASS and breaks the loop.
                         if (RSSIRx_value < this.RFU_RSSIRx_Thresh_Min)
                         {
                             string Body = "[NG] RSSI min threshold over. Diff with threshold min = " + (RSSIRx_value - this.RFU_RSSIRx_Thresh_Min).ToString();
@@ -175,6 +175,7 @@ namespace CR_WA
                         }
                         else
                         {
+                            sequenceResult = ResultType.PASS;
                             is_inspect_ok = true;
                         }
 
