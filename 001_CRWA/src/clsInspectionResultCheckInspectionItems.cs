@@ -139,10 +139,10 @@ namespace CR_WA
                     }
                     if (Wifi24GHz_RSSI_Rx_C2 != SettingRegistryCR_WA.UNDEFINE_VALUE)
                     {
-                        // Channel 2 and channel 3 Rx/Tx reuse the CH1 threshold pair. The CH2 and
-                        // CH3 thresholds read above do not affect these comparisons.
-                        if (registry_Wifi24GHz_RSSI_Rx_C2 < Wifi24GHz_RSSI_Rx_C2 + CheckModeThreshold_Wifi24GHxRSSIRxCH1_Minus ||
-                            registry_Wifi24GHz_RSSI_Rx_C2 > Wifi24GHz_RSSI_Rx_C2 + CheckModeThreshold_Wifi24GHxRSSIRxCH1_Plus)
+                        // Channel 2 and channel 3 Rx/Tx use their own CH2 and CH3 threshold pairs
+                        // read above.
+                        if (registry_Wifi24GHz_RSSI_Rx_C2 < Wifi24GHz_RSSI_Rx_C2 + CheckModeThreshold_Wifi24GHxRSSIRxCH2_Minus ||
+                            registry_Wifi24GHz_RSSI_Rx_C2 > Wifi24GHz_RSSI_Rx_C2 + CheckModeThreshold_Wifi24GHxRSSIRxCH2_Plus)
                         {
                             BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_RAND, 0, 0, "Wifi24GHz_RSSI_Rx_C2 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
@@ -150,8 +150,8 @@ namespace CR_WA
                     }
                     if (Wifi24GHz_RSSI_Tx_C2 != SettingRegistryCR_WA.UNDEFINE_VALUE)
                     {
-                        if (registry_Wifi24GHz_RSSI_Tx_C2 < Wifi24GHz_RSSI_Tx_C2 + CheckModeThreshold_Wifi24GHxRSSITxCH1_Minus ||
-                            registry_Wifi24GHz_RSSI_Tx_C2 > Wifi24GHz_RSSI_Tx_C2 + CheckModeThreshold_Wifi24GHxRSSITxCH1_Plus)
+                        if (registry_Wifi24GHz_RSSI_Tx_C2 < Wifi24GHz_RSSI_Tx_C2 + CheckModeThreshold_Wifi24GHxRSSITxCH2_Minus ||
+                            registry_Wifi24GHz_RSSI_Tx_C2 > Wifi24GHz_RSSI_Tx_C2 + CheckModeThreshold_Wifi24GHxRSSITxCH2_Plus)
                         {
                             BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_RAND, 0, 0, "Wifi24GHz_RSSI_Tx_C2 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
@@ -159,8 +159,8 @@ namespace CR_WA
                     }
                     if (Wifi24GHz_RSSI_Rx_C3 != SettingRegistryCR_WA.UNDEFINE_VALUE)
                     {
-                        if (registry_Wifi24GHz_RSSI_Rx_C3 < Wifi24GHz_RSSI_Rx_C3 + CheckModeThreshold_Wifi24GHxRSSIRxCH1_Minus ||
-                            registry_Wifi24GHz_RSSI_Rx_C3 > Wifi24GHz_RSSI_Rx_C3 + CheckModeThreshold_Wifi24GHxRSSIRxCH1_Plus)
+                        if (registry_Wifi24GHz_RSSI_Rx_C3 < Wifi24GHz_RSSI_Rx_C3 + CheckModeThreshold_Wifi24GHxRSSIRxCH3_Minus ||
+                            registry_Wifi24GHz_RSSI_Rx_C3 > Wifi24GHz_RSSI_Rx_C3 + CheckModeThreshold_Wifi24GHxRSSIRxCH3_Plus)
                         {
                             BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_SYNC, 0, 0, "Wifi24GHz_RSSI_Rx_C3 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
@@ -168,8 +168,8 @@ namespace CR_WA
                     }
                     if (Wifi24GHz_RSSI_Tx_C3 != SettingRegistryCR_WA.UNDEFINE_VALUE)
                     {
-                        if (registry_Wifi24GHz_RSSI_Tx_C3 < Wifi24GHz_RSSI_Tx_C3 + CheckModeThreshold_Wifi24GHxRSSITxCH1_Minus ||
-                            registry_Wifi24GHz_RSSI_Tx_C3 > Wifi24GHz_RSSI_Tx_C3 + CheckModeThreshold_Wifi24GHxRSSITxCH1_Plus)
+                        if (registry_Wifi24GHz_RSSI_Tx_C3 < Wifi24GHz_RSSI_Tx_C3 + CheckModeThreshold_Wifi24GHxRSSITxCH3_Minus ||
+                            registry_Wifi24GHz_RSSI_Tx_C3 > Wifi24GHz_RSSI_Tx_C3 + CheckModeThreshold_Wifi24GHxRSSITxCH3_Plus)
                         {
                             BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_SYNC, 0, 0, "Wifi24GHz_RSSI_Tx_C3 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
