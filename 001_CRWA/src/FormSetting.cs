@@ -976,10 +976,16 @@ namespace CR_WA
                             Program.clsLogger.WriteWithDateTime("AudioInput Initialize. devId = " + deviceId_mic + Environment.NewLine);
                             this._input = new AudioInput();
                             this._input.UpdateDeviceInfo(false);
+                            DateTime waitDeadline = DateTime.Now.AddMilliseconds(5000);
                             // The device list fills in asynchronously, so this waits until at
-                            // least one device is listed before selecting one.
+                            // least one device is listed before selecting one, and throws past
+                            // the deadline.
                             while (this._input.DeviceInfos.Count == 0)
                             {
+                                if (DateTime.Now > waitDeadline)
+                                {
+                                    throw new TimeoutException("No audio device found.");
+                                }
                                 Program.clsLogger.WriteWithDateTime("Waiting. _input.DeviceInfos.Count == 0" + Environment.NewLine);
                                 System.Threading.Thread.Sleep(5);
                             }
@@ -988,6 +994,10 @@ namespace CR_WA
                             // below needs it.
                             while (this._input.CapDevice == null)
                             {
+                                if (DateTime.Now > waitDeadline)
+                                {
+                                    throw new TimeoutException("Capture device not found. devId = " + deviceId_mic);
+                                }
                                 Program.clsLogger.WriteWithDateTime("Waiting. _input.CapDevice == null" + Environment.NewLine);
                                 System.Threading.Thread.Sleep(5);
                             }

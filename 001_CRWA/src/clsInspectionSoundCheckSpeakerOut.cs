@@ -401,13 +401,18 @@ namespace CR_WA
 									+ inspectProperty.Inspection_Sound_CheckSpeakerOut_SelectMicforSpeakerInspectDeviceID
 									+ Environment.NewLine);
 
-					// The waits below have no timeout. They return only once the audio API reports
-					// a device, and then a capture device, for the selected ID.
+					// The waits below return once the audio API reports a device, and then a
+					// capture device, for the selected ID. Past the deadline they throw.
 					_input = new AudioInput();
 					_input.UpdateDeviceInfo(false);
+					DateTime waitDeadline = DateTime.Now.AddMilliseconds(5000);
 
 					while (_input.DeviceInfos.Count == 0)
 					{
+						if (DateTime.Now > waitDeadline)
+						{
+							throw new TimeoutException("No audio device found.");
+						}
 						Logger.WriteWithDateTime("Waiting. _input.DeviceInfos.Count == 0" + Environment.NewLine);
 						Thread.Sleep(5);
 					}
@@ -416,6 +421,11 @@ namespace CR_WA
 
 					while (_input.CapDevice == null)
 					{
+						if (DateTime.Now > waitDeadline)
+						{
+							throw new TimeoutException("Capture device not found. devId = "
+								+ inspectProperty.Inspection_Sound_CheckSpeakerOut_SelectMicforSpeakerInspectDeviceID);
+						}
 						Logger.WriteWithDateTime("Waiting. _input.CapDevice == null" + Environment.NewLine);
 						Thread.Sleep(5);
 					}

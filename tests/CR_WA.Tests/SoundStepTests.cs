@@ -100,5 +100,16 @@ namespace CR_WA.Tests
             Assert.Equal(expected == CalvevoDefine.TestResult.OK ? 0 : 1, saved.Length);
             Assert.All(saved, f => Assert.InRange(ZenneLin.WaveReader.readWaveFile(f).data.Count, 2 * 44100, 2 * 44100 * 12 / 10));
         });
+
+        [Theory]
+        [InlineData("Inspection_Sound_CheckSpeakerOut")]
+        [InlineData("Inspection_Sound_CheckMicSensitivity")]
+        public void MicThatIsNoCaptureEndpoint_FailsTheStep(string step) => ProgramFixture.OnUiThread(() =>
+        {
+            program.Start();
+            Program.clsMngApp.application.Inspection_Sound_CheckSpeakerOut_SelectMicforSpeakerInspectDeviceID.set("{0.0.0.00000000}.{speaker-1}");
+            Assert.NotEqual(CalvevoDefine.TestResult.OK, Run(step, "mic.calibrated_gain = 06"));
+            Assert.Contains("[ERROR] Failed to AudioInput Initialize.", program.DetailLog());
+        });
     }
 }
