@@ -265,6 +265,7 @@ namespace CR_WA
                         }
                         else
                         {
+                            this.sequenceResult = WeldaRa.ResultType.SUCCESS;
                             string rxResult = communicationResult.responseArgument;
                             string[] rxResultStr;
 
