@@ -84,7 +84,7 @@ namespace CR_WA
 
             // Write result
             ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
-            return false;
+            return (this.sequenceResult == ResultType.STEP_OK);
         }
     }
 }
