@@ -100,6 +100,7 @@ namespace WeldaRa
                     }
                 }
                 parser.Close();
+                bFlag = true;
             }
 
             return bFlag;
