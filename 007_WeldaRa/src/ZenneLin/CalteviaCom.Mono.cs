@@ -53,8 +53,12 @@ namespace ZenneLin {
                 while( isMonoReading ) {
                     int readCount = ptyFd >= 0 ? (int)read( ptyFd, buffer, (IntPtr)buffer.Length ) : 0;
                     if( readCount > 0 ) {
-                        mReceivedData += Encoding.GetEncoding( "Shift_JIS" ).GetString( buffer, 0, readCount );
-                        existReceivedDataFlag = true;
+                        lock( mReceivedLock ) {
+                            char[] chars = new char[mReceivedDecoder.GetCharCount( buffer, 0, readCount )];
+                            mReceivedDecoder.GetChars( buffer, 0, readCount, chars, 0 );
+                            mReceivedData += new string( chars );
+                            existReceivedDataFlag = true;
+                        }
                         continue;
                     }
                     if( ptyFd < 0 && mcPort.BytesToRead > 0 ) {

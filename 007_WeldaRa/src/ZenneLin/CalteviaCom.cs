@@ -49,6 +49,12 @@ namespace ZenneLin {
         // 受信データ格納変数
         private String mReceivedData = "";
 
+        // 受信データ排他用オブジェクト
+        private readonly object mReceivedLock = new object();
+
+        // 受信バイト列の文字デコーダ（読み取り間で途中のバイトを保持する）
+        private Decoder mReceivedDecoder = Encoding.GetEncoding( "Shift_JIS" ).GetDecoder();
+
         /// <summary>
         /// 指定ポートで受信バッファサイズ4096bite（1024*4）、送信バッファ4096bite（1024*4）で通信を開始する
         /// </summary>
@@ -293,9 +299,11 @@ namespace ZenneLin {
         public string GetReceivedData() {
             // The buffer and flag are reset after reading, so the next wait starts from an empty
             // buffer.
-            String tmpData = mReceivedData;
-            ClearReceivedData();
-            return tmpData;
+            lock( mReceivedLock ) {
+                String tmpData = mReceivedData;
+                ClearReceivedData();
+                return tmpData;
+            }
         }
 
         /// <summary>
@@ -489,14 +497,18 @@ namespace ZenneLin {
                 // empty, so one event can append several chunks.
                 byte[] _DataByte = new byte[rsvDataMaxLength];
                 int loop = 0;
-                while( calteviaPort.BytesToRead > 0 ) {
-                    loop++;
-                    int readCount = calteviaPort.Read( _DataByte, 0, rsvDataMaxLength );
-                    string _ReceivedData = Encoding.GetEncoding( "Shift_JIS" ).GetString( _DataByte, 0, readCount );
-                    mReceivedData += _ReceivedData;
+                lock( mReceivedLock ) {
+                    while( calteviaPort.BytesToRead > 0 ) {
+                        loop++;
+                        int readCount = calteviaPort.Read( _DataByte, 0, rsvDataMaxLength );
+                        char[] _DataChar = new char[mReceivedDecoder.GetCharCount( _DataByte, 0, readCount )];
+                        mReceivedDecoder.GetChars( _DataByte, 0, readCount, _DataChar, 0 );
+                        string _ReceivedData = new string( _DataChar );
+                        mReceivedData += _ReceivedData;
+                    }
+                    // The flag is raised only after the whole burst has been appended.
+                    existReceivedDataFlag = true;
                 }
-                // The flag is raised only after the whole burst has been appended.
-                existReceivedDataFlag = true;
             }
         }
 
