@@ -566,7 +566,7 @@ namespace ZenneLin
 
                 //本文の設定
                 AlternateView alt = AlternateView.CreateAlternateViewFromString(body, enc, "text/plain");
-                alt.TransferEncoding = System.Net.Mime.TransferEncoding.SevenBit;
+                alt.TransferEncoding = System.Net.Mime.TransferEncoding.Base64;
                 msg.AlternateViews.Add(alt);
 
                 // SmtpClientクラスのインスタンスを作成
