@@ -77,7 +77,11 @@ namespace ZenneLin
                             break;
                         // A-F&a-f
                         default:
-                            // Any other character is dropped unless it is a-f or A-F.
+                            // Any other character is dropped unless AllowHex is set and it is a-f or A-F.
+                            if (!AllowHex)
+                            {
+                                return;
+                            }
                             if ((i < 'a') | (i > 'f'))
                             {
                                 if ((i < 'A') | (i > 'F'))
@@ -90,7 +94,7 @@ namespace ZenneLin
                     break;
 
                 case WM_PASTE:
-                    string txt = Clipboard.GetDataObject().GetData(DataFormats.Text).ToString();
+                    string txt = System.Convert.ToString(Clipboard.GetDataObject().GetData(DataFormats.Text));
                     string ret = string.Empty;
 
                     // If every character is accepted, the loop ends and base.WndProc performs the
