@@ -842,6 +842,10 @@ namespace WeldaRa
                     {
                         outputLog("4:GetReceivedAsciiData : FIFO_W_READ RET = " + rtRet.ToString());
                     }
+                    if (rtRet != F2USB_RECEIVED_TYPE.ReceivedDataHeader || m_readBuffer_Length <= 1)
+                    {
+                        break;
+                    }
 
                     // Index 0 of m_readBuffer is skipped, so only bytes from index 1 up to
                     // m_readBuffer_Length - 1 are counted as payload.
