@@ -195,12 +195,11 @@ namespace ZenneLin
         private void writeText(String message, Control ownControl, TextBox ctrOutput)
         {
             // When called from a worker thread, the append is marshalled through
-            // ownControl.Invoke. That needs the constructor that sets ownControl; the other
-            // constructors leave it null, and the resulting exception is swallowed in WriteProc.
+            // ownControl.Invoke, or through the text box itself when ownControl was not given.
             if (ctrOutput.InvokeRequired)
             {
                 writeControlTextDelegate delg = new writeControlTextDelegate (writeTextProc);
-                ownControl.Invoke(delg, new object[] { message, ctrOutput });
+                (ownControl ?? ctrOutput).Invoke(delg, new object[] { message, ctrOutput });
             }
             else
             {
@@ -265,7 +264,7 @@ namespace ZenneLin
             if (ctrOutput.InvokeRequired)
             {
                 writeControlTextDelegate delg = new writeControlTextDelegate(writeTextProc);
-                ownControl.Invoke(delg, new object[] { message, ctrOutput });
+                (ownControl ?? ctrOutput).Invoke(delg, new object[] { message, ctrOutput });
             }
             else
             {
@@ -309,12 +308,12 @@ namespace ZenneLin
         }
         public override void setForeColor(Color color)
         {
-            // This follows the same thread rule as writeText: ownControl must be set when it is
-            // called off the interface thread.
+            // Off the interface thread, the call is marshalled through ownControl, or through the
+            // rich text box itself when ownControl was not given.
             if (this.rtbLog.InvokeRequired)
             {
                 setColorDelegate delg = new setColorDelegate (this.setColorProc);
-                this.ownControl.Invoke(delg, new object[] { color, this.rtbLog });
+                (this.ownControl ?? this.rtbLog).Invoke(delg, new object[] { color, this.rtbLog });
             }
             else
             {
