@@ -13,8 +13,8 @@ namespace WeldaRa
         /// <returns></returns>
         public static double Calc_dBmTo_nW(double dBm)
         {
-            // dBm/10 gives mW, so multiplying by 10^6 yields nW; e.g. 0 dBm gives 1,000,000 nW.
-            return Calc_dBmTo_uW(dBm) * 1000d * 1000d;
+            // uW multiplied by 10^3 yields nW; e.g. 0 dBm gives 1,000,000 nW.
+            return Calc_dBmTo_uW(dBm) * 1000d;
         }
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace WeldaRa
         /// <returns></returns>
         public static double Calc_dBmTo_uW(double dBm)
         {
-            // 10^(dBm/10) is the power in mW, not uW; e.g. 10 dBm returns 10.
-            return Math.Pow(10, (dBm / 10d));
+            // 10^(dBm/10) is the power in mW, times 10^3 gives uW; e.g. 10 dBm returns 10000.
+            return Math.Pow(10, (dBm / 10d)) * 1000d;
         }
 
         /// <summary>
