@@ -120,6 +120,8 @@ namespace ZenneLin
                 else
                 {
                     Console.WriteLine(mn.LastError);
+                    waitEnterKey();
+                    return -1;
                 }
 
                 Console.WriteLine("Completed. ");
@@ -172,6 +174,7 @@ namespace ZenneLin
                 else
                 {
                     Console.WriteLine(mn.LastError);
+                    return -1;
                 }
 
                 Console.WriteLine("Completed. ");

@@ -74,9 +74,12 @@ namespace CR_WA.Tests
         public void Decrypt_ReportsTheKeyError()
         {
             File.WriteAllBytes(Path.Combine(dir, "y.sbin"), new byte[128]);
+            File.WriteAllBytes(Path.Combine(dir, "y.bin"), new byte[] { 1, 2, 3 });
             string output = Run("y.sbin");
             Assert.Contains("Now Decrypting... y.sbin", output);
             Assert.Contains("before set private key or public key.", output);
+            // a failed decryption leaves the output that was there
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(dir, "y.bin")));
         }
     }
 }
