@@ -368,9 +368,9 @@ namespace ZenneLin
             }
             catch (Exception e)
             {
-                // On failure the exception text is returned in place of the Base64 string. Callers
-                // cannot tell the two apart by type.
-                return e.ToString();
+                // On failure null is returned and LastError holds the exception text.
+                lastError = e.ToString();
+                return null;
             }
         }
 
@@ -394,9 +394,10 @@ namespace ZenneLin
             }
             catch (Exception e)
             {
-                // As in StringEncrypt, decode and decryption failures come back as the exception
-                // text, not as an error code.
-                return e.ToString();
+                // As in StringEncrypt, decode and decryption failures return null and LastError
+                // holds the exception text.
+                lastError = e.ToString();
+                return null;
             }
         }
         /// <summary>
