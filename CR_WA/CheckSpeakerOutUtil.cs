@@ -46,7 +46,7 @@ namespace CR_WA
             , double Inspection_Sound_CheckSpeakerOut_FFTTargetHz_Hz
             , int Inspection_Sound_CheckSpeakerOut_FFTTargetSamplingNum_num
             , double Threshold_db
-            , SolraZo Logger
+            , CalvevoLogger Logger
             , ref ResultType sequenceResult
             , clsPropertyInspection inspectProperty
             , DateTime dtNow

@@ -125,8 +125,8 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.BrileVia.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ok.wav"));
+                    ZenneLin.CalteviaUtility.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.CalteviaUtility.GetAppPath(), "ok.wav"));
 
                     break;
                 case CalvevoDefine.TestResult.NG:   // 不合格
@@ -142,8 +142,8 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.BrileVia.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ng.wav"));
+                    ZenneLin.CalteviaUtility.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.CalteviaUtility.GetAppPath(), "ng.wav"));
 
                     break;
                 case CalvevoDefine.TestResult.ERROR:   // エラー
@@ -159,8 +159,8 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.BrileVia.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ng.wav"));
+                    ZenneLin.CalteviaUtility.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.CalteviaUtility.GetAppPath(), "ng.wav"));
 
                     break;
                 // STOP plays no sound, while every other result plays ok.wav or ng.wav.
@@ -193,8 +193,8 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.BrileVia.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ok.wav"));
+                    ZenneLin.CalteviaUtility.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.CalteviaUtility.GetAppPath(), "ok.wav"));
 
                     break;
                 case CalvevoDefine.TestResult.CHECKNG:   // 不合格(Fastline)
@@ -210,8 +210,8 @@ namespace CR_WA
 
                     SetCornerColor();
 
-                    ZenneLin.BrileVia.PlaySound(
-                        System.IO.Path.Combine(ZenneLin.BrileVia.GetAppPath(), "ng.wav"));
+                    ZenneLin.CalteviaUtility.PlaySound(
+                        System.IO.Path.Combine(ZenneLin.CalteviaUtility.GetAppPath(), "ng.wav"));
 
                     break;
                 // Any other result resets the colours and clears the text without touching the

@@ -278,7 +278,7 @@ namespace CR_WA
             }
             else
             {
-                sOutputPath = Path.Combine(ZenneLin.BrileVia.GetAppPath(), "Data");
+                sOutputPath = Path.Combine(ZenneLin.CalteviaUtility.GetAppPath(), "Data");
             }
             // Logs are grouped into one folder per test day, for example <output>\20240115, and
             // that date comes from the run's Date header, not from the clock.
@@ -315,7 +315,7 @@ namespace CR_WA
             }
             else
             {
-                sOutputPath = Path.Combine(ZenneLin.BrileVia.GetAppPath(), "Data");
+                sOutputPath = Path.Combine(ZenneLin.CalteviaUtility.GetAppPath(), "Data");
             }
             string strDateFolder = Path.Combine(sOutputPath, dt.ToString("yyyyMMdd"));
             Util.MakeFolder(strDateFolder);
@@ -554,7 +554,7 @@ namespace CR_WA
                 bool blnCheckMode = ConfigurationSettings.AppSettings["CheckSerialNumber"] == "1" ? true : false;
                 bool blnSecondCheckMode = false;
 
-                bool checkCode = ElneNo.IsCheckBarcode(BarcodeStrings, ConfigurationSettings.AppSettings["SerialMasterFile"], blnCheckMode, out blnSecondCheckMode);
+                bool checkCode = CalvevoUtility.IsCheckBarcode(BarcodeStrings, ConfigurationSettings.AppSettings["SerialMasterFile"], blnCheckMode, out blnSecondCheckMode);
                 if (checkCode)
                 {
 
@@ -592,7 +592,7 @@ namespace CR_WA
             bool blnRet = true;
             string strLog = "";
 
-            if (BrileVia.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Lock"]) == true)
+            if (CalteviaUtility.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Lock"]) == true)
             {
                 strLog = "Lock File : " + ConfigurationSettings.AppSettings["LockFile.Lock"] + " Exists";
                 MessageBox.Show(strLog);
@@ -600,12 +600,12 @@ namespace CR_WA
 
                 blnRet = false;
             } 
-            else if (BrileVia.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+            else if (CalteviaUtility.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
             {
                 strLog = "Lock File : " + ConfigurationSettings.AppSettings["LockFile.Testing"] + " Exists";
                 Program.clsSysLogger.Write(strLog);
             }
-            else if (BrileVia.CreateFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+            else if (CalteviaUtility.CreateFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
             {
                 strLog = "Creat Lock File : " + ConfigurationSettings.AppSettings["LockFile.Testing"];
                 Program.clsSysLogger.Write(strLog);
@@ -631,9 +631,9 @@ namespace CR_WA
             string strLog = "";
             bool blnRet = true;
 
-            if (BrileVia.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+            if (CalteviaUtility.IsExistFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
             {
-                if (BrileVia.DeleteFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
+                if (CalteviaUtility.DeleteFile(ConfigurationSettings.AppSettings["LockFile.Testing"]) == true)
                 {
                     strLog = "Delete Lock File : " + ConfigurationSettings.AppSettings["LockFile.Testing"];
                     Program.clsSysLogger.Write(strLog);

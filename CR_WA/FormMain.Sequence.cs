@@ -39,11 +39,11 @@ namespace CR_WA
         public FormMain()
         {
             //共通ユーティリティ
-            Util = new ZenneLin.BrileVia();
+            Util = new ZenneLin.CalteviaUtility();
 
             // The disk check only warns. Start-up continues even when free space is below
             // 500000000.
-            if (!ZenneLin.BrileVia.checkDiskFreeSpace(System.IO.Path.GetPathRoot(Environment.CurrentDirectory), 500000000))
+            if (!ZenneLin.CalteviaUtility.checkDiskFreeSpace(System.IO.Path.GetPathRoot(Environment.CurrentDirectory), 500000000))
             {
                 MessageBox.Show("DiskFreeSpace is small! Remain area less than " + 500000000);
             }

@@ -424,7 +424,7 @@ namespace CR_WA
 		/// </summary>
 		private FormMain.stateManageType smcState;
 
-		private BrileVia Util;
+		private CalteviaUtility Util;
 
 		private CalteviaDelegateWriteText DelegateWriteText;
 

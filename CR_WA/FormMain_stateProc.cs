@@ -1049,7 +1049,7 @@ namespace CR_WA
                     break;
                 case stateType.Inspection_Result_ScanSerialNumber:
                     {
-                        Program.clsLogger.WriteWithDateTime(ElneNo.createSeqTitle(lblTitle_Result_ScanSerialNumber.Text.Replace("\r\n", " "), 101) + Environment.NewLine);
+                        Program.clsLogger.WriteWithDateTime(CalvevoUtility.createSeqTitle(lblTitle_Result_ScanSerialNumber.Text.Replace("\r\n", " "), 101) + Environment.NewLine);
                         // The scan step is handled inline, not through a step object. It logs its
                         // title with location 101, which fits the 1xx numbering of the other
                         // result steps.

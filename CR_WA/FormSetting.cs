@@ -185,7 +185,7 @@ namespace CR_WA
             //スピーカーを選択するためのデバイスリスト取得処理
 
 
-            ZenneLin.BrileVia.settingValueInComboBox(this.cmbComPortLA4440, System.IO.Ports.SerialPort.GetPortNames(), "");
+            ZenneLin.CalteviaUtility.settingValueInComboBox(this.cmbComPortLA4440, System.IO.Ports.SerialPort.GetPortNames(), "");
 
 
 
@@ -221,7 +221,7 @@ namespace CR_WA
 
 
             // シリアル関連の初期設定
-            ZenneLin.BrileVia.settingValueInComboBox(this.cmbComPortSerial, System.IO.Ports.SerialPort.GetPortNames(), Program.clsMngApp.application.ComPortSerial.get());
+            ZenneLin.CalteviaUtility.settingValueInComboBox(this.cmbComPortSerial, System.IO.Ports.SerialPort.GetPortNames(), Program.clsMngApp.application.ComPortSerial.get());
             // A saved port that is not listed now (unplugged, or a pty under Mono) is kept, not cleared by Save
             if (this.cmbComPortSerial.SelectedIndex < 0) this.cmbComPortSerial.Text = Program.clsMngApp.application.ComPortSerial.get();
             // Serial flags are stored with 0 meaning ON and 1 meaning OFF. Any other value keeps
@@ -732,7 +732,7 @@ namespace CR_WA
             string AP_SSID = "";
             // The AP's MAC address, looked up from its IP, is used as the SSID, so the SSID box is
             // always rebuilt here. On failure, the box is emptied.
-            if (!ZenneLin.BrileVia.GetMacAddress(this.txtAPIPADDRESS.Text, out AP_SSID))
+            if (!ZenneLin.CalteviaUtility.GetMacAddress(this.txtAPIPADDRESS.Text, out AP_SSID))
             {
                 MessageBox.Show("failed to get macaddress from ip address");
                 this.txtAPSSID.Text = "";

@@ -13,7 +13,7 @@ namespace CR_WA
     /// Specific classes required for the 3rd test module You need to create this class anyway.
     /// In this class, the specific information in the 3rd test module, settings, xml Reference to initial settings, The application-specific determination process also needs to perform it.
     /// </summary>
-    class ManageApplication : DallaLin
+    class ManageApplication : CalteviaXmlFile
     {
         /// <summary>
         /// One configured module from the ModuleSettings.ModuleN keys; either field is null when
@@ -60,7 +60,7 @@ namespace CR_WA
         /// Any missing settings directory ends the process with exit code 1 before the application
         /// file is read, so later code can assume all three directories exist.
         /// </summary>
-        public ManageApplication(bool isStartUp,LanvoNia logger):base(logger)
+        public ManageApplication(bool isStartUp,CalteviaLogger logger):base(logger)
         {
             rsc = new clsResource();
             // Must run before the application file is loaded, because both the module-name check
@@ -75,7 +75,7 @@ namespace CR_WA
             prefixInitialValue = rsc.getResource("PrefixInitialValue");
             settingBasePath = ConfigurationSettings.AppSettings["PathSettings.SettingBaseDir"];
 
-            if (!BrileVia.isExistFolder(settingBasePath, clsLogger))
+            if (!CalteviaUtility.isExistFolder(settingBasePath, clsLogger))
             {
                 MessageBox.Show(settingBasePath + " NOT FOUND");
                 Environment.Exit(1);//Forcefully terminate
@@ -83,14 +83,14 @@ namespace CR_WA
 
             // Application file directory
             settingApplicationPath = settingBasePath + "/" + ConfigurationSettings.AppSettings["PathSettings.ApplicationDirName"];
-            if (!BrileVia.isExistFolder(settingApplicationPath, clsLogger))
+            if (!CalteviaUtility.isExistFolder(settingApplicationPath, clsLogger))
             {
                 MessageBox.Show(settingApplicationPath + " NOT FOUND");
                 Environment.Exit(1);//Forcefully terminate
             }
 
             //Group file directory
-            if (!BrileVia.isExistFolder(settingBasePath + "/" + rsc.getResource("CountryCode"), clsLogger))
+            if (!CalteviaUtility.isExistFolder(settingBasePath + "/" + rsc.getResource("CountryCode"), clsLogger))
             {
                 MessageBox.Show(settingBasePath + "/" + rsc.getResource("CountryCode") + " NOT FOUND");
                 Environment.Exit(1);//Forcefully terminate
@@ -108,7 +108,7 @@ namespace CR_WA
                 // Missing file and unknown module both throw here so they take the same recovery
                 // path in the catch below.
                 settingApplicationFilePath = settingApplicationPath + "/" + applicationFileName;
-                if (!BrileVia.IsExistFile(settingApplicationFilePath, clsLogger))
+                if (!CalteviaUtility.IsExistFile(settingApplicationFilePath, clsLogger))
                 {
                     MessageBox.Show(settingApplicationFilePath + " NOT FOUND");
                     throw new FileNotFoundException();
@@ -132,7 +132,7 @@ namespace CR_WA
                 //Jump as long as there is something wrong
                 clsLogger.Write(e.Message);
                 //Error application file backup
-                if (BrileVia.IsExistFile(settingApplicationFilePath, clsLogger))
+                if (CalteviaUtility.IsExistFile(settingApplicationFilePath, clsLogger))
                 {
                     File.Copy(settingApplicationFilePath, settingApplicationPath + "/" + "error" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + "." + applicationFileName);
                 }

@@ -9,7 +9,7 @@ namespace CR_WA
     /// <summary>
     /// Select a setting file against all groups Setting information setting class
     /// </summary>
-    class ManageSetting : DallaLin
+    class ManageSetting : CalteviaXmlFile
     {
         /// <summary>
         /// The group file names the sequence and parameter files, so it must be loaded before them.
@@ -23,7 +23,7 @@ namespace CR_WA
         /// <summary>
         /// A missing group file yields an empty group instead of stopping startup.
         /// </summary>
-        public ManageSetting(ManageApplication app, LanvoNia logger)
+        public ManageSetting(ManageApplication app, CalteviaLogger logger)
             : base(logger)
         {
             SettingFileDir = app.settingGroupFilesDir;
@@ -156,7 +156,7 @@ namespace CR_WA
         public string SelectFile(string file)
         {
             // If a file of the specified number exists, it is loaded and returned
-            if (BrileVia.IsExistFile(SettingFileDir + "/" + file, clsLogger))
+            if (CalteviaUtility.IsExistFile(SettingFileDir + "/" + file, clsLogger))
             {
                 // Only the name is returned; callers build the full path again from
                 // SettingFileDir.

@@ -11,10 +11,10 @@ namespace CR_WA
     static class Program
     {
         public static string AssemblyTitle = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyTitleAttribute))).Title;
-        public static SolraZo clsLogger;                                                      // 検査ログ
-        public static LanvoNia clsSysLogger = new LanvoNia();                                 // システムログ
+        public static CalvevoLogger clsLogger;                                                      // 検査ログ
+        public static CalteviaLogger clsSysLogger = new CalteviaLogger();                                 // システムログ
         public static CalteviaLogWriterString clsLogWriterString;                             // 検査ログの文字列
-        public static EvneLor timeProcess = new EvneLor();                                    // 検査時間
+        public static CalteviaTime timeProcess = new CalteviaTime();                                    // 検査時間
         public static ManageApplication clsMngApp;
         public static ManageSetting clsMng;
         public static FormDebug clsDebug;
@@ -40,7 +40,7 @@ namespace CR_WA
         /// </summary>
         internal static void Setup()
         {
-            clsLogger = new SolraZo();
+            clsLogger = new CalvevoLogger();
             clsLogWriterString = new CalteviaLogWriterString();
             clsLogger.AddWriter(clsLogWriterString);
             clsLogger.timeProcess = timeProcess;

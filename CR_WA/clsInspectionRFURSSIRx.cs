@@ -30,7 +30,7 @@ namespace CR_WA
         override public bool Do()
         {
             //--- header out ----
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + System.Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + System.Environment.NewLine);
 
             // Without an AP controller, the method returns early and does not release the RF
             // resource or write the result label.
@@ -221,7 +221,7 @@ namespace CR_WA
             }            
 
             // Shows "-" when no RSSI reading was ever parsed.
-            ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, lblResult, this.sequenceResult, (RSSI_Value_str == "") ? "-" : RSSI_Value_str);
+            CalvevoUtility.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, lblResult, this.sequenceResult, (RSSI_Value_str == "") ? "-" : RSSI_Value_str);
             // Always returns false; the outcome is reported only through sequenceResult.
             return false;
         }

@@ -19,7 +19,7 @@ namespace CR_WA
         public override bool Do()
         {
 
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             // A disabled parameter set turns this step into an Error, which skips every command
             // below.
@@ -162,7 +162,7 @@ namespace CR_WA
                 }
             }
 
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
             // Always returns false, whatever the result; the outcome is passed on through
             // sequenceResult and the result label.
             return false;
@@ -184,7 +184,7 @@ namespace CR_WA
         public override bool Do()
         {
 
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             // In check mode nothing is written to the device. The result label is updated only
             // when isRunProcess is set.
@@ -192,7 +192,7 @@ namespace CR_WA
             {
                 if (isRunProcess)
                 {
-                    ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+                    CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
                     Logger.WriteWithDateTime("Now processing check mode. So this sequence." + Environment.NewLine);
                 }
 
@@ -235,7 +235,7 @@ namespace CR_WA
 
             }
 
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
             return false;
         }
     }

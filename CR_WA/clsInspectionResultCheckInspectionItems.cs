@@ -19,7 +19,7 @@ namespace CR_WA
         /// <returns>true:正常終了 false:異常終了</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             // Execute function
             if (this.sequenceResult == ResultType.STEP_OK)
@@ -232,7 +232,7 @@ namespace CR_WA
             }
 
             // Write result
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return false;
         }
     }

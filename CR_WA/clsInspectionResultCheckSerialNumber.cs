@@ -18,7 +18,7 @@ namespace CR_WA
         {
             // Heads the log section with the sequence title and ErrorLocation before any command
             // is sent.
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //リセット
             CalvevoFR.F2USBCommand OneTimeResetRequest = new CalvevoFR.F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE,
@@ -86,12 +86,12 @@ namespace CR_WA
             if (sequenceResult == ResultType.UNKNOWN)
             {
                 bool isValid;
-                if (ElneNo.IsCheckBarcode(inspectProperty.SerialNo, System.Configuration.ConfigurationSettings.AppSettings["SerialMasterFileForCheckMode"], true, out isValid))
+                if (CalvevoUtility.IsCheckBarcode(inspectProperty.SerialNo, System.Configuration.ConfigurationSettings.AppSettings["SerialMasterFileForCheckMode"], true, out isValid))
                 {
                     // The reference file name is built from the PC ID in the summary header
                     // together with the serial.
-                    string RegistryFileName = ElneNo.generateRegistryFileName(SummaryCsv.Header["PC ID"], inspectProperty.SerialNo);
-                    string refPath = ElneNo.findRegistryFile(System.Configuration.ConfigurationSettings.AppSettings["RegistryDataDirPath"], RegistryFileName);
+                    string RegistryFileName = CalvevoUtility.generateRegistryFileName(SummaryCsv.Header["PC ID"], inspectProperty.SerialNo);
+                    string refPath = CalvevoUtility.findRegistryFile(System.Configuration.ConfigurationSettings.AppSettings["RegistryDataDirPath"], RegistryFileName);
 
                     // A serial listed in the master without a reference file falls back to normal
                     // inspection and reports ERROR_OK, not NG.
@@ -117,7 +117,7 @@ namespace CR_WA
             }
 
             // 検査結果
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             // Always returns false; the outcome travels only through sequenceResult and the result
             // label.

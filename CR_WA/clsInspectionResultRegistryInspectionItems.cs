@@ -17,7 +17,7 @@ namespace CR_WA
         /// <returns>true:正常終了 false:異常終了</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //***
             // Execute serial number
@@ -53,13 +53,13 @@ namespace CR_WA
 
                 // The file name depends on the serial number, so the record is only written on
                 // STEP_OK with a serial in hand. A failed read-back skips the write.
-                string registryFileName = ElneNo.generateRegistryFileName(SummaryCsv.Header["PC ID"], this.inspectProperty.SerialNo);
+                string registryFileName = CalvevoUtility.generateRegistryFileName(SummaryCsv.Header["PC ID"], this.inspectProperty.SerialNo);
                 Program.clsMng.write(ConfigurationSettings.AppSettings["RegistryDataDirPath"] + "/" + registryFileName, Program.clsMng.registry);
             }
             //***
 
             // Write result
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return false;
         }
     }

@@ -16,7 +16,7 @@ namespace CR_WA
         {
             //----- シーケンス名を表示
 
-            Logger.WriteWithDateTime(WeldaRa.ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(WeldaRa.CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //----- 測定結果 : チェックモードの場合は作業ログを新規作成しない
 
@@ -25,7 +25,7 @@ namespace CR_WA
                 // A process that is not enabled returns in check mode without updating the label.
                 if (this.isRunProcess == true)
                 {
-                    WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
+                    WeldaRa.CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
                         "-");
 
                     Logger.WriteWithDateTime("Now processing check mode. So this sequence." + Environment.NewLine);
@@ -73,7 +73,7 @@ namespace CR_WA
 
             //----- ラベル出力
 
-            WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            WeldaRa.CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             //-----
             return false;

@@ -18,7 +18,7 @@ namespace CR_WA
         /// <returns>true:正常終了 false:異常終了</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //***
             // Check mode
@@ -28,7 +28,7 @@ namespace CR_WA
                 // mode returns before any command is sent.
                 if (this.isRunProcess == true)
                 {
-                    ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+                    CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
                     Logger.WriteWithDateTime("Now processing check mode. So this sequence." + Environment.NewLine);
                 }
                 return false;
@@ -195,7 +195,7 @@ namespace CR_WA
             }
 
             //***
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return false;
         }
     }

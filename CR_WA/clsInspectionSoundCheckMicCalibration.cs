@@ -24,7 +24,7 @@ namespace CR_WA
         /// <returns></returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + System.Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + System.Environment.NewLine);
 
             //▽▽▽チェック機能▽▽▽
             if (inspectProperty.isCheckMode)
@@ -34,8 +34,8 @@ namespace CR_WA
                 if (isRunProcess)
                 {
                     //ResultLabelへ結果書き込み
-                    ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, "SKIP");
-                    ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, "SKIP");
+                    CalvevoUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, "SKIP");
+                    CalvevoUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, "SKIP");
 
                     Logger.WriteWithDateTime("Now processing check mode. so skip mic calibration." + System.Environment.NewLine);
                 }
@@ -381,8 +381,8 @@ namespace CR_WA
             // including on failure.
             if (isRunProcess)
             {
-                WeldaRa.ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, csv_pga_gain_hex == "" ? "-" : csv_pga_gain_hex);
-                WeldaRa.ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, csv_amp_input == "" ? "-" : csv_amp_input);
+                WeldaRa.CalvevoUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_Calib, sequenceResult, csv_pga_gain_hex == "" ? "-" : csv_pga_gain_hex);
+                WeldaRa.CalvevoUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult_Sound_CheckMicCalibration_DFT, sequenceResult, csv_amp_input == "" ? "-" : csv_amp_input);
             }
             #endregion ResultLabelへ表示
 

@@ -17,7 +17,7 @@ namespace CR_WA
 
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle,ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle,ErrorLocation) + Environment.NewLine);
 
             string strSensitivity = "";
             string strAmp = "";
@@ -473,8 +473,8 @@ namespace CR_WA
             {
                 // Empty strings become "-", so a step that stops before measuring shows a dash
                 // rather than a blank.
-                ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult_Sound_CheckMicSensitivity_Calib, sequenceResult, strSensitivity == "" ? "-" : strSensitivity);
-                ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult_Sound_CheckMicSensitivity_DFT, sequenceResult, strAmp == "" ? "-" : strAmp);
+                CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult_Sound_CheckMicSensitivity_Calib, sequenceResult, strSensitivity == "" ? "-" : strSensitivity);
+                CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult_Sound_CheckMicSensitivity_DFT, sequenceResult, strAmp == "" ? "-" : strAmp);
             }
             #endregion
 

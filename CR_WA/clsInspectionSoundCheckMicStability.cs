@@ -16,7 +16,7 @@ namespace CR_WA
         {
             // Later steps run only while sequenceResult is OK, so an earlier failure skips the
             // command.
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             ushort stabletime = 0;
             int initData = 0;
@@ -91,7 +91,7 @@ namespace CR_WA
             {
                 // The label is written for every result, showing the stable time in ms and the
                 // init level.
-                ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "" + stabletime + " ms" +Environment.NewLine + initData);
+                CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "" + stabletime + " ms" +Environment.NewLine + initData);
             }
 
             return false;

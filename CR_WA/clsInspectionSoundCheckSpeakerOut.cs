@@ -38,7 +38,7 @@ namespace CR_WA
 		public override bool Do()
 		{
 			#region "Sequence Executing LOG."
-			Logger.WriteWithDateTime(ElneNo.createSeqTitle(this.sequenceTitle ,this.ErrorLocation)
+			Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(this.sequenceTitle ,this.ErrorLocation)
 					+ Environment.NewLine);
 			#endregion
 
@@ -342,7 +342,7 @@ namespace CR_WA
 
 			// Both formatted levels are joined with " : ". A set that did not run contributes an
 			// empty string.
-			WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, paramString1 + " : " + paramString2);
+			WeldaRa.CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, paramString1 + " : " + paramString2);
 
 			#endregion
 

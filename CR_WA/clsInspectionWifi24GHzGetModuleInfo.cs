@@ -30,7 +30,7 @@ namespace CR_WA
         /// <returns>検査シーケンスを多重起動する場合はtrue</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             // --------------------------------------------------
             // IDを取得する。
@@ -174,7 +174,7 @@ namespace CR_WA
             // --------------------------------------------------
             // 終了処理
             // --------------------------------------------------
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             // Always returns false, so this sequence is never started more than once at a time.
             return false;

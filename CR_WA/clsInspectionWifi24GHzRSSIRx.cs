@@ -45,7 +45,7 @@ namespace CR_WA
         {
             //----- シーケンス名を表示
 
-            Logger.WriteWithDateTime(WeldaRa.ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(WeldaRa.CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //----- 実行するプロセスか確認
 
@@ -220,7 +220,7 @@ namespace CR_WA
 
                         if (communicationResult.response != "")
                         {
-                            WeldaRa.ElneNo.WriteColorResponseCommandFR(resultStartRxTestSte, Logger, WeldaRa.CalvevoDefine.ComLogModeAll);
+                            WeldaRa.CalvevoUtility.WriteColorResponseCommandFR(resultStartRxTestSte, Logger, WeldaRa.CalvevoDefine.ComLogModeAll);
                             WeldaRa.CalvevoFRUtil.CheckForSuccessfulCommunication(resultStartRxTestSte, strSendCommand, ref communicationResult);
                             communicationResult.responseArgument = WeldaRa.CalvevoFRUtil.GetArgumentByResponse(resultStartRxTestSte);
                             string responseResult = WeldaRa.CalvevoFRUtil.GenerateStringFromResult(communicationResult);
@@ -465,7 +465,7 @@ namespace CR_WA
 
             //----- ラベル出力
 
-            WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
+            WeldaRa.CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult,
                 resultLogString != "" ? resultLogString : "-");
 
             //-----

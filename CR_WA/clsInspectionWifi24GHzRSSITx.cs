@@ -29,7 +29,7 @@ namespace CR_WA
 
 		public override bool Do()
 		{
-			Logger.WriteWithDateTime(ElneNo.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + Environment.NewLine);
+			Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(this.sequenceTitle, this.ErrorLocation) + Environment.NewLine);
 			if (!this.isRunProcess)
 			{
 				return false;
@@ -410,7 +410,7 @@ namespace CR_WA
 					}
 				}
 			}
-			ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, (!(text15 != "")) ? "-" : text15);
+			CalvevoUtility.WriteResultToResultLabel2(this.DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, (!(text15 != "")) ? "-" : text15);
 			// The method always returns false once it gets this far. The outcome is carried in
 			// sequenceResult and the recorded errors, not in the return value.
 			return false;

@@ -23,7 +23,7 @@ namespace CR_WA
 
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + System.Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + System.Environment.NewLine);
             // When the step is disabled, nothing is judged and no label is written.
             if (!isRunProcess) return false;
 
@@ -88,7 +88,7 @@ namespace CR_WA
 
 
             //ResultLabelへ結果書き込み
-            ElneNo.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult, sequenceResult, errorRate.ToString());
+            CalvevoUtility.WriteResultToResultLabel2(this.DelegeteWriteText, ownControl, lblResult, sequenceResult, errorRate.ToString());
 
             // The result travels through sequenceResult and the label, not through the return
             // value. A value inside the range leaves sequenceResult unchanged.

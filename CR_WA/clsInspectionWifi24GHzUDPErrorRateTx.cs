@@ -27,7 +27,7 @@ namespace CR_WA
 		public override bool Do()
 		{
 			#region "시퀀스 실행 로그"
-			Logger.WriteWithDateTime( WeldaRa.ElneNo.createSeqTitle(this.sequenceTitle, this.ErrorLocation)
+			Logger.WriteWithDateTime( WeldaRa.CalvevoUtility.createSeqTitle(this.sequenceTitle, this.ErrorLocation)
 									+ Environment.NewLine);
 			#endregion
 
@@ -130,7 +130,7 @@ namespace CR_WA
 
 
 			#region "결과표시"
-			WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText,
+			WeldaRa.CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText,
 				this.ownControl, lblResult, this.sequenceResult, 
 				val.ToString());
 			#endregion

@@ -31,7 +31,7 @@ namespace CR_WA
         {
             // Every step below runs only while sequenceResult is still Normal, so the first
             // failure skips all later steps. The result label is still updated at the end.
-            Logger.WriteWithDateTime(WeldaRa.ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(WeldaRa.CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
 
             //事前チェック
             if (sequenceResult == WeldaRa.ResultType.Normal)
@@ -518,7 +518,7 @@ namespace CR_WA
             }
 
             //表示更新
-            WeldaRa.ElneNo.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
+            WeldaRa.CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, ownControl, lblResult, sequenceResult, "-");
 
             // Do always returns false; the outcome is carried only in sequenceResult.
             return false;

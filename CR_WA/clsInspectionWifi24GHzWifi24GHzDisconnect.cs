@@ -26,7 +26,7 @@ namespace CR_WA
         /// <returns>true:OK, false:NG</returns>
         public override bool Do()
         {
-            Logger.WriteWithDateTime(ElneNo.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createSeqTitle(sequenceTitle, ErrorLocation) + Environment.NewLine);
  
             //***
             // Execute Wifi24GHz_DisconnectToAPforTP
@@ -83,7 +83,7 @@ namespace CR_WA
            
 
             // Write result
-            ElneNo.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
+            CalvevoUtility.WriteResultToResultLabel2(DelegeteWriteText, this.ownControl, this.lblResult, this.sequenceResult, "-");
             return (this.sequenceResult == ResultType.STEP_OK);
         }
     }

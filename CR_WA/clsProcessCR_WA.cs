@@ -27,7 +27,7 @@ namespace CR_WA
             DelegeteWriteText = new CalteviaDelegateWriteText(); // F2_Control関係には対応していないため，少し特殊
         }
 
-        public SolraZo Logger;
+        public CalvevoLogger Logger;
         public CalvevoCommunicateFR comFR;
         public DateTime dtNow;
         public bool isRunProcess;

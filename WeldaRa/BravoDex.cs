@@ -38,7 +38,7 @@ namespace WeldaRa
         /// <summary>
         /// ログ取り
         /// </summary>
-        public static SolraZo LOGGER { get; set; }
+        public static CalvevoLogger LOGGER { get; set; }
 
         /// <summary>
         /// 本体からインスタンスをもらうために定義。cnsでは不要。別スレッドからGUIオブジェクトをいじるときはこれが必要
@@ -537,7 +537,7 @@ System.Console.WriteLine(MESSAGE_FILE);
         /// <summary>
         /// ログ取り
         /// </summary>
-        public static SolraZo LOGGER { get; set; }
+        public static CalvevoLogger LOGGER { get; set; }
 
         /// <summary>
         /// 本体からインスタンスをもらうために定義。cnsでは不要。別スレッドからGUIオブジェクトをいじるときはこれが必要
@@ -700,7 +700,7 @@ System.Console.WriteLine(MESSAGE_FILE);
 
         private static void writeStatusInfo(String strMesstage, ZenneLin.CalteviaLogWriter.LogLevel logLevel)
         {
-            ((ZenneLin.LanvoNia)LOGGER).Write(strMesstage + Environment.NewLine, logLevel);
+            ((ZenneLin.CalteviaLogger)LOGGER).Write(strMesstage + Environment.NewLine, logLevel);
         }
 
         public static String UB_F_ERROR_DETAIL_ATTRIBUTE_SYSTEM_PROBLEM = "0";      //(UB-Nで言う 0xFFFF)

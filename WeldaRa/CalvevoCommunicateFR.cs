@@ -9,7 +9,7 @@ namespace WeldaRa
     /// </summary>
     public class CalvevoCommunicateFR : CalvevoFR
     {
-        public SolraZo Logger;
+        public CalvevoLogger Logger;
 
         public int COMMAND_LOOP_WAIT;                    // コマンド送信後のループ時の幅(msec)
         public int CALLBACK_TIME_OUT;                  // OnRecieveイベント タイムアウト （msec)
@@ -82,7 +82,7 @@ namespace WeldaRa
 
             // 送信コマンドログ出力
 
-            Logger.WriteWithDateTime(ElneNo.createCommandTitle(_cmd.commandMode.ToString() + ":" + _cmd.register.ToString()) + Environment.NewLine);
+            Logger.WriteWithDateTime(CalvevoUtility.createCommandTitle(_cmd.commandMode.ToString() + ":" + _cmd.register.ToString()) + Environment.NewLine);
 
             // G_callbackTimeFlag１の初期化
             ResetF2UsbRiseEventFlag();
@@ -210,8 +210,8 @@ namespace WeldaRa
             String SendCommandAll = SendCheckSum + SendCommand;
 
             // 送信コマンドログ出力
-            Logger.WriteWithDateTime(ElneNo.createCommandTitle(_cmd.sendFRCommand.ToString()) + Environment.NewLine);
-            ElneNo.WriteColorSendCommandFR(SendCommandAll, Logger, CalvevoDefine.ComLogModeAll);
+            Logger.WriteWithDateTime(CalvevoUtility.createCommandTitle(_cmd.sendFRCommand.ToString()) + Environment.NewLine);
+            CalvevoUtility.WriteColorSendCommandFR(SendCommandAll, Logger, CalvevoDefine.ComLogModeAll);
 
             // G_callbackTimeFlag１の初期化
             ResetF2UsbRiseEventFlag();
@@ -231,7 +231,7 @@ namespace WeldaRa
 
             // 何か受信して入れば
             if (ret.response != "") {
-                ElneNo.WriteColorResponseCommandFR(strReceived, Logger, comLogMode);
+                CalvevoUtility.WriteColorResponseCommandFR(strReceived, Logger, comLogMode);
 
                 // 各種条件をチェック
                 CalvevoFRUtil.CheckForSuccessfulCommunication(strReceived, ComandID, ref ret);
@@ -278,8 +278,8 @@ namespace WeldaRa
             CommunicationResultF2USB ret = new CommunicationResultF2USB();
 
             // 送信コマンドログ出力
-            Logger.WriteWithDateTime(ElneNo.createCommandTitle(_cmd.sendFRCommand.ToString()) + Environment.NewLine);
-            ElneNo.WriteColorSendCommandFR(SendCommandAll, Logger, CalvevoDefine.ComLogModeAll);
+            Logger.WriteWithDateTime(CalvevoUtility.createCommandTitle(_cmd.sendFRCommand.ToString()) + Environment.NewLine);
+            CalvevoUtility.WriteColorSendCommandFR(SendCommandAll, Logger, CalvevoDefine.ComLogModeAll);
 
             // G_callbackTimeFlag１の初期化
             ResetF2UsbRiseEventFlag();
@@ -361,8 +361,8 @@ namespace WeldaRa
             String SendCommandAll = SendCheckSum + SendCommand;
 
             // 送信コマンドログ出力
-            Logger.WriteWithDateTime(ElneNo.createCommandTitle(_cmd.sendFRCommand.ToString()) + Environment.NewLine);
-            ElneNo.WriteColorSendCommandFR(SendCommandAll, Logger, CalvevoDefine.ComLogModeAll);
+            Logger.WriteWithDateTime(CalvevoUtility.createCommandTitle(_cmd.sendFRCommand.ToString()) + Environment.NewLine);
+            CalvevoUtility.WriteColorSendCommandFR(SendCommandAll, Logger, CalvevoDefine.ComLogModeAll);
 
             // G_callbackTimeFlag１の初期化
             ResetF2UsbRiseEventFlag();
@@ -386,7 +386,7 @@ namespace WeldaRa
 
             // 何か受信して入れば
             if (ret.response != "") {
-                ElneNo.WriteColorResponseCommandFR(strReceived, Logger, comLogMode);
+                CalvevoUtility.WriteColorResponseCommandFR(strReceived, Logger, comLogMode);
 
                 // 各種条件をチェック
                 CalvevoFRUtil.CheckForSuccessfulCommunication(strReceived, ComandID, ref ret);

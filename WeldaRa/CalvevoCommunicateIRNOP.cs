@@ -17,7 +17,7 @@ namespace WeldaRa
         /// <summary>
         /// Logging output instance.
         /// </summary>
-        public SolraZo Logger;
+        public CalvevoLogger Logger;
 
         /// <summary>
         /// Time interval to send command (milliseconds).
@@ -98,12 +98,12 @@ namespace WeldaRa
             if ((this.comLogMode & CalvevoDefine.ComLogModeOther) == CalvevoDefine.ComLogModeOther)
             {
                 // Create the command name of the Send packet, and output the Log.
-                this.Logger.WriteWithDateTime(ElneNo.createCommandTitle(_sendCommandID.ToString())
+                this.Logger.WriteWithDateTime(CalvevoUtility.createCommandTitle(_sendCommandID.ToString())
                                               + Environment.NewLine);
             }
 
             // Color the command in the send buffer.
-            ElneNo.WriteColorSendCommandIRNOP(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
+            CalvevoUtility.WriteColorSendCommandIRNOP(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
                                                  + strSendWithoutChecksum, this.Logger, this.comLogMode);
 
             // Send the command.
@@ -127,7 +127,7 @@ namespace WeldaRa
             if (strResponse != "Received Timeout Error!!")
             {
                 // Colorize the response in the receive buffer.
-                ElneNo.WriteColorResponseCommandIRNOP(strResponse, this.Logger, this.comLogMode);
+                CalvevoUtility.WriteColorResponseCommandIRNOP(strResponse, this.Logger, this.comLogMode);
 
                 // Check the response.
                 MileNixUtil.CheckForSuccessfulCommunicationIRNOP(strResponse, strCommandID, ref result);
@@ -207,12 +207,12 @@ namespace WeldaRa
             if ((this.comLogMode & CalvevoDefine.ComLogModeOther) == CalvevoDefine.ComLogModeOther)
             {
                 // Create the command name of the Send packet, and output the Log.
-                this.Logger.WriteWithDateTime(ElneNo.createCommandTitle(_sendCommandID.ToString())
+                this.Logger.WriteWithDateTime(CalvevoUtility.createCommandTitle(_sendCommandID.ToString())
                                               + Environment.NewLine);
             }
 
             // Color the command in the send buffer.
-            ElneNo.WriteColorSendCommandIRNOP(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
+            CalvevoUtility.WriteColorSendCommandIRNOP(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
                                                  + strSendWithoutChecksum, this.Logger, this.comLogMode);
 
             // Send the command.
@@ -236,7 +236,7 @@ namespace WeldaRa
             if (strResponse != "Received Timeout Error!!")
             {
                 // Colorize the response in the receive buffer.
-                ElneNo.WriteColorResponseCommandIRNOP(strResponse, this.Logger, this.comLogMode);
+                CalvevoUtility.WriteColorResponseCommandIRNOP(strResponse, this.Logger, this.comLogMode);
 
                 // Check the response.
                 MileNixUtil.CheckForSuccessfulCommunicationIRNOP(strResponse, strCommandID, ref result);

@@ -16,7 +16,7 @@ namespace WeldaRa
         /// <summary>
         /// Logging output instance.
         /// </summary>
-        public SolraZo Logger;
+        public CalvevoLogger Logger;
 
         /// <summary>
         /// Time interval to send command (milliseconds).
@@ -91,12 +91,12 @@ namespace WeldaRa
             if ((this.comLogMode & CalvevoDefine.ComLogModeOther) == CalvevoDefine.ComLogModeOther)
             {
                 // Create the command name of the Send packet, and output the Log.
-                this.Logger.WriteWithDateTime(ElneNo.createCommandTitle(_sendCommandID.ToString())
+                this.Logger.WriteWithDateTime(CalvevoUtility.createCommandTitle(_sendCommandID.ToString())
                                               + Environment.NewLine);
             }
 
             // Color the command in the send buffer.
-            ElneNo.WriteColorSendCommand(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
+            CalvevoUtility.WriteColorSendCommand(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
                                                  + strSendWithoutChecksum, this.Logger, this.comLogMode);
 
             // Send the command.
@@ -115,7 +115,7 @@ namespace WeldaRa
             if (strResponse != "Received Timeout Error!!")
             {
                 // Colorize the response in the receive buffer.
-                ElneNo.WriteColorResponseCommand(strResponse, this.Logger, this.comLogMode);
+                CalvevoUtility.WriteColorResponseCommand(strResponse, this.Logger, this.comLogMode);
 
                 // Check the response.
                 result = MileNixUtil.CheckForSuccessfulCommunication(strResponse, strCommandID, ref result);

@@ -22,7 +22,7 @@ namespace WeldaRa {
         /// <param name="strWriteMessage">Message</param>
         /// <param name="writeLogCmd">PrintCommand or UpdataCommand</param>
         /// <returns>処理成否</returns>
-        public static ResultType writeLog(CalvevoCommunicateDRC comDRC, SolraZo Logger,
+        public static ResultType writeLog(CalvevoCommunicateDRC comDRC, CalvevoLogger Logger,
                               bool isSetTestMode, string strTestMode, int ErrorLocation, DateTime dtNow,
                               string strSetLogInfoStatus, string strWriteMessage, CalvevoDefine.EnumDRCCommand writeLogCmd) {
             // Each later step runs only while returnResult is still OK, so the first failure stops

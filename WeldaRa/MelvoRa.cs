@@ -7,7 +7,7 @@ using ZenneLin;
 
 namespace WeldaRa
 {
-    public class MelvoRa : FenmeLio
+    public class MelvoRa : CalteviaUdp
     {
         private delegate CalteviaDefine.ReturnValue DGCallASyncRecieve();
 

@@ -151,7 +151,7 @@ namespace WeldaRa {
         private const int STE_STATUS_RETRY_LIMIT = 3;
 
         //Logger
-        public SolraZo Logger;
+        public CalvevoLogger Logger;
 
         //コマンド発行間隔(msec)
         public int CommandIntervalTime;
@@ -195,7 +195,7 @@ namespace WeldaRa {
             CalvevoDefine.CommunicationResult statusResult = new CalvevoDefine.CommunicationResult();
 
             // Logger must be assigned before any command, because no constructor sets it.
-            Logger.WriteWithDateTime( ElneNo.createCommandTitle( _sendCommand ) + Environment.NewLine );
+            Logger.WriteWithDateTime( CalvevoUtility.createCommandTitle( _sendCommand ) + Environment.NewLine );
             Logger.WriteWithDateTime( "Send Command =  " + _sendCommand + Environment.NewLine );
 
             // 送信メソッド
@@ -329,7 +329,7 @@ namespace WeldaRa {
         public const int WAIT_BEFORE_READ_DATA_MSEC_WITH_DRC = 300;
 
         //Logger
-        public SolraZo Logger;
+        public CalvevoLogger Logger;
 
         //コマンド発行間隔(msec)
         public int CommandIntervalTime;
@@ -388,12 +388,12 @@ namespace WeldaRa {
             string strCommand = strCommandId + strArgumentLength + _sendArgument;
 
             if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
-                Logger.WriteWithDateTime( ElneNo.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
+                Logger.WriteWithDateTime( CalvevoUtility.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
             }
 
             // The logged frame uses LorbeVan.CalcCheckSum, while the transmitted frame uses
             // this class's CalcCheckSum.
-            ElneNo.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
+            CalvevoUtility.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
 
             // 送信メソッド
             WriteWithChecksum( strCommand );
@@ -406,7 +406,7 @@ namespace WeldaRa {
             Thread.Sleep( CommandIntervalTime );
 
             if( response != "Received Timeout Error!!" ) {
-                ElneNo.WriteColorResponseCommand( response, Logger, comLogMode );
+                CalvevoUtility.WriteColorResponseCommand( response, Logger, comLogMode );
 
                 // responseArgument is extracted even when the checks fail. Callers decide by
                 // totalResult.
@@ -496,10 +496,10 @@ namespace WeldaRa {
             string strCommand = strCommandId + strArgumentLength + _sendArgument;
 
             if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
-                Logger.WriteWithDateTime( ElneNo.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
+                Logger.WriteWithDateTime( CalvevoUtility.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
             }
 
-            ElneNo.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
+            CalvevoUtility.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
 
             // 送信メソッド
             WriteWithChecksum( strCommand );
@@ -525,7 +525,7 @@ namespace WeldaRa {
                 // Only the last 14 characters are checked as the status reply. Everything before
                 // them is payload for GetArgumentByResponseForSendNorData.
                 strFinishResponse = strResponse.Substring( strResponse.Length - 14 );
-                ElneNo.WriteColorResponseCommand( strFinishResponse, Logger, comLogMode );
+                CalvevoUtility.WriteColorResponseCommand( strFinishResponse, Logger, comLogMode );
                 MileNixUtil.CheckForSuccessfulCommunication( strFinishResponse, strCommandId, ref statusResult );
 
                 // _strReceiveData is written only on success. Otherwise the caller's value is left
@@ -603,12 +603,12 @@ namespace WeldaRa {
             string strCommand = strCommandId + strArgumentLength + _sendArgument;
 
             if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
-                Logger.WriteWithDateTime( ElneNo.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
+                Logger.WriteWithDateTime( CalvevoUtility.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
             }
 
             // _strWithSendData is appended after the frame. It is counted neither in the argument
             // length nor in the checksum.
-            ElneNo.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ) + strCommand, Logger, comLogMode );
+            CalvevoUtility.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ) + strCommand, Logger, comLogMode );
             if( ( comLogMode & CalvevoDefine.ComLogModeRECEIVE_NOR_DATA ) == CalvevoDefine.ComLogModeRECEIVE_NOR_DATA ) {
                 Logger.WriteWithDateTime( "With Data = " + _strWithSendData + Environment.NewLine );
             }
@@ -624,7 +624,7 @@ namespace WeldaRa {
             Thread.Sleep( CommandIntervalTime );
 
             if( strResponse != "Received Timeout Error!!" ) {
-                ElneNo.WriteColorResponseCommand( strResponse, Logger, comLogMode );
+                CalvevoUtility.WriteColorResponseCommand( strResponse, Logger, comLogMode );
 
                 MileNixUtil.CheckForSuccessfulCommunication( strResponse, strCommandId, ref statusResult );
 

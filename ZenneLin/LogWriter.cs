@@ -9,18 +9,18 @@ using System.Drawing;
 
 namespace ZenneLin
 {
-    public class LanvoNia
+    public class CalteviaLogger
     {
         protected List<CalteviaLogWriter> lstLogWriter;
 
         //コンストラクタ
-        public LanvoNia()
+        public CalteviaLogger()
         {
             this.lstLogWriter = new List<CalteviaLogWriter>();
         }
 
         //デストラクタ
-        ~LanvoNia()
+        ~CalteviaLogger()
         {
             // The finalizer only empties the list; the writers and their controls are not disposed
             // here.
@@ -216,7 +216,7 @@ namespace ZenneLin
             try
             {
                 // Exceptions are caught here so that one failing destination does not stop
-                // LanvoNia from writing to the rest of its list.
+                // CalteviaLogger from writing to the rest of its list.
                 this.writeText(this.WriteFormat(msg, lv), this.ownControl, this.txtLog);
             }
             catch (Exception)

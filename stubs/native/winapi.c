@@ -1,6 +1,6 @@
 /* Stand-in for the Windows DLLs that CR_WA calls through DllImport and that Mono lacks:
    KERNEL32 GetPrivateProfileString (Unicode), GetPrivateProfileStringA, GetPrivateProfileInt
-   (IniFileHandler) and iphlpapi SendARP (BrileVia.GetMacAddress). Mono reaches it through the
+   (IniFileHandler) and iphlpapi SendARP (CalteviaUtility.GetMacAddress). Mono reaches it through the
    dllmap entries of CR_WA's config file; the build compiles it with gcc into CR_WA's output. */
 #include <arpa/inet.h>
 #include <iconv.h>

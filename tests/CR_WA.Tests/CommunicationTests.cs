@@ -49,7 +49,7 @@ namespace CR_WA.Tests
         public void Device_AnswersFromItsState_AndRefusesWithItsResultCode()
         {
             File.WriteAllLines(state, new[] { "PC_GET_CTR_EMS_LABEL = EMS-001", "rsc.PC_GET_PLATFORM = 01" });
-            var com = new CalvevoCommunicateFR { Logger = new SolraZo(), COMMAND_LOOP_WAIT = 1, CALLBACK_TIME_OUT = 1000, WAIT_RECEIVED_FROM_CTR = 1000, CommandRetryLimit = 2 };
+            var com = new CalvevoCommunicateFR { Logger = new CalvevoLogger(), COMMAND_LOOP_WAIT = 1, CALLBACK_TIME_OUT = 1000, WAIT_RECEIVED_FROM_CTR = 1000, CommandRetryLimit = 2 };
 
             var label = com.SendCommandWithRetry(new CalvevoFR.F2USBCommand(CalvevoDefine.EnumFRCommand.PC_GET_CTR_EMS_LABEL, ""));
             Assert.True(label.totalResult);

@@ -14,12 +14,12 @@ namespace CR_WA.Tests
             string master = Path.GetTempFileName();
             File.WriteAllLines(master, new[] { "@ header,first,last,digits,check digit", "CR,100000,199999,6,C" });
             bool withCheckDigit;
-            Assert.True(ElneNo.IsCheckBarcode("CR1234565", master, true, out withCheckDigit));
+            Assert.True(CalvevoUtility.IsCheckBarcode("CR1234565", master, true, out withCheckDigit));
             Assert.True(withCheckDigit);
-            Assert.False(ElneNo.IsCheckBarcode("CR1234566", master, true, out withCheckDigit)); // wrong check digit
-            Assert.False(ElneNo.IsCheckBarcode("CR2000008", master, true, out withCheckDigit)); // out of range
-            Assert.False(ElneNo.IsCheckBarcode("XY1234565", master, true, out withCheckDigit)); // unknown header
-            Assert.True(ElneNo.IsCheckBarcode("anything", master, false, out withCheckDigit));
+            Assert.False(CalvevoUtility.IsCheckBarcode("CR1234566", master, true, out withCheckDigit)); // wrong check digit
+            Assert.False(CalvevoUtility.IsCheckBarcode("CR2000008", master, true, out withCheckDigit)); // out of range
+            Assert.False(CalvevoUtility.IsCheckBarcode("XY1234565", master, true, out withCheckDigit)); // unknown header
+            Assert.True(CalvevoUtility.IsCheckBarcode("anything", master, false, out withCheckDigit));
             File.Delete(master);
         }
 
@@ -27,7 +27,7 @@ namespace CR_WA.Tests
         public void SettingFile_IsWrittenAndReadBack_AndItsCrcFollowsTheValues()
         {
             string file = Path.GetTempFileName();
-            var io = new DallaLin(new LanvoNia());
+            var io = new CalteviaXmlFile(new CalteviaLogger());
             var group = new SettingGroupCR_WA { fileSequence = "01.seq", fileParameter = "01.prm" };
             group.CRC = group.calcCrc();
             io.write(file, group);

@@ -34,7 +34,7 @@ namespace CR_WA.Tests
                 string dir = Path.Combine(program.Dir, "Settings", "Application");
                 File.WriteAllText(Path.Combine(dir, "Application.xml"), "<broken");
                 ManageApplication app = null;
-                ProgramFixture.DismissingMessageBoxes(() => app = new ManageApplication(true, new ZenneLin.LanvoNia()));
+                ProgramFixture.DismissingMessageBoxes(() => app = new ManageApplication(true, new ZenneLin.CalteviaLogger()));
 
                 Assert.Equal("CR_WA", app.application.LastModuleName.get());
                 Assert.Single(Directory.GetFiles(dir, "error*.Application.xml"));
@@ -47,11 +47,11 @@ namespace CR_WA.Tests
         {
             using (var program = new ProgramFixture())
             {
-                var app = new ManageApplication(true, new ZenneLin.LanvoNia());
+                var app = new ManageApplication(true, new ZenneLin.CalteviaLogger());
                 var group = new SettingGroupCR_WA { fileSequence = "99.seq", fileParameter = "01.prm" };
                 app.write(Path.Combine(app.settingGroupFilesDir, "01.grp"), group);
 
-                var setting = new ManageSetting(app, new ZenneLin.LanvoNia());
+                var setting = new ManageSetting(app, new ZenneLin.CalteviaLogger());
                 Assert.Equal("", setting.sequence.fileName);
                 Assert.False(setting.sequence.Sequence.Inspection_Result_CheckSerialNumber);
                 Assert.Equal("01.prm", setting.parameter.fileName);

@@ -17,7 +17,7 @@ namespace ZenneLin
     /// Static and instance helpers. Most of the file helpers catch every exception and report
     /// failure as false or an empty string instead of throwing.
     /// </summary>
-    public class BrileVia
+    public class CalteviaUtility
     {
         //---------------------------------------
         // Win32APIの呼び出し
@@ -245,7 +245,7 @@ namespace ZenneLin
         /// <summary>
         /// ファイルが存在するか確認する
         /// </summary>
-        public static bool IsExistFile(string filePath, LanvoNia logger)
+        public static bool IsExistFile(string filePath, CalteviaLogger logger)
         {
             if (System.IO.File.Exists(filePath))
             {
@@ -271,7 +271,7 @@ namespace ZenneLin
         /// <summary>
         /// フォルダが存在するか確認する
         /// </summary>
-        public static bool isExistFolder(string folderPath, LanvoNia logger)
+        public static bool isExistFolder(string folderPath, CalteviaLogger logger)
         {
             if (System.IO.Directory.Exists(folderPath))
             {

@@ -6,7 +6,7 @@ using System.Diagnostics;
 
 namespace ZenneLin
 {
-	public class FenmeLio
+	public class CalteviaUdp
 	{
 		protected struct structUdpClient
 		{
@@ -37,7 +37,7 @@ namespace ZenneLin
 		protected List<byte[]> _ReceivedMessageList;
 		public List<byte[]> ReceiveMessageList { get { return _ReceivedMessageList; } }
 
-		public FenmeLio()
+		public CalteviaUdp()
 		{
 			this._ReceiveBufferSize	= DEFAUL_RECEIVE_BUFFER_SIZE;
 			this._ReceiveProcessTimeout = DEFAUL_RECEIVE_PROCESS_TIMEOUT;

@@ -10,10 +10,10 @@ namespace ZenneLin
     /// Reads and writes any XML-serializable type T as a file. Every read or write first logs
     /// through clsLogger, so it must be set before either is called.
     /// </summary>
-    public class DallaLin
+    public class CalteviaXmlFile
     {
         //--- logger ---
-        public LanvoNia clsLogger;
+        public CalteviaLogger clsLogger;
 
         /// --------------------------------------------------
         /// <summary>
@@ -23,14 +23,14 @@ namespace ZenneLin
         /// それ用にオブジェクトを取得する一応必須
         /// </remarks>
         /// 
-        /// <param name="logger">LanvoNia</param>
+        /// <param name="logger">CalteviaLogger</param>
 
-        public DallaLin(LanvoNia logger)
+        public CalteviaXmlFile(CalteviaLogger logger)
         {
             clsLogger = logger;
         }
 
-        ~DallaLin()
+        ~CalteviaXmlFile()
         {
             // nop
         }

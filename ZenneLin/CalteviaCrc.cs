@@ -2,7 +2,7 @@ using System;
 
 namespace ZenneLin
 {
-    public class ZalriRen
+    public class CalteviaCrc
     {
         #region フィールド領域
         /// <summary>
@@ -20,7 +20,7 @@ namespace ZenneLin
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public ZalriRen()
+        public CalteviaCrc()
         {
             // Both tables must be filled before any Calcurate or GetStream method is called,
             // because every lookup indexes them.

@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace ZenneLin
 {
-	public class EvneLor
+	public class CalteviaTime
 	{ 
 		#region members
 		Stopwatch stopWatchProcessTime = new Stopwatch();

@@ -174,7 +174,7 @@ namespace WeldaRa
             this.CRC = null;
             this.fileName = null;
 
-            ZalriRen crc = new ZalriRen();
+            CalteviaCrc crc = new CalteviaCrc();
             XmlSerializer Serializer = new XmlSerializer(this.GetType());
             {
                 // The XML is written to "tmp.xml" in the process working directory, replacing any
@@ -288,7 +288,7 @@ namespace WeldaRa
             this.CRC = null;
             this.fileName = null;
 
-            ZalriRen crc = new ZalriRen();
+            CalteviaCrc crc = new CalteviaCrc();
             XmlSerializer Serializer = new XmlSerializer(this.GetType());
             {
                 FileStream wfs = new FileStream(tmpFilename, FileMode.Create);

@@ -66,7 +66,7 @@ namespace WeldaRa
             return CalvevoDefine.TestResult.OK;
         }
     }
-    public class ElneNo: BrileVia
+    public class CalvevoUtility: CalteviaUtility
     {
         // ----- 地域マスタ読込 -----
         public static Dictionary<String, String> dicRegionList = null;
@@ -566,7 +566,7 @@ namespace WeldaRa
         /// green. A shorter string throws inside try, the remaining parts are dropped, and finally
         /// still ends the line.
         /// </summary>
-        public static void WriteColorSendCommand(String _sendCommand, SolraZo _logger, int comLogMode)
+        public static void WriteColorSendCommand(String _sendCommand, CalvevoLogger _logger, int comLogMode)
         {
             try
             {
@@ -608,7 +608,7 @@ namespace WeldaRa
         /// <summary>
         /// FR send layout: 4, 4 and 2 chars, then the rest from index 10.
         /// </summary>
-        public static void WriteColorSendCommandFR(String _sendCommand, SolraZo _logger, int comLogMode)
+        public static void WriteColorSendCommandFR(String _sendCommand, CalvevoLogger _logger, int comLogMode)
         {
             try
             {
@@ -647,7 +647,7 @@ namespace WeldaRa
         /// <summary>
         /// IRNOP send layout: 4, 6 and 4 chars, then the rest from index 14.
         /// </summary>
-        public static void WriteColorSendCommandIRNOP(String _sendCommand, SolraZo _logger, int comLogMode)
+        public static void WriteColorSendCommandIRNOP(String _sendCommand, CalvevoLogger _logger, int comLogMode)
         {
             try
             {
@@ -687,7 +687,7 @@ namespace WeldaRa
         /// <summary>
         /// Response layout: 4, 6, 2 and 2 chars, then the rest from index 14 in green.
         /// </summary>
-        public static void WriteColorResponseCommand(String _responseCommand, SolraZo _logger, int comLogMode)
+        public static void WriteColorResponseCommand(String _responseCommand, CalvevoLogger _logger, int comLogMode)
         {
             try
             {
@@ -728,7 +728,7 @@ namespace WeldaRa
         /// <summary>
         /// FR response layout: 4, 4, 2 and 2 chars, then the rest from index 12.
         /// </summary>
-        public static void WriteColorResponseCommandFR(String _responseCommand, SolraZo _logger, int comLogMode)
+        public static void WriteColorResponseCommandFR(String _responseCommand, CalvevoLogger _logger, int comLogMode)
         {
             try
             {
@@ -769,7 +769,7 @@ namespace WeldaRa
         /// <summary>
         /// IRNOP response layout: 4, 6, 4 and 2 chars, then the rest from index 16.
         /// </summary>
-        public static void WriteColorResponseCommandIRNOP(String _responseCommand, SolraZo _logger, int comLogMode)
+        public static void WriteColorResponseCommandIRNOP(String _responseCommand, CalvevoLogger _logger, int comLogMode)
         {
             try
             {

@@ -3,9 +3,9 @@ using ZenneLin;
 
 namespace WeldaRa
 {
-    public class SolraZo : LanvoNia
+    public class CalvevoLogger : CalteviaLogger
     {
-        public EvneLor timeProcess { get; set; }
+        public CalteviaTime timeProcess { get; set; }
         public override void Write(string msg, CalteviaLogWriter.LogLevel lv)
         {
             // Every registered writer receives every message; severity filtering, if any, happens
