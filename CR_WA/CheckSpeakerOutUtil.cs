@@ -105,7 +105,7 @@ namespace CR_WA
                 catch (Exception ex)
                 {
                     string text = "[ERROR] Failed to AudioInput Initialize. Please check device setting in Parameter window. ex = " + ex.Message;
-                    BravoDexFR.SequenceError(90, 0, 0, 0, text);
+                    CalvevoErrorCodeFR.SequenceError(90, 0, 0, 0, text);
                     sequenceResult = ResultType.FAIL;
                 }
 
@@ -295,7 +295,7 @@ namespace CR_WA
 
                     string_result = string_result + Environment.NewLine + "(L)";
 
-                    BravoDexFR.SequenceError(90, 1, 0, 0, text);
+                    CalvevoErrorCodeFR.SequenceError(90, 1, 0, 0, text);
                 }
             }
 

@@ -279,12 +279,12 @@ namespace CR_WA
             string errormsg;
             // A send failure is only logged. The result display and the counters are not rolled
             // back, and the test outcome is unaffected.
-            if (EvnoZo.sendDataCR_WA(
+            if (CalvevoLineControl.sendDataCR_WA(
                 Program.clsMngApp.application.ComPortSerial.@get(),
                 Program.clsMngApp.application.SerialBaudrate.@get(19200),
                 out errormsg, sendLogPath,
                 inspectProperty.targetIdOfCTRPlatform,
-                targetId, threshold, isok, BravoDexFR.FirstErrorCode,
+                targetId, threshold, isok, CalvevoErrorCodeFR.FirstErrorCode,
                 swVersion, Program.clsMng.sequence.CRC, Program.clsMng.parameter.CRC,
                 inspectProperty.testerVersion, this.lblPCName.Text,
                 inspectProperty.SerialNo, inspectProperty.EMSSerialNo
@@ -306,18 +306,18 @@ namespace CR_WA
         /// This runs on a thread-pool thread through BeginInvoke. Only one receiver may exist at a
         /// time; a second start while one is alive is ignored.
         /// </summary>
-        private void startHandlingForRecevingStartInspectionCueProc(EvnoZoReceive.WaitMode waitMode)
+        private void startHandlingForRecevingStartInspectionCueProc(CalvevoLineControlReceive.WaitMode waitMode)
         {
-            if (this.evnoZoReceive != null)
+            if (this.calvevoLineControlReceive != null)
             {
-                Console.WriteLine("[WARNING] evnoZoReceive is alreday exist.");
+                Console.WriteLine("[WARNING] calvevoLineControlReceive is alreday exist.");
                 return;
             }
             // Both reply flags are read from configuration as integers, and only the value 1 turns
             // a flag on. A missing key converts to 0, which means off.
             bool isExecuteReplyOk = (Convert.ToInt32(ConfigurationSettings.AppSettings["IsExecuteReplyOk"]) == 1);
             bool isExecuteReplyRetry = (Convert.ToInt32(ConfigurationSettings.AppSettings["IsExecuteReplyRetry"]) == 1);
-            this.evnoZoReceive = new EvnoZoReceive(isExecuteReplyOk, isExecuteReplyRetry);
+            this.calvevoLineControlReceive = new CalvevoLineControlReceive(isExecuteReplyOk, isExecuteReplyRetry);
 
             bool isOutputLogNclTerster = (Convert.ToInt32(ConfigurationSettings.AppSettings["IsOutputLogNclTerster"]) == 1);
             string sendLogPath = null;
@@ -331,7 +331,7 @@ namespace CR_WA
                 sendLogPath = logPath + "/SendLog.txt";
             }
 
-            this.evnoZoReceive.startHandlingForRecevingStartInspectionCue(
+            this.calvevoLineControlReceive.startHandlingForRecevingStartInspectionCue(
                 Program.clsMngApp.application.ComPortSerial.@get(),
                 Program.clsMngApp.application.SerialBaudrate.@get(19200),
                 sendLogPath,
@@ -340,7 +340,7 @@ namespace CR_WA
                  );
         }
 
-        private void startHandlingForRecevingStartInspectionCue(EvnoZoReceive.WaitMode waitMode)
+        private void startHandlingForRecevingStartInspectionCue(CalvevoLineControlReceive.WaitMode waitMode)
         {
             // A setting value of 1 disables start-by-serial entirely. The matching stop method
             // checks the same value, so start and stop stay paired.
@@ -377,14 +377,14 @@ namespace CR_WA
                 Console.WriteLine("[INFO] SerialStartInspection SERIALEXECUTE_OFF.");
                 return;
             }
-            if (this.evnoZoReceive != null)
+            if (this.calvevoLineControlReceive != null)
             {
-                this.evnoZoReceive.stopHandlingForRecevingStartInspectionCue();
-                this.evnoZoReceive = null;
+                this.calvevoLineControlReceive.stopHandlingForRecevingStartInspectionCue();
+                this.calvevoLineControlReceive = null;
             }
             else
             {
-                Console.WriteLine("[NOTE] stopHandlingForRecevingStartInspectionCue. evnoZoReceive is alreday null.");
+                Console.WriteLine("[NOTE] stopHandlingForRecevingStartInspectionCue. calvevoLineControlReceive is alreday null.");
             }
             if (this.asyncCall != null
                 && this.asyncResultStartHandlingForRecevingStartInspectionCue != null)
@@ -413,13 +413,13 @@ namespace CR_WA
             {
                 // The wait mode decides what a received cue means. Inspecion starts a test, and
                 // CloseShieldBox only acknowledges that the box was closed.
-                if (this.evnoZoReceive.currentWaitMode == EvnoZoReceive.WaitMode.Inspecion)
+                if (this.calvevoLineControlReceive.currentWaitMode == CalvevoLineControlReceive.WaitMode.Inspecion)
                 {
                     Console.WriteLine("receivedMessageFromHandlingForRecevingStartInspectionCue success");
                     StartTest_ClickAtMainThreadDelegate startTest_ClickAtMainThreadDelegate = new StartTest_ClickAtMainThreadDelegate(this.startTest_ClickAtMainThreadDelegate);
                     this.BeginInvoke(startTest_ClickAtMainThreadDelegate, null);
                 }
-                else if (this.evnoZoReceive.currentWaitMode == EvnoZoReceive.WaitMode.CloseShieldBox)
+                else if (this.calvevoLineControlReceive.currentWaitMode == CalvevoLineControlReceive.WaitMode.CloseShieldBox)
                 {
                     this.isNeededToCloseWindowOfCloseShieldBox = true;
                 }
@@ -536,7 +536,7 @@ namespace CR_WA
             stopHandlingForRecevingStartInspectionCue();
             Form frmAbout = new FormAbout();
             frmAbout.ShowDialog();
-            startHandlingForRecevingStartInspectionCue(EvnoZoReceive.WaitMode.Inspecion);
+            startHandlingForRecevingStartInspectionCue(CalvevoLineControlReceive.WaitMode.Inspecion);
         }
 
         /// <summary>
@@ -564,7 +564,7 @@ namespace CR_WA
             Form frmSetting = new FormSetting();
             frmSetting.ShowDialog();
             updateFormLabelsOfSetupFile();
-            startHandlingForRecevingStartInspectionCue(EvnoZoReceive.WaitMode.Inspecion);
+            startHandlingForRecevingStartInspectionCue(CalvevoLineControlReceive.WaitMode.Inspecion);
         }
 
         /// <summary>
@@ -590,7 +590,7 @@ namespace CR_WA
             }
             updateFormLabelsOfSetupFile();
             updateFormLabelOfInspectFromSetupFile();
-            startHandlingForRecevingStartInspectionCue(EvnoZoReceive.WaitMode.Inspecion);
+            startHandlingForRecevingStartInspectionCue(CalvevoLineControlReceive.WaitMode.Inspecion);
         }
 
         /// <summary>

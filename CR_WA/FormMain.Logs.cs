@@ -121,7 +121,7 @@ namespace CR_WA
 
         #region Delegate Definition
         private delegate void DelegateExecSequenceProc();
-        public delegate void StartHandlingForRecevingStartInspectionCueProc(EvnoZoReceive.WaitMode waitMode);
+        public delegate void StartHandlingForRecevingStartInspectionCueProc(CalvevoLineControlReceive.WaitMode waitMode);
         private delegate void StartTest_ClickAtMainThreadDelegate();
         #endregion
 

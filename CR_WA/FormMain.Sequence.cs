@@ -31,7 +31,7 @@ namespace CR_WA
         public string BarcodeStringsSpecId = "";
 
         /// <summary>UDP通信のオブジェクト</summary>
-        MelvoRa melvoRa = new MelvoRa();
+        CalvevoUdp calvevoUdp = new CalvevoUdp();
 
         /// <summary>
         /// コンストラクタ
@@ -194,7 +194,7 @@ namespace CR_WA
                                         // InspectionExiting.
                                         if (!isSoundSettingOK)
                                         {
-                                            BravoDexFR.SequenceError(11, comment: "Failed to play sound.");
+                                            CalvevoErrorCodeFR.SequenceError(11, comment: "Failed to play sound.");
                                             // The NG recorded here makes the next
                                             // checkProcessResult return false. Stopping the
                                             // remaining chain depends on this, because
@@ -406,7 +406,7 @@ namespace CR_WA
             // A failed write is recorded as a sequence error, but the reset and exit steps go on.
             if (!cResultBuffer.totalResult)
             {
-                BravoDexFR.SequenceError(1, comment: "RSC = " + cResultBuffer.RSC);
+                CalvevoErrorCodeFR.SequenceError(1, comment: "RSC = " + cResultBuffer.RSC);
             }
             // The writes go 01, 00, 01, in that order. Each one is sent even if the one before it
             // failed.
@@ -414,13 +414,13 @@ namespace CR_WA
             cResultBuffer = comFR.SendCommandToF2UsbWithRetry(comBuffer);
             if (!cResultBuffer.totalResult)
             {
-                BravoDexFR.SequenceError(1, comment: "RSC = " + cResultBuffer.RSC);
+                CalvevoErrorCodeFR.SequenceError(1, comment: "RSC = " + cResultBuffer.RSC);
             }
             comBuffer = new F2USBCommand(CalvevoDefine.F2USBCommandMode.WRITE, CalvevoDefine.EnumSPIAccessControlRegister.cmdMode_SDRAM_ACCESS, 1, "01");
             cResultBuffer = comFR.SendCommandToF2UsbWithRetry(comBuffer);
             if (!cResultBuffer.totalResult)
             {
-                BravoDexFR.SequenceError(1, comment: "RSC = " + cResultBuffer.RSC);
+                CalvevoErrorCodeFR.SequenceError(1, comment: "RSC = " + cResultBuffer.RSC);
             }
 
             //Exit

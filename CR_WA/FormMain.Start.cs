@@ -37,7 +37,7 @@ namespace CR_WA
             updateFormLabelsOfSetupFile();
             updateFormLabelOfInspectFromSetupFile();
 
-            startHandlingForRecevingStartInspectionCue(EvnoZoReceive.WaitMode.Main);
+            startHandlingForRecevingStartInspectionCue(CalvevoLineControlReceive.WaitMode.Main);
         }
 
         private void SystemInitialize()
@@ -158,12 +158,12 @@ namespace CR_WA
                 // These static fields are assigned again on every pass because SummaryCsv is
                 // recreated by InitSummaryCsv. If they were left alone, error codes would be
                 // written to the previous pass's CSV.
-                BravoDexFR.MESSAGE_FILE = Directory.GetCurrentDirectory() + "/" + ConfigurationSettings.AppSettings["ErrorDefine.MessageFile"];
-                BravoDexFR.SUMMARY_CSV = SummaryCsv;
-                BravoDexFR.LOGGER = Program.clsLogger;
-                BravoDexFR.MAIN_FORM = this;
-                BravoDexFR.SYSTEM_NO_ERROR_CODE = "60";
-                BravoDexFR.clearFirstErrorCode();
+                CalvevoErrorCodeFR.MESSAGE_FILE = Directory.GetCurrentDirectory() + "/" + ConfigurationSettings.AppSettings["ErrorDefine.MessageFile"];
+                CalvevoErrorCodeFR.SUMMARY_CSV = SummaryCsv;
+                CalvevoErrorCodeFR.LOGGER = Program.clsLogger;
+                CalvevoErrorCodeFR.MAIN_FORM = this;
+                CalvevoErrorCodeFR.SYSTEM_NO_ERROR_CODE = "60";
+                CalvevoErrorCodeFR.clearFirstErrorCode();
 
                 string strSoftVer;
                 strSoftVer = (Assembly.GetExecutingAssembly().GetName().Version.Major).ToString();
@@ -209,7 +209,7 @@ namespace CR_WA
                         );
                         dlg.BringToFront();
                         dlg.Show(this);
-                        this.startHandlingForRecevingStartInspectionCue(EvnoZoReceive.WaitMode.InspectionPreparing);
+                        this.startHandlingForRecevingStartInspectionCue(CalvevoLineControlReceive.WaitMode.InspectionPreparing);
 
                         // This loop keeps the UI responsive while waiting for the dialog's close
                         // button. The flag is set only by that button's callback; the start cue
@@ -337,7 +337,7 @@ namespace CR_WA
 
             // The wait for the start cue is restarted last, after the buttons and labels have been
             // reset for the next unit.
-            this.startHandlingForRecevingStartInspectionCue(EvnoZoReceive.WaitMode.Main);
+            this.startHandlingForRecevingStartInspectionCue(CalvevoLineControlReceive.WaitMode.Main);
         }
 
         /// <summary>

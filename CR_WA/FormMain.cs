@@ -475,7 +475,7 @@ namespace CR_WA
 		/// </summary>
 		private bool isNeededToCloseWindowOfCloseShieldBox = false;
 
-		private EvnoZoReceive evnoZoReceive;
+		private CalvevoLineControlReceive calvevoLineControlReceive;
 
 		/// <summary>
 		/// Delegate for starting to handle the start-inspection cue asynchronously. The

@@ -244,7 +244,7 @@ namespace CR_WA
                         SummaryCsv.Header["Wifi24GHz C1 CHANNEL"] = cha.ToString();
                         SummaryCsv.Header["Wifi24GHz C1 RATE"] = rate.ToString();
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
                         proc.clsApController = clsApController;
                         // Only the channel pass whose number matches
                         // isInspectionWifi24GHzInitialize_C does the Wi-Fi setup. For example, if
@@ -274,7 +274,7 @@ namespace CR_WA
                         proc.SummaryCsv = SummaryCsv;
                         proc.inspectProperty = inspectProperty;
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
 
                         // The RSSI Rx step is given the packet count from the UDP error-rate Rx
                         // parameter, so both tests share one packet setting for each channel pass.
@@ -350,7 +350,7 @@ namespace CR_WA
                         proc.SummaryCsv = SummaryCsv;
                         proc.inspectProperty = inspectProperty;
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
 
                         // The RSSI Tx step likewise gets its packet count from the UDP error-rate
                         // Tx parameter for its channel pass.
@@ -462,7 +462,7 @@ namespace CR_WA
                         SummaryCsv.Header["Wifi24GHz C2 CHANNEL"] = cha.ToString();
                         SummaryCsv.Header["Wifi24GHz C2 RATE"] = rate.ToString();
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
                         proc.clsApController = clsApController;
                         proc.isInspectionWifi24GHzInitialize = inspectProperty.isInspectionWifi24GHzInitialize_C == 2;
 
@@ -489,7 +489,7 @@ namespace CR_WA
                         proc.SummaryCsv = SummaryCsv;
                         proc.inspectProperty = inspectProperty;
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
 
                         proc.UDPErrorRateRx_Packets_num = Program.clsMng.parameter.Inspection_Wifi24GHz_C2_UDPErrorRateRx_Packets_num.get(0);
                         proc.RSSIRx_Thresh_Min = Program.clsMng.parameter.Inspection_Wifi24GHz_C2_RSSIRx_Thresh_Min.get(0d);
@@ -555,7 +555,7 @@ namespace CR_WA
                         proc.SummaryCsv = SummaryCsv;
                         proc.inspectProperty = inspectProperty;
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
 
                         proc.UDPErrorRateTx_Packets_num = Program.clsMng.parameter.Inspection_Wifi24GHz_C2_UDPErrorRateTx_Packets_num.get(0);
                         proc.clsApController = clsApController;
@@ -662,7 +662,7 @@ namespace CR_WA
                         SummaryCsv.Header["Wifi24GHz C3 CHANNEL"] = cha.ToString();
                         SummaryCsv.Header["Wifi24GHz C3 RATE"] = rate.ToString();
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
                         proc.clsApController = clsApController;
                         proc.isInspectionWifi24GHzInitialize = inspectProperty.isInspectionWifi24GHzInitialize_C == 3;
 
@@ -689,7 +689,7 @@ namespace CR_WA
                         proc.SummaryCsv = SummaryCsv;
                         proc.inspectProperty = inspectProperty;
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
 
                         proc.UDPErrorRateRx_Packets_num = Program.clsMng.parameter.Inspection_Wifi24GHz_C3_UDPErrorRateRx_Packets_num.get(0);
                         proc.RSSIRx_Thresh_Min = Program.clsMng.parameter.Inspection_Wifi24GHz_C3_RSSIRx_Thresh_Min.get(0d);
@@ -755,7 +755,7 @@ namespace CR_WA
                         proc.SummaryCsv = SummaryCsv;
                         proc.inspectProperty = inspectProperty;
 
-                        proc.melvoRa = melvoRa;
+                        proc.calvevoUdp = calvevoUdp;
 
                         proc.UDPErrorRateTx_Packets_num = Program.clsMng.parameter.Inspection_Wifi24GHz_C3_UDPErrorRateTx_Packets_num.get(0);
                         proc.clsApController = clsApController;

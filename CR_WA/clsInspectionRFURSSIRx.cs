@@ -51,7 +51,7 @@ namespace CR_WA
                     string text = "[ERROR] Can not connected ap.";
                     sequenceResult = ResultType.FAIL;
 
-                    BravoDexFR.SequenceError(50, 0, 0, 0, text);
+                    CalvevoErrorCodeFR.SequenceError(50, 0, 0, 0, text);
                 }
                 else
                 {
@@ -85,7 +85,7 @@ namespace CR_WA
                 {
                     //FAIL Update
                     sequenceResult = (resultComms.RSC == EnumResultStatusCode.ERROR) ? ResultType.FAIL_M : ResultType.FAIL;
-                    BravoDexFR.SequenceError(50, 1, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
+                    CalvevoErrorCodeFR.SequenceError(50, 1, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
                 }
 
             }
@@ -101,7 +101,7 @@ namespace CR_WA
                 {
                     //FAIL Update
                     sequenceResult = (resultComms.RSC == EnumResultStatusCode.ERROR) ? ResultType.FAIL_M : ResultType.FAIL;
-                    BravoDexFR.SequenceError(50, 2, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
+                    CalvevoErrorCodeFR.SequenceError(50, 2, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
                 }
             }
 
@@ -119,7 +119,7 @@ namespace CR_WA
                 {
                     //FAIL Update
                     sequenceResult = (resultComms.RSC == EnumResultStatusCode.ERROR) ? ResultType.FAIL_M : ResultType.FAIL;
-                    BravoDexFR.SequenceError(50, 3, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
+                    CalvevoErrorCodeFR.SequenceError(50, 3, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
                 }
             }
 
@@ -147,7 +147,7 @@ namespace CR_WA
                     {
                         //FAIL Update
                         sequenceResult = (resultComms.RSC == EnumResultStatusCode.ERROR) ? ResultType.FAIL_M : ResultType.FAIL;
-                        BravoDexFR.SequenceError(50, 4, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
+                        CalvevoErrorCodeFR.SequenceError(50, 4, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
                     }
                     else
                     {
@@ -165,13 +165,13 @@ namespace CR_WA
                         {
                             string Body = "[NG] RSSI min threshold over. Diff with threshold min = " + (RSSIRx_value - this.RFU_RSSIRx_Thresh_Min).ToString();
                             sequenceResult = ResultType.FAIL_M;
-                            BravoDexFR.SequenceError(50, 5, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
+                            CalvevoErrorCodeFR.SequenceError(50, 5, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
                         }
                         else if (RSSIRx_value > this.RFU_RSSIRx_Thresh_Max)
                         {
                             string Body = "[NG] RSSI max threshold over. Diff with threshold max = " + (this.RFU_RSSIRx_Thresh_Max - RSSIRx_value).ToString();
                             sequenceResult = ResultType.FAIL_M;
-                            BravoDexFR.SequenceError(50, 5, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
+                            CalvevoErrorCodeFR.SequenceError(50, 5, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
                         }
                         else
                         {
@@ -201,7 +201,7 @@ namespace CR_WA
                         {
                             //FAIL Update
                             sequenceResult = (resultComms2.RSC == EnumResultStatusCode.ERROR) ? ResultType.FAIL_M : ResultType.FAIL;
-                            BravoDexFR.SequenceError(50, 6, resultComms2.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms2.RSC == EnumResultStatusCode.ERROR ? resultComms2.responseArgument.Length : 0, "RSC = " + resultComms2.RSC);
+                            CalvevoErrorCodeFR.SequenceError(50, 6, resultComms2.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms2.RSC == EnumResultStatusCode.ERROR ? resultComms2.responseArgument.Length : 0, "RSC = " + resultComms2.RSC);
                         }
                     }
                 }
@@ -216,7 +216,7 @@ namespace CR_WA
                 {
                     //FAIL Update
                     sequenceResult = (resultComms.RSC == EnumResultStatusCode.ERROR) ? ResultType.FAIL_M : ResultType.FAIL;
-                    BravoDexFR.SequenceError(50, 6, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
+                    CalvevoErrorCodeFR.SequenceError(50, 6, resultComms.RSC == EnumResultStatusCode.ERROR ? 9 : 0, resultComms.RSC == EnumResultStatusCode.ERROR ? resultComms.responseArgument.Length : 0, "RSC = " + resultComms.RSC);
                 }
             }            
 

@@ -70,7 +70,7 @@ namespace CR_WA
                     // A pairing write failure only records an error code here; sequenceResult
                     // stays Incomplete, so the pairing check below still runs and decides the
                     // outcome.
-                    BravoDexFR.SequenceError(1, 1, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
+                    CalvevoErrorCodeFR.SequenceError(1, 1, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
                 }
 
             }
@@ -88,7 +88,7 @@ namespace CR_WA
                     // was rejected, so it counts as Failed; any other status is a communication
                     // Error.
                     sequenceResult = ((ret.RSC == EnumResultStatusCode.RES_OK) ? ResultType.Failed : ResultType.Error);
-                    BravoDexFR.SequenceError(1, 2, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
+                    CalvevoErrorCodeFR.SequenceError(1, 2, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
                 }
                 else
                 {
@@ -103,7 +103,7 @@ namespace CR_WA
             {
                 string error = "[NG] Unmatch Serial Number. testerVersion = [" + inspectProperty.testerVersion +
                                                    "] TESTER_VersionThresh = [" + inspectProperty.Inspection_Result_CheckDUTConnection_TESTER_GetVersionThresh + "]";
-                BravoDexFR.SequenceError(1, 3, 0, 0, error);
+                CalvevoErrorCodeFR.SequenceError(1, 3, 0, 0, error);
                 sequenceResult = ResultType.Failed;
             }
 
@@ -134,7 +134,7 @@ namespace CR_WA
                 if (ret.totalResult == false)
                 {
                         sequenceResult = ((ret.RSC == EnumResultStatusCode.RES_OK) ? ResultType.Failed : ResultType.Error);
-                    BravoDexFR.SequenceError(1, 4, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
+                    CalvevoErrorCodeFR.SequenceError(1, 4, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
                 }
 
             }
@@ -153,7 +153,7 @@ namespace CR_WA
                     sequenceResult = ((ret.RSC == EnumResultStatusCode.RES_OK) ? ResultType.Failed : ResultType.Error);
                     // This error code carries no response length, unlike the other commands in
                     // this step.
-                    BravoDexFR.SequenceError(1, 7, 0, 0, "RSC = " + ret.RSC);
+                    CalvevoErrorCodeFR.SequenceError(1, 7, 0, 0, "RSC = " + ret.RSC);
                 }
                 else
                 {
@@ -213,7 +213,7 @@ namespace CR_WA
                     if (ret.totalResult == false)
                     {
                         sequenceResult = ((ret.RSC == EnumResultStatusCode.RES_OK) ? ResultType.Failed : ResultType.Error);
-                        BravoDexFR.SequenceError(4, 0, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
+                        CalvevoErrorCodeFR.SequenceError(4, 0, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
                     }
                 }
             }
@@ -223,13 +223,13 @@ namespace CR_WA
                 {
                     F2USBCommand command = new F2USBCommand(
                         EnumFRCommand.ENUM_FR_COMMAND_SETT_WRI_INSPECTION_NG,
-                        BravoDexFR.FirstErrorCode);
+                        CalvevoErrorCodeFR.FirstErrorCode);
 
                     CommunicationResultF2USB ret = comFR.SendCommandWithRetry(command);
                     if (ret.totalResult == false)
                     {
                         sequenceResult = ((ret.RSC == EnumResultStatusCode.RES_OK) ? ResultType.Failed : ResultType.Error);
-                        BravoDexFR.SequenceError(4, 0, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
+                        CalvevoErrorCodeFR.SequenceError(4, 0, ret.RSC == EnumResultStatusCode.RES_OK ? 9 : 0, ret.RSC == EnumResultStatusCode.RES_OK ? (int)ret.responseArgument.Length : 0, "RSC = " + ret.RSC);
                     }
                 }
 

@@ -123,7 +123,7 @@ namespace CR_WA
                         if (registry_Wifi24GHz_RSSI_Rx_C1 < Wifi24GHz_RSSI_Rx_C1 + CheckModeThreshold_Wifi24GHxRSSIRxCH1_Minus ||
                             registry_Wifi24GHz_RSSI_Rx_C1 > Wifi24GHz_RSSI_Rx_C1 + CheckModeThreshold_Wifi24GHxRSSIRxCH1_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_FIX, 0, 0, "Wifi24GHz_RSSI_Rx_C1 is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_FIX, 0, 0, "Wifi24GHz_RSSI_Rx_C1 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -133,7 +133,7 @@ namespace CR_WA
                         if (registry_Wifi24GHz_RSSI_Tx_C1 < Wifi24GHz_RSSI_Tx_C1 + CheckModeThreshold_Wifi24GHxRSSITxCH1_Minus ||
                             registry_Wifi24GHz_RSSI_Tx_C1 > Wifi24GHz_RSSI_Tx_C1 + CheckModeThreshold_Wifi24GHxRSSITxCH1_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_FIX, 0, 0, "Wifi24GHz_RSSI_Tx_C1 is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_FIX, 0, 0, "Wifi24GHz_RSSI_Tx_C1 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -144,7 +144,7 @@ namespace CR_WA
                         if (registry_Wifi24GHz_RSSI_Rx_C2 < Wifi24GHz_RSSI_Rx_C2 + CheckModeThreshold_Wifi24GHxRSSIRxCH2_Minus ||
                             registry_Wifi24GHz_RSSI_Rx_C2 > Wifi24GHz_RSSI_Rx_C2 + CheckModeThreshold_Wifi24GHxRSSIRxCH2_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_RAND, 0, 0, "Wifi24GHz_RSSI_Rx_C2 is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_RAND, 0, 0, "Wifi24GHz_RSSI_Rx_C2 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -153,7 +153,7 @@ namespace CR_WA
                         if (registry_Wifi24GHz_RSSI_Tx_C2 < Wifi24GHz_RSSI_Tx_C2 + CheckModeThreshold_Wifi24GHxRSSITxCH2_Minus ||
                             registry_Wifi24GHz_RSSI_Tx_C2 > Wifi24GHz_RSSI_Tx_C2 + CheckModeThreshold_Wifi24GHxRSSITxCH2_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_RAND, 0, 0, "Wifi24GHz_RSSI_Tx_C2 is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_RAND, 0, 0, "Wifi24GHz_RSSI_Tx_C2 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -162,7 +162,7 @@ namespace CR_WA
                         if (registry_Wifi24GHz_RSSI_Rx_C3 < Wifi24GHz_RSSI_Rx_C3 + CheckModeThreshold_Wifi24GHxRSSIRxCH3_Minus ||
                             registry_Wifi24GHz_RSSI_Rx_C3 > Wifi24GHz_RSSI_Rx_C3 + CheckModeThreshold_Wifi24GHxRSSIRxCH3_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_SYNC, 0, 0, "Wifi24GHz_RSSI_Rx_C3 is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_SYNC, 0, 0, "Wifi24GHz_RSSI_Rx_C3 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -171,7 +171,7 @@ namespace CR_WA
                         if (registry_Wifi24GHz_RSSI_Tx_C3 < Wifi24GHz_RSSI_Tx_C3 + CheckModeThreshold_Wifi24GHxRSSITxCH3_Minus ||
                             registry_Wifi24GHz_RSSI_Tx_C3 > Wifi24GHz_RSSI_Tx_C3 + CheckModeThreshold_Wifi24GHxRSSITxCH3_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_SYNC, 0, 0, "Wifi24GHz_RSSI_Tx_C3 is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_TX_SYNC, 0, 0, "Wifi24GHz_RSSI_Tx_C3 is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -180,7 +180,7 @@ namespace CR_WA
                         if (registry_WifiRFU_RSSI_Rx < Wifi24RFU_RSSI_Rx + CheckModeThreshold_WifiRFURSSIRx_Minus ||
                             registry_WifiRFU_RSSI_Rx > Wifi24RFU_RSSI_Rx + CheckModeThreshold_WifiRFURSSIRx_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_RFU, 0, 0, "WifiRFU_RSSI_Rx is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)WIFI_24GHZ_SUBITEM.RSSI_RX_RFU, 0, 0, "WifiRFU_RSSI_Rx is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -189,7 +189,7 @@ namespace CR_WA
                         if (registry_MicSensitivity_16kHz < MicSensitivity16kHz + CheckModeThreshold_MicSensitivity16kHz_Minus ||
                             registry_MicSensitivity_16kHz > MicSensitivity16kHz + CheckModeThreshold_MicSensitivity16kHz_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)MIC_SUBITEM.MIC_SENSITIVITY_16, 0, 0, "MicSensitivity_16kHz is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)MIC_SUBITEM.MIC_SENSITIVITY_16, 0, 0, "MicSensitivity_16kHz is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -198,7 +198,7 @@ namespace CR_WA
                         if (registry_MicSensitivity_32kHz < MicSensitivity32kHz + CheckModeThreshold_MicSensitivity32kHz_Minus ||
                             registry_MicSensitivity_32kHz > MicSensitivity32kHz + CheckModeThreshold_MicSensitivity32kHz_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)MIC_SUBITEM.MIC_SENSITIVITY_32, 0, 0, "MicSensitivity_32kHz is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)MIC_SUBITEM.MIC_SENSITIVITY_32, 0, 0, "MicSensitivity_32kHz is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -209,7 +209,7 @@ namespace CR_WA
                         {
                             // Both speaker outputs report the same subitem SPEAKER_OUT; the third
                             // argument, 1 or 2, tells the first and second output apart.
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)SPEAKERAMP_SUBITEM.SPEAKER_OUT, 1, 0, "SpeakerOut1st is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)SPEAKERAMP_SUBITEM.SPEAKER_OUT, 1, 0, "SpeakerOut1st is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }
@@ -218,7 +218,7 @@ namespace CR_WA
                         if (registry_SpeakerOut2nd < SpeakerOut2st + CheckModeThreshold_SpeakerOut2nd_Minus ||
                             registry_SpeakerOut2nd > SpeakerOut2st + CheckModeThreshold_SpeakerOut2nd_Plus)
                         {
-                            BravoDexFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)SPEAKERAMP_SUBITEM.SPEAKER_OUT, 2, 0, "SpeakerOut2nd is out of range.");
+                            CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.CHECK_INSPECTION_ITEMS, (int)SPEAKERAMP_SUBITEM.SPEAKER_OUT, 2, 0, "SpeakerOut2nd is out of range.");
                             this.sequenceResult = ResultType.STEP_OUT;
                         }
                     }

@@ -30,7 +30,7 @@ namespace CR_WA
             if (false == OneTimeResetResult.totalResult)
             {
                 sequenceResult = ResultType.NG;
-                BravoDexFR.SequenceError(1, 0, 0, 0, "RSC = " + OneTimeResetResult.RSC);
+                CalvevoErrorCodeFR.SequenceError(1, 0, 0, 0, "RSC = " + OneTimeResetResult.RSC);
             }
 
             //ビジー解除
@@ -41,7 +41,7 @@ namespace CR_WA
             if (false == OneTimeResetResult2.totalResult)
             {
                 sequenceResult = ResultType.NG;
-                BravoDexFR.SequenceError(1, 0, 0, 0, "RSC = " + OneTimeResetResult2.RSC);
+                CalvevoErrorCodeFR.SequenceError(1, 0, 0, 0, "RSC = " + OneTimeResetResult2.RSC);
             }
 
             //リセット
@@ -52,7 +52,7 @@ namespace CR_WA
             if (false == OneTimeResetResult3.totalResult)
             {
                 sequenceResult = ResultType.NG;
-                BravoDexFR.SequenceError(1, 0, 0, 0, "RSC = " + OneTimeResetResult3.RSC);
+                CalvevoErrorCodeFR.SequenceError(1, 0, 0, 0, "RSC = " + OneTimeResetResult3.RSC);
             }
 
             // Runs only if all three reset writes succeeded and nothing set a result earlier, such
@@ -69,7 +69,7 @@ namespace CR_WA
                     {
                         // An NG_OK status code becomes ERROR_OK; any other failure becomes NG.
                         sequenceResult = (GetSerialNumResult.RSC == CalvevoDefine.EnumResultStatusCode.NG_OK) ? ResultType.ERROR_OK : ResultType.NG;
-                        BravoDexFR.SequenceError(5, 0, 0, 0, "RSC = " + GetSerialNumResult.RSC);
+                        CalvevoErrorCodeFR.SequenceError(5, 0, 0, 0, "RSC = " + GetSerialNumResult.RSC);
                     }
                     else
                     {
@@ -99,7 +99,7 @@ namespace CR_WA
                     {
                         inspectProperty.isCheckMode = false;
                         sequenceResult = ResultType.ERROR_OK;
-                        BravoDexFR.SequenceError(5, 2, 0, 0, "Cannot find RegistryFile.");
+                        CalvevoErrorCodeFR.SequenceError(5, 2, 0, 0, "Cannot find RegistryFile.");
                     }
                     else
                     {

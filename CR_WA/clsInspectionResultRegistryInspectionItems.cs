@@ -31,7 +31,7 @@ namespace CR_WA
                 if (result0.totalResult == false)
                 {
                     this.sequenceResult = (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_REGISTRYINSPECTION, (int)GENERAL_SUBITEM.SEND_COMMAND, 0, 0, "RSC = " + result0.RSC);
+                    CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.A_REGISTRYINSPECTION, (int)GENERAL_SUBITEM.SEND_COMMAND, 0, 0, "RSC = " + result0.RSC);
 
                 }
                 else

@@ -45,7 +45,7 @@ namespace CR_WA
                 if (communicationResult.totalResult == false)
                 {
                     this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
-                    WeldaRa.BravoDexFR.SequenceError(3, 0,
+                    WeldaRa.CalvevoErrorCodeFR.SequenceError(3, 0,
                         communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                         communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                         "RSC = " + communicationResult.RSC);
@@ -64,7 +64,7 @@ namespace CR_WA
                     this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
                     // Both commands share error code 3. Subcode 0 marks the start write and
                     // subcode 1 the close.
-                    WeldaRa.BravoDexFR.SequenceError(3, 1,
+                    WeldaRa.CalvevoErrorCodeFR.SequenceError(3, 1,
                         communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                         communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                         "RSC = " + communicationResult.RSC);

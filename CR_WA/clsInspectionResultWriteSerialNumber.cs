@@ -55,7 +55,7 @@ namespace CR_WA
                 if (result.totalResult == false)
                 {
                     this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)GENERAL_SUBITEM.SEND_COMMAND, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                    CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)GENERAL_SUBITEM.SEND_COMMAND, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                        (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                 }
                 else
@@ -76,7 +76,7 @@ namespace CR_WA
                 if (result.totalResult == false)
                 {
                     this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_SERIAL_NUMBER, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                    CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_SERIAL_NUMBER, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                         (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                 }
                 else
@@ -95,7 +95,7 @@ namespace CR_WA
                 if (this.inspectProperty.SerialNo != OriginalSerialNumber)
                 {
                     result_message = "[NG] Unmatch Serial Number. Scan Serial No = [" + this.inspectProperty.SerialNo + "] getSerialNumber = [" + OriginalSerialNumber + "]";
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)FW_SUBITEM.NO_REWRITE, 0, 0, result_message);
+                    CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)FW_SUBITEM.NO_REWRITE, 0, 0, result_message);
                     this.sequenceResult = ResultType.STEP_OUT;
                 }
             }
@@ -110,7 +110,7 @@ namespace CR_WA
                     if (result.totalResult == false)
                     {
                         this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_EMS_LABEL, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_EMS_LABEL, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                             (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                     }
                     else
@@ -129,7 +129,7 @@ namespace CR_WA
                 if (result.totalResult == false)
                 {
                     this.sequenceResult = (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
-                    BravoDexFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_PLATFORM, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                    CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.S_CTR_SETSERIALNUMBER, (int)SERIAL_NUMBER_SUBITEM.GET_PLATFORM, (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                         (result.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                 }
                 else

@@ -116,7 +116,7 @@ namespace CR_WA
                             // A device-reported ResultFail counts as NG; any other communication
                             // failure counts as NOTGOOD. Both end the loop at the break step.
                             sequenceResult = (result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                            BravoDexFR.SequenceError(11, 1, result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommand.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommand.RSC);
+                            CalvevoErrorCodeFR.SequenceError(11, 1, result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommand.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommand.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommand.RSC);
                         }
                         else
                         {
@@ -144,7 +144,7 @@ namespace CR_WA
                         if (!result_F2USBCommand_StandBySampling.totalResult)
                         {
                             sequenceResult = (result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                            BravoDexFR.SequenceError(11, 2, result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StandBySampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StandBySampling.RSC);
+                            CalvevoErrorCodeFR.SequenceError(11, 2, result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StandBySampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StandBySampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StandBySampling.RSC);
                         }
                     }
                     #endregion 2.stand by sampling  (超音波前待機) △△△
@@ -165,7 +165,7 @@ namespace CR_WA
                         if (!result_F2USBCommand_StartSampling.totalResult)
                         {
                             sequenceResult = (result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                            BravoDexFR.SequenceError(11, 3, result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StartSampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StartSampling.RSC);
+                            CalvevoErrorCodeFR.SequenceError(11, 3, result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_StartSampling.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_StartSampling.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_StartSampling.RSC);
                         }
                         else
                         {
@@ -249,7 +249,7 @@ namespace CR_WA
                                 if (!result_F2USBCommand_MicCheck.totalResult)
                                 {
                                     sequenceResult = (result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                                    BravoDexFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
+                                    CalvevoErrorCodeFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
                                 }
                                 else
                                 {
@@ -281,7 +281,7 @@ namespace CR_WA
                             }
                             else
                             {
-                                BravoDexFR.SequenceError(11, 7, 0, 0, "Out of first thresh");
+                                CalvevoErrorCodeFR.SequenceError(11, 7, 0, 0, "Out of first thresh");
                                 break;
                             }
                         }
@@ -301,7 +301,7 @@ namespace CR_WA
                                 if (!result_F2USBCommand_MicCheck.totalResult)
                                 {
                                     sequenceResult = (result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                                    BravoDexFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
+                                    CalvevoErrorCodeFR.SequenceError(11, 5, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_MicCheck.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_MicCheck.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_MicCheck.RSC);
                                 }
                                 else
                                 {
@@ -356,7 +356,7 @@ namespace CR_WA
                     if (!result_F2USBCommand_TestCommandCmp.totalResult)
                     {
                         sequenceResult = (result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? ResultType.NG : ResultType.NOTGOOD);
-                        BravoDexFR.SequenceError(11, 6, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommandCmp.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommandCmp.RSC);
+                        CalvevoErrorCodeFR.SequenceError(11, 6, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? 9 : 0, result_F2USBCommand_TestCommandCmp.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.ResultFail ? result_F2USBCommand_TestCommandCmp.responseArgument.Length : 0, "RSC = " + result_F2USBCommand_TestCommandCmp.RSC);
                     }
                 }
                 #endregion 6.bR_Audio_TestCommandCmp △△△
@@ -367,7 +367,7 @@ namespace CR_WA
                     // Overrides any earlier NOTGOOD with NG whenever no attempt reached the
                     // window.
                     sequenceResult = WeldaRa.ResultType.NG;
-                    BravoDexFR.SequenceError(11, 4, 0, 0, "Failed to calibrate");
+                    CalvevoErrorCodeFR.SequenceError(11, 4, 0, 0, "Failed to calibrate");
                 }
                 //△△△結果判定△△△
             }

@@ -57,7 +57,7 @@ namespace CR_WA
                     // For a receive error, the fourth argument carries the response length. For
                     // other failures it is 0, so responseArgument is only read when data was
                     // received.
-                    BravoDexFR.SequenceError(12, 1, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 1, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
                 else
@@ -89,7 +89,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 1, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 1, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
             }
@@ -131,7 +131,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 2, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 2, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
             }
@@ -145,7 +145,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 3, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 3, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
             }
@@ -171,7 +171,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 4, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 4, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
                 else
@@ -234,13 +234,13 @@ namespace CR_WA
                 {
                     strAmp = "16kHz/Ave/" + samplingAmpDataAverage.ToString();
                     sequenceResult = ResultType.NG;
-                    BravoDexFR.SequenceError(12, 5, 0, 0, strAmp);
+                    CalvevoErrorCodeFR.SequenceError(12, 5, 0, 0, strAmp);
                 }
                 else if (samplingAmpDataAverage < step1SamplingAmpDataAverageMin)
                 {
                     strAmp = "16kHz/Ave/" + samplingAmpDataAverage.ToString();
                     sequenceResult = ResultType.NG;
-                    BravoDexFR.SequenceError(12, 5, 0, 0, strAmp);
+                    CalvevoErrorCodeFR.SequenceError(12, 5, 0, 0, strAmp);
                 }
                 else
                 {
@@ -254,7 +254,7 @@ namespace CR_WA
                 if (samplingAmpDataMax - samplingAmpDataMin > step1SamplingAmpDataAverageDiffMax)
                 {
                     strAmp = "16kHz/p-p/" + (samplingAmpDataMax - samplingAmpDataMin).ToString();
-                    BravoDexFR.SequenceError(12, 5, 0, 0, strAmp);
+                    CalvevoErrorCodeFR.SequenceError(12, 5, 0, 0, strAmp);
                     sequenceResult = ResultType.NG;
                 }
 
@@ -270,13 +270,13 @@ namespace CR_WA
                     {
                         strAmp = "16kHz/Ave/" + samplingAmpDataAverage.ToString();
                         sequenceResult = ResultType.NG;
-                        BravoDexFR.SequenceError(12, 5, 0, 1, strAmp);
+                        CalvevoErrorCodeFR.SequenceError(12, 5, 0, 1, strAmp);
                     }
                     else if (samplingAmpDataAverage < step2SamplingAmpDataAverageMin)
                     {
                         strAmp = "16kHz/Ave/" + samplingAmpDataAverage.ToString();
                         sequenceResult = ResultType.NG;
-                        BravoDexFR.SequenceError(12, 5, 0, 1, strAmp);
+                        CalvevoErrorCodeFR.SequenceError(12, 5, 0, 1, strAmp);
                     }
                     else
                     {
@@ -286,7 +286,7 @@ namespace CR_WA
                     if (samplingAmpDataMax - samplingAmpDataMin > step2SamplingAmpDataAverageDiffMax)
                     {
                         strAmp = "16kHz/p-p/" + (samplingAmpDataMax - samplingAmpDataMin).ToString();
-                        BravoDexFR.SequenceError(12, 5, 0, 1, strAmp);
+                        CalvevoErrorCodeFR.SequenceError(12, 5, 0, 1, strAmp);
                         sequenceResult = ResultType.NG;
                     }
                 }
@@ -302,7 +302,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 2, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 2, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
             }
@@ -316,7 +316,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 3, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 3, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
             }
@@ -334,7 +334,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 4, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 4, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
                 else
@@ -393,13 +393,13 @@ namespace CR_WA
                 {
                     strAmp = "32kHz/Ave/" + samplingAmpDataAverage.ToString();
                     sequenceResult = ResultType.NG;
-                    BravoDexFR.SequenceError(12, 6, 0, 0, strAmp);
+                    CalvevoErrorCodeFR.SequenceError(12, 6, 0, 0, strAmp);
                 }
                 else if (samplingAmpDataAverage < step1SamplingAmpDataAverageMin)
                 {
                     strAmp = "32kHz/Ave/" + samplingAmpDataAverage.ToString();
                     sequenceResult = ResultType.NG;
-                    BravoDexFR.SequenceError(12, 6, 0, 0, strAmp);
+                    CalvevoErrorCodeFR.SequenceError(12, 6, 0, 0, strAmp);
                 }
                 else
                 {
@@ -411,7 +411,7 @@ namespace CR_WA
                 {
                     strAmp = "32kHz/p-p/" + (samplingAmpDataMax - samplingAmpDataMin).ToString();
                     sequenceResult = ResultType.NG;
-                    BravoDexFR.SequenceError(12, 6, 0, 0, strAmp);
+                    CalvevoErrorCodeFR.SequenceError(12, 6, 0, 0, strAmp);
                 }
 
                 #region Step2 for QC
@@ -428,13 +428,13 @@ namespace CR_WA
                     {
                         strAmp = "32kHz/Ave/" + samplingAmpDataAverage.ToString();
                         sequenceResult = ResultType.NG;
-                        BravoDexFR.SequenceError(12, 6, 0, 1, strAmp);
+                        CalvevoErrorCodeFR.SequenceError(12, 6, 0, 1, strAmp);
                     }
                     else if (samplingAmpDataAverage < step2SamplingAmpDataAverageMin)
                     {
                         strAmp = "32kHz/Ave/" + samplingAmpDataAverage.ToString();
                         sequenceResult = ResultType.NG;
-                        BravoDexFR.SequenceError(12, 6, 0, 1, strAmp);
+                        CalvevoErrorCodeFR.SequenceError(12, 6, 0, 1, strAmp);
                     }
                     else
                     {
@@ -445,7 +445,7 @@ namespace CR_WA
                     {
                         strAmp = "32kHz/p-p/" + (samplingAmpDataMax - samplingAmpDataMin).ToString();
                         sequenceResult = ResultType.NG;
-                        BravoDexFR.SequenceError(12, 6, 0, 1, strAmp);
+                        CalvevoErrorCodeFR.SequenceError(12, 6, 0, 1, strAmp);
                     }
                 }
                 #endregion
@@ -462,7 +462,7 @@ namespace CR_WA
                 if (!result.totalResult)
                 {
                     sequenceResult = result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? ResultType.NG : ResultType.NA;
-                    BravoDexFR.SequenceError(12, 7, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
+                    CalvevoErrorCodeFR.SequenceError(12, 7, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? 9 : 0, result.RSC == CalvevoDefine.EnumResultStatusCode.NG_RECEIVE_DATA ? result.responseArgument.Length : 0,
                                                  "RSC = " + result.RSC);
                 }
             }

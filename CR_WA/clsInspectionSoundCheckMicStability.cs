@@ -37,7 +37,7 @@ namespace CR_WA
                     // The stability NACK from the unit counts as a product NG; any other failed
                     // RSC counts as an equipment ERROR.
                     sequenceResult = (FRResult.RSC == EnumResultStatusCode.F2USB_FRAME_NACK_ARD_STABLE) ? ResultType.NG : ResultType.ERROR;
-                    BravoDexFR.SequenceError(10, 0, (FRResult.RSC == EnumResultStatusCode.F2USB_FRAME_NACK_ARD_STABLE) ? 9 : 0, (FRResult.RSC == EnumResultStatusCode.F2USB_FRAME_NACK_ARD_STABLE) ? FRResult.responseArgument.Length : 0, "RSC = " + FRResult.RSC);
+                    CalvevoErrorCodeFR.SequenceError(10, 0, (FRResult.RSC == EnumResultStatusCode.F2USB_FRAME_NACK_ARD_STABLE) ? 9 : 0, (FRResult.RSC == EnumResultStatusCode.F2USB_FRAME_NACK_ARD_STABLE) ? FRResult.responseArgument.Length : 0, "RSC = " + FRResult.RSC);
                 }
                 else
                 {
@@ -80,7 +80,7 @@ namespace CR_WA
                     // The difference is negative when over the limit, e.g. limit 200 and time 250
                     // gives -50.
                     string appendErrorInfo = "[NG] Stabletime max threshold over. Diff with threshold max = " + (inspectProperty.Inspection_Sound_CheckMicStability_StabletimeThreshMax - stabletime);
-                    BravoDexFR.SequenceError(10, 1, 0, 0, appendErrorInfo);
+                    CalvevoErrorCodeFR.SequenceError(10, 1, 0, 0, appendErrorInfo);
                     sequenceResult = ResultType.NG;
                 }
             }

@@ -104,7 +104,7 @@ namespace CR_WA
 						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
-					BravoDexFR.SequenceError(
+					CalvevoErrorCodeFR.SequenceError(
 						13,
 						0,
 						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
@@ -135,7 +135,7 @@ namespace CR_WA
 						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
-					BravoDexFR.SequenceError(
+					CalvevoErrorCodeFR.SequenceError(
 						13,
 						1,
 						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
@@ -228,7 +228,7 @@ namespace CR_WA
 						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
-					BravoDexFR.SequenceError(
+					CalvevoErrorCodeFR.SequenceError(
 						13,
 						4,
 						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
@@ -298,7 +298,7 @@ namespace CR_WA
 						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
-					BravoDexFR.SequenceError(
+					CalvevoErrorCodeFR.SequenceError(
 						13,
 						7,
 						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
@@ -326,7 +326,7 @@ namespace CR_WA
 						(resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code) ?
 						ResultType.Warning : ResultType.Error;
 
-					BravoDexFR.SequenceError(
+					CalvevoErrorCodeFR.SequenceError(
 						13,
 						8,
 						((resFR.RSC == CalvevoDefine.EnumResultStatusCode.NG_Code)) ?
@@ -464,14 +464,14 @@ namespace CR_WA
 					// Mic setup failure is reported as detail 2 for Param1 and 5 for Param2.
 					if (paramIndex == 0)
 					{
-						WeldaRa.BravoDexFR.SequenceError(
+						WeldaRa.CalvevoErrorCodeFR.SequenceError(
 							13,
 							2,
 							0, 0, errorLog);
 					}
 					else if (paramIndex == 1)
 					{
-						WeldaRa.BravoDexFR.SequenceError(
+						WeldaRa.CalvevoErrorCodeFR.SequenceError(
 							13,
 							5,
 							0, 0, errorLog);
@@ -742,14 +742,14 @@ namespace CR_WA
 
 					if (paramIndex == 0)
 					{
-						WeldaRa.BravoDexFR.SequenceError(
+						WeldaRa.CalvevoErrorCodeFR.SequenceError(
 							13,
 							3,
 							0, 0, errorLog);
 					}
 					else if (paramIndex == 1)
 					{
-						WeldaRa.BravoDexFR.SequenceError(
+						WeldaRa.CalvevoErrorCodeFR.SequenceError(
 							13,
 							6,
 							0, 0, errorLog);
@@ -768,14 +768,14 @@ namespace CR_WA
 
 					if (paramIndex == 0)
 					{
-						WeldaRa.BravoDexFR.SequenceError(
+						WeldaRa.CalvevoErrorCodeFR.SequenceError(
 							13,
 							3,
 							0, 0, errorLog);
 					}
 					else if (paramIndex == 1)
 					{
-						WeldaRa.BravoDexFR.SequenceError(
+						WeldaRa.CalvevoErrorCodeFR.SequenceError(
 							13,
 							6,
 							0, 0, errorLog);
@@ -800,14 +800,14 @@ namespace CR_WA
 
 						if (paramIndex == 0)
 						{
-							WeldaRa.BravoDexFR.SequenceError(
+							WeldaRa.CalvevoErrorCodeFR.SequenceError(
 								13,
 								3,
 								0, 1, errorLog);
 						}
 						else if (paramIndex == 1)
 						{
-							WeldaRa.BravoDexFR.SequenceError(
+							WeldaRa.CalvevoErrorCodeFR.SequenceError(
 								13,
 								6,
 								0, 1, errorLog);
@@ -827,14 +827,14 @@ namespace CR_WA
 
 						if (paramIndex == 0)
 						{
-							WeldaRa.BravoDexFR.SequenceError(
+							WeldaRa.CalvevoErrorCodeFR.SequenceError(
 								13,
 								3,
 								0, 1, errorLog);
 						}
 						else if (paramIndex == 1)
 						{
-							WeldaRa.BravoDexFR.SequenceError(
+							WeldaRa.CalvevoErrorCodeFR.SequenceError(
 								13,
 								6,
 								0, 1, errorLog);

@@ -55,7 +55,7 @@ namespace CR_WA
                         // The second argument identifies which query failed, 0 for the MAC address
                         // through 4 for the region. The third and fourth are 9 and the response
                         // length only for a function ID rejection, and 0 otherwise.
-                        BravoDexFR.SequenceError(20, 0, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
+                        CalvevoErrorCodeFR.SequenceError(20, 0, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
                             (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? res.responseArgument.Length : 0), "RSC = " + res.RSC);
                     }
                     else
@@ -89,7 +89,7 @@ namespace CR_WA
                 {
                     sequenceResult = (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? ResultType.NG : ResultType.COMMUNICATION_ERROR);
                     // Same error layout as the MAC query, with index 1 marking the module ID step.
-                    BravoDexFR.SequenceError(20, 1, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
+                    CalvevoErrorCodeFR.SequenceError(20, 1, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
                         (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? res.responseArgument.Length : 0), "RSC = " + res.RSC);
                 }
                 else
@@ -112,7 +112,7 @@ namespace CR_WA
                 {
                     sequenceResult = (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? ResultType.NG : ResultType.COMMUNICATION_ERROR);
                     // Index 2 marks the firmware type step.
-                    BravoDexFR.SequenceError(20, 2, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
+                    CalvevoErrorCodeFR.SequenceError(20, 2, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
                         (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? res.responseArgument.Length : 0), "RSC = " + res.RSC);
                 }
                 else
@@ -135,7 +135,7 @@ namespace CR_WA
                 {
                     sequenceResult = (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? ResultType.NG : ResultType.COMMUNICATION_ERROR);
                     // Index 3 marks the firmware version step.
-                    BravoDexFR.SequenceError(20, 3, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
+                    CalvevoErrorCodeFR.SequenceError(20, 3, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
                         (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? res.responseArgument.Length : 0), "RSC = " + res.RSC);
                 }
                 else
@@ -158,7 +158,7 @@ namespace CR_WA
                 {
                     sequenceResult = (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? ResultType.NG : ResultType.COMMUNICATION_ERROR);
                     // Index 4 marks the region step.
-                    BravoDexFR.SequenceError(20, 4, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
+                    CalvevoErrorCodeFR.SequenceError(20, 4, (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? 9 : 0),
                         (res.RSC == EnumResultStatusCode.BASE_UCOM_FUNC_ID_NG ? res.responseArgument.Length : 0), "RSC = " + res.RSC);
                 }
                 else

@@ -16,7 +16,7 @@ namespace CR_WA
     {
         //----- ユーザー変数
 
-        public WeldaRa.MelvoRa melvoRa;
+        public WeldaRa.CalvevoUdp calvevoUdp;
         /// <summary>
         /// Number of UDP packets streamed per attempt. Zero is rejected before anything is sent.
         /// </summary>
@@ -56,9 +56,9 @@ namespace CR_WA
             // already failed skips them and falls through to the label output.
             if (this.sequenceResult == WeldaRa.ResultType.SUCCESS)
             {
-                if (this.melvoRa == null)
+                if (this.calvevoUdp == null)
                 {
-                    Logger.WriteWithDateTime("[ERROR] melvoRa == null" + Environment.NewLine);
+                    Logger.WriteWithDateTime("[ERROR] calvevoUdp == null" + Environment.NewLine);
                     this.sequenceResult = WeldaRa.ResultType.ERROR;
                     return false;
                 }
@@ -111,17 +111,17 @@ namespace CR_WA
                     this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
 
                     if (Wifi24GHz_C == 1)
-                        WeldaRa.BravoDexFR.SequenceError(22, 0,
+                        WeldaRa.CalvevoErrorCodeFR.SequenceError(22, 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 2)
-                        WeldaRa.BravoDexFR.SequenceError(32, 0,
+                        WeldaRa.CalvevoErrorCodeFR.SequenceError(32, 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 3)
-                        WeldaRa.BravoDexFR.SequenceError(42, 0,
+                        WeldaRa.CalvevoErrorCodeFR.SequenceError(42, 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
@@ -173,7 +173,7 @@ namespace CR_WA
 
                     // Stream the test packets only after the device has had
                     // ATH_STARTRXTEST_WAIT_TIME ms to start listening.
-                    this.melvoRa.StartTx(UDPErrorRateRx_Packets_num, packetLength);
+                    this.calvevoUdp.StartTx(UDPErrorRateRx_Packets_num, packetLength);
 
                     System.Threading.Thread.Sleep(inspectProperty.COMMAND_WAIT);
                     Logger.WriteWithDateTime("-- Thread.Sleep (ms) : " + inspectProperty.COMMAND_WAIT.ToString() + Environment.NewLine);
@@ -191,7 +191,7 @@ namespace CR_WA
                         // timeout.
                         while (resultStartRxTestSte.Length == 0)
                         {
-                            melvoRa.SendEndPacketForCTRRxTestExit(1);
+                            calvevoUdp.SendEndPacketForCTRRxTestExit(1);
 
                             resultStartRxTestSte = comFR.GetReceivedAsciiData(inspectProperty.COMMAND_LOOP_WAIT, inspectProperty.CALLBACK_TIME_OUT);
 
@@ -246,17 +246,17 @@ namespace CR_WA
                             this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
 
                             if (Wifi24GHz_C == 1)
-                                WeldaRa.BravoDexFR.SequenceError(23, 0,
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(23, 0,
                                     communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                                     communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                                     "RSC = " + communicationResult.RSC);
                             else if (Wifi24GHz_C == 2)
-                                WeldaRa.BravoDexFR.SequenceError(33, 0,
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(33, 0,
                                     communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                                     communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                                     "RSC = " + communicationResult.RSC);
                             else if (Wifi24GHz_C == 3)
-                                WeldaRa.BravoDexFR.SequenceError(43, 0,
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(43, 0,
                                     communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                                     communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                                     "RSC = " + communicationResult.RSC);
@@ -355,17 +355,17 @@ namespace CR_WA
                     this.sequenceResult = communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? WeldaRa.ResultType.NG_COMPARE : WeldaRa.ResultType.ERROR;
 
                     if (Wifi24GHz_C == 1)
-                        WeldaRa.BravoDexFR.SequenceError(22, 2,
+                        WeldaRa.CalvevoErrorCodeFR.SequenceError(22, 2,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 2)
-                        WeldaRa.BravoDexFR.SequenceError(32, 2,
+                        WeldaRa.CalvevoErrorCodeFR.SequenceError(32, 2,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
                     else if (Wifi24GHz_C == 3)
-                        WeldaRa.BravoDexFR.SequenceError(42, 2,
+                        WeldaRa.CalvevoErrorCodeFR.SequenceError(42, 2,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? (int)CalvevoDefine.EnumBlockNuumber.ATH_COMMAND : 0,
                             communicationResult.RSC == CalvevoDefine.EnumResultStatusCode.RSC_ERROR_SOURCE ? communicationResult.responseArgument.Length : 0,
                             "RSC = " + communicationResult.RSC);
@@ -400,11 +400,11 @@ namespace CR_WA
 
                             this.sequenceResult = WeldaRa.ResultType.NG_COMPARE;
                             if (Wifi24GHz_C == 1)
-                                WeldaRa.BravoDexFR.SequenceError(22, 3, 0, 0, resultLogString);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(22, 3, 0, 0, resultLogString);
                             else if (Wifi24GHz_C == 2)
-                                WeldaRa.BravoDexFR.SequenceError(32, 3, 0, 0, resultLogString);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(32, 3, 0, 0, resultLogString);
                             else if (Wifi24GHz_C == 3)
-                                WeldaRa.BravoDexFR.SequenceError(42, 3, 0, 0, resultLogString);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(42, 3, 0, 0, resultLogString);
                         }
                         else if (rssi > RSSIRx_Thresh_Max)
                         {
@@ -412,11 +412,11 @@ namespace CR_WA
 
                             this.sequenceResult = WeldaRa.ResultType.NG_COMPARE;
                             if (Wifi24GHz_C == 1)
-                                WeldaRa.BravoDexFR.SequenceError(22, 3, 0, 0, resultLogString);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(22, 3, 0, 0, resultLogString);
                             else if (Wifi24GHz_C == 2)
-                                WeldaRa.BravoDexFR.SequenceError(32, 3, 0, 0, resultLogString);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(32, 3, 0, 0, resultLogString);
                             else if (Wifi24GHz_C == 3)
-                                WeldaRa.BravoDexFR.SequenceError(42, 3, 0, 0, resultLogString);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(42, 3, 0, 0, resultLogString);
 
                         }
                         else

@@ -9,7 +9,7 @@ namespace CR_WA
 {
 	public class clsInspectionWifi24GHzRSSITx : clsProcessCR_WA
 	{
-		public WeldaRa.MelvoRa melvoRa;
+		public WeldaRa.CalvevoUdp calvevoUdp;
 
 		public int UDPErrorRateTx_Packets_num;
 
@@ -35,13 +35,13 @@ namespace CR_WA
 				return false;
 			}
 			// These preconditions are checked only when the incoming result is OK_AUTO. With any
-			// other incoming result the steps below still run, and a null melvoRa or
+			// other incoming result the steps below still run, and a null calvevoUdp or
 			// clsApController will throw.
 			if (this.sequenceResult == ResultType.OK_AUTO)
 			{
-				if (this.melvoRa == null)
+				if (this.calvevoUdp == null)
 				{
-					this.Logger.WriteWithDateTime("[ERROR] melvoRa == null" + Environment.NewLine);
+					this.Logger.WriteWithDateTime("[ERROR] calvevoUdp == null" + Environment.NewLine);
 					this.sequenceResult = ResultType.NG_CONTINUE;
 					return false;
 				}
@@ -103,15 +103,15 @@ namespace CR_WA
 				// further down, stores no result.
 				if (this.Wifi24GHz_C == 1)
 				{
-					BravoDexFR.SequenceError(24, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
+					CalvevoErrorCodeFR.SequenceError(24, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 2)
 				{
-					BravoDexFR.SequenceError(34, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
+					CalvevoErrorCodeFR.SequenceError(34, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 3)
 				{
-					BravoDexFR.SequenceError(44, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
+					CalvevoErrorCodeFR.SequenceError(44, 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB.responseArgument.Length : 0, "RSC = " + communicationResultF2USB.RSC.ToString());
 				}
 			}
 			this.Logger.WriteWithDateTime("-- Set CTR Tx Packet Length --" + Environment.NewLine);
@@ -122,15 +122,15 @@ namespace CR_WA
 				this.sequenceResult = ((communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 				if (this.Wifi24GHz_C == 1)
 				{
-					BravoDexFR.SequenceError(24, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
+					CalvevoErrorCodeFR.SequenceError(24, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 2)
 				{
-					BravoDexFR.SequenceError(34, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
+					CalvevoErrorCodeFR.SequenceError(34, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
 				}
 				else if (this.Wifi24GHz_C == 3)
 				{
-					BravoDexFR.SequenceError(44, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
+					CalvevoErrorCodeFR.SequenceError(44, 1, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB2.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB2.responseArgument.Length : 0, "RSC = " + communicationResultF2USB2.RSC.ToString());
 				}
 			}
 			// Each of the four optional raw writes is sent only when its App.config entry is
@@ -145,15 +145,15 @@ namespace CR_WA
 					this.sequenceResult = ((communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(24, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(34, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(44, 2, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB3.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB3.responseArgument.Length : 0, "RSC = " + communicationResultF2USB3.RSC.ToString());
 					}
 				}
 			}
@@ -166,15 +166,15 @@ namespace CR_WA
 					this.sequenceResult = ((communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(24, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(34, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(44, 2, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB4.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB4.responseArgument.Length : 0, "RSC = " + communicationResultF2USB4.RSC.ToString());
 					}
 				}
 			}
@@ -187,15 +187,15 @@ namespace CR_WA
 					this.sequenceResult = ((communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(24, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(34, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(44, 2, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB5.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB5.responseArgument.Length : 0, "RSC = " + communicationResultF2USB5.RSC.ToString());
 					}
 				}
 			}
@@ -208,15 +208,15 @@ namespace CR_WA
 					this.sequenceResult = ((communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(24, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(34, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(44, 2, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB6.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB6.responseArgument.Length : 0, "RSC = " + communicationResultF2USB6.RSC.ToString());
 					}
 				}
 			}
@@ -234,7 +234,7 @@ namespace CR_WA
 				// Reception has to start before the transmit command is sent, otherwise the first
 				// packets from the device could be missed. PC_START_RX_AFTER_WAIT gives the
 				// receiver time to be ready first.
-				this.melvoRa.StartRx();
+				this.calvevoUdp.StartRx();
 				this.Logger.WriteWithDateTime("Wait : " + millisecondsTimeout.ToString() + "(PC_START_RX_AFTER_WAIT)" + Environment.NewLine);
 				Thread.Sleep(millisecondsTimeout);
 				this.Logger.WriteWithDateTime("-- RSSI New Flow(Tx) Start Tx TEST -- " + Environment.NewLine);
@@ -245,23 +245,23 @@ namespace CR_WA
 					this.sequenceResult = ((communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? ResultType.OK_MANUAL : ResultType.NG_CONTINUE);
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(24, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(34, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
+						CalvevoErrorCodeFR.SequenceError(44, 3, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? 9 : 0, (communicationResultF2USB7.RSC == CalvevoDefine.EnumResultStatusCode.RESULT_OK) ? communicationResultF2USB7.responseArgument.Length : 0, "RSC = " + communicationResultF2USB7.RSC.ToString());
 					}
 				}
 				this.Logger.WriteWithDateTime("Wait for ATH_StartTxTest" + Environment.NewLine);
 				// This blocks until the receiver finishes. ReceivedPacketSuccessNum is read only
 				// after it returns, so the count is complete.
-				this.melvoRa.WaitEndRx();
+				this.calvevoUdp.WaitEndRx();
 				this.Logger.WriteWithDateTime("Wait for ATH_StartTxTest END" + Environment.NewLine);
-				int receivedPacketSuccessNum = this.melvoRa.ReceivedPacketSuccessNum;
+				int receivedPacketSuccessNum = this.calvevoUdp.ReceivedPacketSuccessNum;
 				this.Logger.WriteWithDateTime("Success Packet Num = " + receivedPacketSuccessNum + Environment.NewLine);
 				double num2 = 0.0;
 				if (this.UDPErrorRateTx_Packets_num > 0)
@@ -334,15 +334,15 @@ namespace CR_WA
 						this.sequenceResult = ResultType.OK_MANUAL;
 						if (this.Wifi24GHz_C == 1)
 						{
-							BravoDexFR.SequenceError(24, 5, 0, 0, @string);
+							CalvevoErrorCodeFR.SequenceError(24, 5, 0, 0, @string);
 						}
 						else if (this.Wifi24GHz_C == 2)
 						{
-							BravoDexFR.SequenceError(34, 5, 0, 0, @string);
+							CalvevoErrorCodeFR.SequenceError(34, 5, 0, 0, @string);
 						}
 						else if (this.Wifi24GHz_C == 3)
 						{
-							BravoDexFR.SequenceError(44, 5, 0, 0, @string);
+							CalvevoErrorCodeFR.SequenceError(44, 5, 0, 0, @string);
 						}
 					}
 					else if ((double)num4 > this.RSSITx_Thresh_Max)
@@ -351,15 +351,15 @@ namespace CR_WA
 						this.sequenceResult = ResultType.OK_MANUAL;
 						if (this.Wifi24GHz_C == 1)
 						{
-							BravoDexFR.SequenceError(24, 5, 0, 0, string2);
+							CalvevoErrorCodeFR.SequenceError(24, 5, 0, 0, string2);
 						}
 						else if (this.Wifi24GHz_C == 2)
 						{
-							BravoDexFR.SequenceError(34, 5, 0, 0, string2);
+							CalvevoErrorCodeFR.SequenceError(34, 5, 0, 0, string2);
 						}
 						else if (this.Wifi24GHz_C == 3)
 						{
-							BravoDexFR.SequenceError(44, 5, 0, 0, string2);
+							CalvevoErrorCodeFR.SequenceError(44, 5, 0, 0, string2);
 						}
 					}
 					else
@@ -398,15 +398,15 @@ namespace CR_WA
 					string string4 = "Tx : getRSSIdBm Value Recieve Error.";
 					if (this.Wifi24GHz_C == 1)
 					{
-						BravoDexFR.SequenceError(24, 4, 0, 0, string4);
+						CalvevoErrorCodeFR.SequenceError(24, 4, 0, 0, string4);
 					}
 					else if (this.Wifi24GHz_C == 2)
 					{
-						BravoDexFR.SequenceError(34, 4, 0, 0, string4);
+						CalvevoErrorCodeFR.SequenceError(34, 4, 0, 0, string4);
 					}
 					else if (this.Wifi24GHz_C == 3)
 					{
-						BravoDexFR.SequenceError(44, 4, 0, 0, string4);
+						CalvevoErrorCodeFR.SequenceError(44, 4, 0, 0, string4);
 					}
 				}
 			}

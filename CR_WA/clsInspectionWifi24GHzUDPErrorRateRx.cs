@@ -56,15 +56,15 @@ namespace CR_WA
                 {
                     // Error code group follows the channel: 23, 33, 43 for channels 1, 2, 3. An
                     // unknown channel sets NG without an error code.
-                    BravoDexFR.SequenceError(23, 0, 0, 0, errorMessage);
+                    CalvevoErrorCodeFR.SequenceError(23, 0, 0, 0, errorMessage);
                 }
                 else if (Wifi24GHz_C == 2)
                 {
-                    BravoDexFR.SequenceError(33, 0, 0, 0, errorMessage);
+                    CalvevoErrorCodeFR.SequenceError(33, 0, 0, 0, errorMessage);
                 }
                 else if (Wifi24GHz_C == 3)
                 {
-                    BravoDexFR.SequenceError(43, 0, 0, 0, errorMessage);
+                    CalvevoErrorCodeFR.SequenceError(43, 0, 0, 0, errorMessage);
                 }
             }
             else if (errorRate > UDPErrorRateRx_Thresh_Max) //NG判定
@@ -74,15 +74,15 @@ namespace CR_WA
                 sequenceResult = ResultType.NG;
                 if (Wifi24GHz_C == 1)
                 {
-                    BravoDexFR.SequenceError(23, 0, 0, 0, errorMessage2);
+                    CalvevoErrorCodeFR.SequenceError(23, 0, 0, 0, errorMessage2);
                 }
                 else if (Wifi24GHz_C == 2)
                 {
-                    BravoDexFR.SequenceError(33, 0, 0, 0, errorMessage2);
+                    CalvevoErrorCodeFR.SequenceError(33, 0, 0, 0, errorMessage2);
                 }
                 else if (Wifi24GHz_C == 3)
                 {
-                    BravoDexFR.SequenceError(43, 0, 0, 0, errorMessage2);
+                    CalvevoErrorCodeFR.SequenceError(43, 0, 0, 0, errorMessage2);
                 }
             }
 

@@ -73,21 +73,21 @@ namespace CR_WA
 				// set Warning without a SequenceError.
 				if (Wifi24GHz_C == 1)
 				{
-					WeldaRa.BravoDexFR.SequenceError(
+					WeldaRa.CalvevoErrorCodeFR.SequenceError(
 						25,
 						0,
 						0, 0, errorLog);
 				}
 				else if (Wifi24GHz_C == 2)
 				{
-					WeldaRa.BravoDexFR.SequenceError(
+					WeldaRa.CalvevoErrorCodeFR.SequenceError(
 						35,
 						0,
 						0, 0, errorLog);
 				}
 				else if (Wifi24GHz_C == 3)
 				{
-					WeldaRa.BravoDexFR.SequenceError(
+					WeldaRa.CalvevoErrorCodeFR.SequenceError(
 						45,
 						0,
 						0, 0, errorLog);
@@ -106,21 +106,21 @@ namespace CR_WA
 
 				if (Wifi24GHz_C == 1)
 				{
-					WeldaRa.BravoDexFR.SequenceError(
+					WeldaRa.CalvevoErrorCodeFR.SequenceError(
 						25,
 						0,
 						0, 0, errorLog);
 				}
 				else if (Wifi24GHz_C == 2)
 				{
-					WeldaRa.BravoDexFR.SequenceError(
+					WeldaRa.CalvevoErrorCodeFR.SequenceError(
 						35,
 						0,
 						0, 0, errorLog);
 				}
 				else if (Wifi24GHz_C == 3)
 				{
-					WeldaRa.BravoDexFR.SequenceError(
+					WeldaRa.CalvevoErrorCodeFR.SequenceError(
 						45,
 						0,
 						0, 0, errorLog);

@@ -11,7 +11,7 @@ namespace CR_WA
     public class clsInspectionWifi24GHzWifi24GHzConnect : clsProcessCR_WA
     {
         /// <summary>UDP通信オブジェクト</summary>
-        public WeldaRa.MelvoRa melvoRa;
+        public WeldaRa.CalvevoUdp calvevoUdp;
         /// <summary>AP制御クラス</summary>
         public ZenneLin.MioApController clsApController;
         /// <summary>接続チャネル</summary>
@@ -44,9 +44,9 @@ namespace CR_WA
                     sequenceResult = WeldaRa.ResultType.Error;
                     return false;
                 }
-                if(melvoRa == null)
+                if(calvevoUdp == null)
                 {
-                    Logger.WriteWithDateTime("[ERROR] melvoRa == null" + Environment.NewLine);
+                    Logger.WriteWithDateTime("[ERROR] calvevoUdp == null" + Environment.NewLine);
                     sequenceResult = WeldaRa.ResultType.Error;
                     return false;
                 }
@@ -76,13 +76,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -103,13 +103,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -131,13 +131,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -158,13 +158,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -184,13 +184,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 4, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -212,13 +212,13 @@ namespace CR_WA
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 5, 0, 0, errorMessage);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 5, 0, 0, errorMessage);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 5, 0, 0, errorMessage);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 5, 0, 0, errorMessage);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 5, 0, 0, errorMessage);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 5, 0, 0, errorMessage);
                             break ;
                     }
                     Logger.WriteWithDateTime(errorMessage + Environment.NewLine);
@@ -297,13 +297,13 @@ namespace CR_WA
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 6, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -324,13 +324,13 @@ namespace CR_WA
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 7, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -354,13 +354,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 8, 0, 0, errorMessage);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 8, 0, 0, errorMessage);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 8, 0, 0, errorMessage);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 8, 0, 0, errorMessage);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 8, 0, 0, errorMessage);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 8, 0, 0, errorMessage);
                                 break;
                         }
                     }
@@ -381,13 +381,13 @@ namespace CR_WA
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 0, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -414,13 +414,13 @@ namespace CR_WA
                     switch (Wifi24GHz_C)
                     {
                         case 1:
-                            WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 2:
-                            WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                         case 3:
-                            WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                            WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 1, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                             break;
                     }
                 }
@@ -438,24 +438,24 @@ namespace CR_WA
                 int fr_udpsocket_port = Program.clsMngApp.application.UDP_SOCKET_PORT.get(0);                                    //UDP 通信用ソケット番号
                 string ctr_ip_adress = Program.clsMngApp.application.CTR_IP_ADDRESS.get();                                                    //FR 側に設定した IP ADDRESS
                 Logger.WriteWithDateTime("Set FR IP Adress [" + ctr_ip_adress + ":" + fr_udpsocket_port + "] to UDP Sender & Receiver." + Environment.NewLine);
-                melvoRa.OpenReceiver(ctr_ip_adress, fr_udpsocket_port);
+                calvevoUdp.OpenReceiver(ctr_ip_adress, fr_udpsocket_port);
                 // The timeouts are set after OpenReceiver and before OpenSender, in the order
                 // shown.
-                melvoRa.ReceiveProcessTimeout = 30000L;       //受信プロセスと送信プロセスを切り替えるのに要する時間
+                calvevoUdp.ReceiveProcessTimeout = 30000L;       //受信プロセスと送信プロセスを切り替えるのに要する時間
                 // 12582912 bytes is 12 MiB (12 × 1024 × 1024).
-                melvoRa.ReceiveBufferSize = 12582912;                //受信用バッファにパケットを溜められる最大量 [Byte]
-                melvoRa.ReceiveTimeout = 5000;                       //受信プロセスでレスポンスが返ってくるまで待つタイムアウト値
-                melvoRa.OpenSender(ctr_ip_adress, fr_udpsocket_port);
+                calvevoUdp.ReceiveBufferSize = 12582912;                //受信用バッファにパケットを溜められる最大量 [Byte]
+                calvevoUdp.ReceiveTimeout = 5000;                       //受信プロセスでレスポンスが返ってくるまで待つタイムアウト値
+                calvevoUdp.OpenSender(ctr_ip_adress, fr_udpsocket_port);
                 // Each of these app settings must exist and hold an integer; int.Parse throws
                 // otherwise.
-                melvoRa.CTR_START_PACKET_SEND_LOOP_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_START_PACKET_SEND_LOOP_WAIT"]);   //受信用プロセス開始指示信号用パケット送信ループ間の待機時間
-                melvoRa.CTR_DATA_PACKET_SEND_LOOP_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_DATA_PACKET_SEND_LOOP_WAIT"]);       //送信データ用パケット送信ループ間の待機時間
-                melvoRa.CTR_END_PACKET_SEND_LOOP_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_END_PACKET_SEND_LOOP_WAIT"]);         //送信停止信号用パケット送信ループ間の待機時間
-                melvoRa.CTR_BEFORE_START_PACKET_SEND_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_BEFORE_START_PACKET_SEND_WAIT"]);//受信用プロセス開始指示信号用パケット送信直前の待機時間
-                melvoRa.CTR_BEFORE_DATA_PACKET_SEND_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_BEFORE_DATA_PACKET_SEND_WAIT"]);   //送信データ用パケット送信直前の待機時間
-                melvoRa.CTR_BEFORE_END_PACKET_SEND_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_BEFORE_END_PACKET_SEND_WAIT"]);     //送信停止信号用パケット送信直前の待機時間
-                melvoRa.CTR_START_PACKET_SEND_NUM = int.Parse(ConfigurationSettings.AppSettings["CTR_START_PACKET_SEND_NUM"]);                 //受信用プロセス開始指示信号用パケットの送信回数
-                melvoRa.CTR_END_PACKET_SEND_NUM = int.Parse(ConfigurationSettings.AppSettings["CTR_END_PACKET_SEND_NUM"]);                     //送信停止信号用パケットの送信回数
+                calvevoUdp.CTR_START_PACKET_SEND_LOOP_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_START_PACKET_SEND_LOOP_WAIT"]);   //受信用プロセス開始指示信号用パケット送信ループ間の待機時間
+                calvevoUdp.CTR_DATA_PACKET_SEND_LOOP_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_DATA_PACKET_SEND_LOOP_WAIT"]);       //送信データ用パケット送信ループ間の待機時間
+                calvevoUdp.CTR_END_PACKET_SEND_LOOP_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_END_PACKET_SEND_LOOP_WAIT"]);         //送信停止信号用パケット送信ループ間の待機時間
+                calvevoUdp.CTR_BEFORE_START_PACKET_SEND_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_BEFORE_START_PACKET_SEND_WAIT"]);//受信用プロセス開始指示信号用パケット送信直前の待機時間
+                calvevoUdp.CTR_BEFORE_DATA_PACKET_SEND_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_BEFORE_DATA_PACKET_SEND_WAIT"]);   //送信データ用パケット送信直前の待機時間
+                calvevoUdp.CTR_BEFORE_END_PACKET_SEND_WAIT = int.Parse(ConfigurationSettings.AppSettings["CTR_BEFORE_END_PACKET_SEND_WAIT"]);     //送信停止信号用パケット送信直前の待機時間
+                calvevoUdp.CTR_START_PACKET_SEND_NUM = int.Parse(ConfigurationSettings.AppSettings["CTR_START_PACKET_SEND_NUM"]);                 //受信用プロセス開始指示信号用パケットの送信回数
+                calvevoUdp.CTR_END_PACKET_SEND_NUM = int.Parse(ConfigurationSettings.AppSettings["CTR_END_PACKET_SEND_NUM"]);                     //送信停止信号用パケットの送信回数
             }
 
             //Wifi2.4GHz単体確認シーケンス初期化設定
@@ -476,13 +476,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break ;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 2, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }
@@ -504,13 +504,13 @@ namespace CR_WA
                         switch (Wifi24GHz_C)
                         {
                             case 1:
-                                WeldaRa.BravoDexFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(21, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 2:
-                                WeldaRa.BravoDexFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(31, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                             case 3:
-                                WeldaRa.BravoDexFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
+                                WeldaRa.CalvevoErrorCodeFR.SequenceError(41, 9, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? 9 : 3, (result.RSC == WeldaRa.CalvevoDefine.EnumResultStatusCode.NG_RECEIVE) ? result.responseArgument.Length : 0, "RSC = " + result.RSC);
                                 break;
                         }
                     }

@@ -41,13 +41,13 @@ namespace CR_WA
                 {
                     this.sequenceResult = (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
                     if (this.Wifi24GHz_C == 1)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                              (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
                     else if (this.Wifi24GHz_C == 2)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                              (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
                     else if (this.Wifi24GHz_C == 3)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.DELETE_AP_INFOMATION, (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                              (result0.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result0.responseArgument.Length : 0, "RSC = " + result0.RSC);
                 }
                 else
@@ -70,13 +70,13 @@ namespace CR_WA
                 {
                     this.sequenceResult = (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? ResultType.STEP_OUT : ResultType.STEP_NG;
                     if (this.Wifi24GHz_C == 1)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_1, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                              (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
                     else if (this.Wifi24GHz_C == 2)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_2, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                              (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
                     else if (this.Wifi24GHz_C == 3)
-                        BravoDexFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
+                        CalvevoErrorCodeFR.SequenceError((int)SEQUENCE_STEP.A_WIFI_24_GHZ_3, (int)WIFI_24GHZ_SUBITEM.TEST_TE_FINALIZE, (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? (int)CalvevoFR.SequenceStatus.DATA_IS_NOT_NULL : (int)CalvevoFR.SequenceStatus.NONE,
                              (result1.RSC == CalvevoDefine.EnumResultStatusCode.COM_NG) ? result1.responseArgument.Length : 0, "RSC = " + result1.RSC);
                 }
             }

@@ -77,8 +77,8 @@ namespace WeldaRa
 
             // The register enum's hash code, which for an int-based enum is its numeric value, is
             // sent as a 6-digit hex address. The read length uses the same 6-digit format.
-            String register = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.register.GetHashCode(), 6);
-            String readLength = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.readLength,6);
+            String register = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.register.GetHashCode(), 6);
+            String readLength = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.readLength,6);
 
             // 送信コマンドログ出力
 
@@ -201,12 +201,12 @@ namespace WeldaRa
             String strReceived = "";
 
             // コマンド名の表示
-            String ComandID = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.sendFRCommand.GetHashCode(), 4);
+            String ComandID = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.sendFRCommand.GetHashCode(), 4);
             // The length field is the character count in two hex digits. This assumes arguments
             // are at most 255 characters long.
-            String SendComandLen = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.sendArgument.Length, 2);
+            String SendComandLen = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.sendArgument.Length, 2);
             String SendCommand = ComandID + SendComandLen + _cmd.sendArgument;
-            String SendCheckSum = LorbeVan.CalcCheckSum(SendCommand).ToUpper();
+            String SendCheckSum = CalvevoCalc.CalcCheckSum(SendCommand).ToUpper();
             String SendCommandAll = SendCheckSum + SendCommand;
 
             // 送信コマンドログ出力
@@ -269,10 +269,10 @@ namespace WeldaRa
             int callbackTimeout)
         {
             // コマンド名の表示
-            String ComandID = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.sendFRCommand.GetHashCode(), 4);
-            String SendComandLen = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.sendArgument.Length, 2);
+            String ComandID = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.sendFRCommand.GetHashCode(), 4);
+            String SendComandLen = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.sendArgument.Length, 2);
             String SendCommand = ComandID + SendComandLen + _cmd.sendArgument;
-            String SendCheckSum = LorbeVan.CalcCheckSum(SendCommand).ToUpper();
+            String SendCheckSum = CalvevoCalc.CalcCheckSum(SendCommand).ToUpper();
             String SendCommandAll = SendCheckSum + SendCommand;
 
             CommunicationResultF2USB ret = new CommunicationResultF2USB();
@@ -354,10 +354,10 @@ namespace WeldaRa
             String strReceived = "";
 
             // コマンド名の表示
-            String ComandID = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.sendFRCommand.GetHashCode(), 4);
-            String SendComandLen = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_cmd.sendArgument.Length, 2);
+            String ComandID = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.sendFRCommand.GetHashCode(), 4);
+            String SendComandLen = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_cmd.sendArgument.Length, 2);
             String SendCommand = ComandID + SendComandLen + _cmd.sendArgument;
-            String SendCheckSum = LorbeVan.CalcCheckSum(SendCommand).ToUpper();
+            String SendCheckSum = CalvevoCalc.CalcCheckSum(SendCommand).ToUpper();
             String SendCommandAll = SendCheckSum + SendCommand;
 
             // 送信コマンドログ出力

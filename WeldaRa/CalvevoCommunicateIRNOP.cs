@@ -5,9 +5,9 @@ namespace WeldaRa
     using System.IO.Ports;
 
     /// <summary>
-    /// Class CalvevoCommunicateIRNOP: This class is a class related to IRNOP communication. Extends MileNix.
+    /// Class CalvevoCommunicateIRNOP: This class is a class related to IRNOP communication. Extends CalvevoCom.
     /// </summary>
-    public class CalvevoCommunicateIRNOP : MileNix
+    public class CalvevoCommunicateIRNOP : CalvevoCom
     {
         /// <summary>
         /// Time waiting to command by IRNOP [ms].
@@ -85,10 +85,10 @@ namespace WeldaRa
             // Frame header is a 6-digit hex command ID, then a 4-digit hex argument length, then
             // the argument text. For example, command 0x123 with the argument "AB" gives "000123"
             // + "0002" + "AB".
-            string strCommandID = LorbeVan.ConvertIntegerToStringWithZeroAsHex(((Int32)_sendCommandID), 6);
+            string strCommandID = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(((Int32)_sendCommandID), 6);
             // The length counts characters of the argument string, not bytes, and is written as 4
             // hex digits. WUP uses only 2 digits here.
-            string strArgumentLength = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_sendArgument.Length, 4);
+            string strArgumentLength = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_sendArgument.Length, 4);
 
             // The checksum is not part of this string; WriteWithChecksum adds it when sending.
             string strSendWithoutChecksum = strCommandID + strArgumentLength + _sendArgument;
@@ -103,7 +103,7 @@ namespace WeldaRa
             }
 
             // Color the command in the send buffer.
-            CalvevoUtility.WriteColorSendCommandIRNOP(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
+            CalvevoUtility.WriteColorSendCommandIRNOP(CalvevoCalc.CalcCheckSum(strSendWithoutChecksum).ToUpper()
                                                  + strSendWithoutChecksum, this.Logger, this.comLogMode);
 
             // Send the command.
@@ -130,13 +130,13 @@ namespace WeldaRa
                 CalvevoUtility.WriteColorResponseCommandIRNOP(strResponse, this.Logger, this.comLogMode);
 
                 // Check the response.
-                MileNixUtil.CheckForSuccessfulCommunicationIRNOP(strResponse, strCommandID, ref result);
+                CalvevoComUtil.CheckForSuccessfulCommunicationIRNOP(strResponse, strCommandID, ref result);
 
                 // Extract content.
-                result.responseArgument = MileNixUtil.GetArgumentByResponseIRNOP(strResponse);
+                result.responseArgument = CalvevoComUtil.GetArgumentByResponseIRNOP(strResponse);
 
                 // Output the log result.
-                string outString = MileNixUtil.GenerateStringFromResult(result);
+                string outString = CalvevoComUtil.GenerateStringFromResult(result);
 
                 // The verdict string is built even when it will not be logged, because its inputs
                 // are already filled into result.
@@ -162,7 +162,7 @@ namespace WeldaRa
             }
 
             // Specify the result of this command.
-            result.totalResult = MileNixUtil.getTotalResult(result);
+            result.totalResult = CalvevoComUtil.getTotalResult(result);
 
             // totalResult is true only when the timeout, checksum, command-ID, length and RSC
             // checks all pass.
@@ -183,10 +183,10 @@ namespace WeldaRa
             CalvevoDefine.CommunicationResult result = new CalvevoDefine.CommunicationResult();
             string strResponse = "";
 
-            string strCommandID = LorbeVan.ConvertIntegerToStringWithZeroAsHex(((Int32)_sendCommandID), 6);
+            string strCommandID = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(((Int32)_sendCommandID), 6);
             // The length is the byte count, which equals the character count of the string built
             // below, because each byte maps to exactly one char.
-            string strArgumentLength = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_sendArgument.Length, 4);
+            string strArgumentLength = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_sendArgument.Length, 4);
 
             string _sendArgumentString = "";
             // Each byte becomes the char with the same code (0 to 255). This string is used only
@@ -212,7 +212,7 @@ namespace WeldaRa
             }
 
             // Color the command in the send buffer.
-            CalvevoUtility.WriteColorSendCommandIRNOP(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
+            CalvevoUtility.WriteColorSendCommandIRNOP(CalvevoCalc.CalcCheckSum(strSendWithoutChecksum).ToUpper()
                                                  + strSendWithoutChecksum, this.Logger, this.comLogMode);
 
             // Send the command.
@@ -239,13 +239,13 @@ namespace WeldaRa
                 CalvevoUtility.WriteColorResponseCommandIRNOP(strResponse, this.Logger, this.comLogMode);
 
                 // Check the response.
-                MileNixUtil.CheckForSuccessfulCommunicationIRNOP(strResponse, strCommandID, ref result);
+                CalvevoComUtil.CheckForSuccessfulCommunicationIRNOP(strResponse, strCommandID, ref result);
 
                 // Extract content.
-                result.responseArgument = MileNixUtil.GetArgumentByResponseIRNOP(strResponse);
+                result.responseArgument = CalvevoComUtil.GetArgumentByResponseIRNOP(strResponse);
 
                 // Output the log result.
-                string outString = MileNixUtil.GenerateStringFromResult(result);
+                string outString = CalvevoComUtil.GenerateStringFromResult(result);
 
                 if ((this.comLogMode & CalvevoDefine.ComLogModeOther) == CalvevoDefine.ComLogModeOther)
                 {
@@ -269,7 +269,7 @@ namespace WeldaRa
             }
 
             // Specify the result of this command.
-            result.totalResult = MileNixUtil.getTotalResult(result);
+            result.totalResult = CalvevoComUtil.getTotalResult(result);
 
             // Same completion rule as the string form.
             return result;

@@ -4,9 +4,9 @@ namespace WeldaRa
     using System.Threading;
 
     /// <summary>
-    /// Class CalvevoCommunicateWUP: Class related to WUP communication. Extends MileNix.
+    /// Class CalvevoCommunicateWUP: Class related to WUP communication. Extends CalvevoCom.
     /// </summary>
-    public class CalvevoCommunicateWUP : MileNix
+    public class CalvevoCommunicateWUP : CalvevoCom
     {
         /// <summary>
         /// WUP's time to wait before reading.
@@ -82,8 +82,8 @@ namespace WeldaRa
 
             // The WUP header is a 6-digit hex command ID followed by a 2-digit hex length. The
             // 2-digit field cannot express more than 0xFF characters.
-            string strCommandID = LorbeVan.ConvertIntegerToStringWithZeroAsHex(((Int32)_sendCommandID), 6);
-            string strArgumentLength = LorbeVan.ConvertIntegerToStringWithZeroAsHex(_sendArgument.Length, 2);
+            string strCommandID = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(((Int32)_sendCommandID), 6);
+            string strArgumentLength = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex(_sendArgument.Length, 2);
 
             // The checksum is added by WriteSendAsciiStringWithChecksum, not here.
             string strSendWithoutChecksum = strCommandID + strArgumentLength + _sendArgument;
@@ -96,7 +96,7 @@ namespace WeldaRa
             }
 
             // Color the command in the send buffer.
-            CalvevoUtility.WriteColorSendCommand(LorbeVan.CalcCheckSum(strSendWithoutChecksum).ToUpper()
+            CalvevoUtility.WriteColorSendCommand(CalvevoCalc.CalcCheckSum(strSendWithoutChecksum).ToUpper()
                                                  + strSendWithoutChecksum, this.Logger, this.comLogMode);
 
             // Send the command.
@@ -118,13 +118,13 @@ namespace WeldaRa
                 CalvevoUtility.WriteColorResponseCommand(strResponse, this.Logger, this.comLogMode);
 
                 // Check the response.
-                result = MileNixUtil.CheckForSuccessfulCommunication(strResponse, strCommandID, ref result);
+                result = CalvevoComUtil.CheckForSuccessfulCommunication(strResponse, strCommandID, ref result);
 
                 // Extract content.
-                result.responseArgument = MileNixUtil.GetArgumentByResponse(strResponse);
+                result.responseArgument = CalvevoComUtil.GetArgumentByResponse(strResponse);
 
                 // Output the log result.
-                string outString = MileNixUtil.GenerateStringFromResult(result);
+                string outString = CalvevoComUtil.GenerateStringFromResult(result);
 
                 // The verdict string is built before the log-mode test, at the same cost either
                 // way.
@@ -150,7 +150,7 @@ namespace WeldaRa
             }
 
             // Specify the result of this command.
-            result.totalResult = MileNixUtil.getTotalResult(result);
+            result.totalResult = CalvevoComUtil.getTotalResult(result);
 
             // totalResult is the single pass/fail flag the retry loop reads.
             return result;

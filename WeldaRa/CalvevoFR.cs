@@ -75,27 +75,27 @@ namespace WeldaRa
         public static void CheckForSuccessfulCommunication(string response, string sendCommandID, ref CalvevoFR.CommunicationResultF2USB result)
         {
             CalvevoDefine.CommunicationResult r = result;
-            MileNixUtil.CheckForSuccessfulCommunicationFR(response, sendCommandID, ref r);
+            CalvevoComUtil.CheckForSuccessfulCommunicationFR(response, sendCommandID, ref r);
         }
 
         public static string GetArgumentByResponse(string response)
         {
-            return MileNixUtil.GetArgumentByResponseFR(response);
+            return CalvevoComUtil.GetArgumentByResponseFR(response);
         }
 
         public static string GenerateStringFromResult(CalvevoDefine.CommunicationResult result)
         {
-            return MileNixUtil.GenerateStringFromResult(result);
+            return CalvevoComUtil.GenerateStringFromResult(result);
         }
 
         public static bool getTotalResult(CalvevoDefine.CommunicationResult result)
         {
-            return MileNixUtil.getTotalResult(result);
+            return CalvevoComUtil.getTotalResult(result);
         }
 
         public static CalvevoDefine.EnumResponseCommandArgumentLengthStatus Check_ResponseCommandArgumentLengthStatus(string response)
         {
-            return MileNixUtil.Check_ResponseCommandArgumentLengthStatus(response, 8, 2, 10);
+            return CalvevoComUtil.Check_ResponseCommandArgumentLengthStatus(response, 8, 2, 10);
         }
     }
 }

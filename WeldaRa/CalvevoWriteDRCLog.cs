@@ -68,7 +68,7 @@ namespace WeldaRa {
                     } else {
                         returnResult = ResultType.ERROR;
                     }
-                    BravoDex.SequenceErrorByCommunicationResultDRC(ErrorLocation, logResult);
+                    CalvevoErrorCode.SequenceErrorByCommunicationResultDRC(ErrorLocation, logResult);
                 }
             }
 
@@ -81,7 +81,7 @@ namespace WeldaRa {
                     } else {
                         returnResult = ResultType.ERROR;
                     }
-                    BravoDex.SequenceErrorByCommunicationResultDRC(ErrorLocation, logResult);
+                    CalvevoErrorCode.SequenceErrorByCommunicationResultDRC(ErrorLocation, logResult);
                 }
             }
 
@@ -95,7 +95,7 @@ namespace WeldaRa {
                 // An over-long info string is rejected with error "0012" and NG before anything is
                 // sent to the device.
                 if (setLogInfoSendInfo.Length > 27) {
-                    BravoDex.SequenceError(ErrorLocation, "0012");
+                    CalvevoErrorCode.SequenceError(ErrorLocation, "0012");
                     Logger.WriteWithDateTime("ERROR: SET_LOG_INFO is too long." + Environment.NewLine);
                     returnResult = ResultType.NG;
                 } else {
@@ -106,7 +106,7 @@ namespace WeldaRa {
                         } else {
                             returnResult = ResultType.ERROR;
                         }
-                        BravoDex.SequenceErrorByCommunicationResultDRC(ErrorLocation, setLogResult);
+                        CalvevoErrorCode.SequenceErrorByCommunicationResultDRC(ErrorLocation, setLogResult);
                     }
                 }
             }
@@ -120,7 +120,7 @@ namespace WeldaRa {
                 if (strWriteMessage.Length > 70) {
                     // A message longer than 70 characters is rejected with error "0013" and NG,
                     // and nothing is sent.
-                    BravoDex.SequenceError(ErrorLocation, "0013");
+                    CalvevoErrorCode.SequenceError(ErrorLocation, "0013");
                     Logger.WriteWithDateTime("ERROR: SET_LOG_MESSAGE is too long." + Environment.NewLine);
                     returnResult = ResultType.NG;
                 } else {
@@ -131,7 +131,7 @@ namespace WeldaRa {
                         } else {
                             returnResult = ResultType.ERROR;
                         }
-                        BravoDex.SequenceErrorByCommunicationResultDRC(ErrorLocation, setLogMassageResult);
+                        CalvevoErrorCode.SequenceErrorByCommunicationResultDRC(ErrorLocation, setLogMassageResult);
                     }
                 }
             }
@@ -148,7 +148,7 @@ namespace WeldaRa {
                     } else {
                         returnResult = ResultType.ERROR;
                     }
-                    BravoDex.SequenceErrorByCommunicationResultDRC(ErrorLocation, printLogResult);
+                    CalvevoErrorCode.SequenceErrorByCommunicationResultDRC(ErrorLocation, printLogResult);
                 }
             }
 

@@ -406,7 +406,7 @@ namespace ZenneLin {
                 Application.DoEvents();
                 // The status code position 12 equals the argument-length position 10 plus its
                 // width 2.
-                status = MileNixUtil.Check_ResponseCommandArgumentLengthStatus( mReceivedData, length_to_argument_length_in_response_string,
+                status = CalvevoComUtil.Check_ResponseCommandArgumentLengthStatus( mReceivedData, length_to_argument_length_in_response_string,
                                                                      length_response_command_argument_length, length_to_rsc_in_response_string );
                 count++;
                 Thread.Sleep( 10 );
@@ -447,7 +447,7 @@ namespace ZenneLin {
                 // 最後の14バイト抜き出す
                 if( mReceivedData.Length - 14 >= 0 ) {
                     string strFinishResponse = mReceivedData.Substring( mReceivedData.Length - 14 );
-                    MileNixUtil.CheckForSuccessfulCommunication( strFinishResponse, strSendCommandID, ref statusResult );
+                    CalvevoComUtil.CheckForSuccessfulCommunication( strFinishResponse, strSendCommandID, ref statusResult );
                 }
                 // Checksum, command ID and argument length must all pass. The result status code
                 // is not required here.

@@ -52,7 +52,7 @@ namespace WeldaRa
             string rsc = "02";
             string payload = "";
             int id = 0;
-            if (frame.Length >= 10 && frame.Substring(0, 4) == LorbeVan.CalcCheckSum(frame.Substring(4)).ToUpper())
+            if (frame.Length >= 10 && frame.Substring(0, 4) == CalvevoCalc.CalcCheckSum(frame.Substring(4)).ToUpper())
             {
                 id = Convert.ToInt32(frame.Substring(4, 4), 16);
                 string[] names = Enum.GetNames(typeof(CalvevoDefine.EnumFRCommand))
@@ -86,7 +86,7 @@ namespace WeldaRa
         private static string Reply(int id, string rsc, string payload)
         {
             string body = (id | 0xA000).ToString("X4") + (rsc.Length + payload.Length).ToString("X2") + rsc + payload;
-            return LorbeVan.CalcCheckSum(body).ToUpper() + body;
+            return CalvevoCalc.CalcCheckSum(body).ToUpper() + body;
         }
 
         public void WriteRegister(string register, string data)

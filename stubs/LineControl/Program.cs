@@ -8,7 +8,7 @@ namespace LineControl
 {
     class Program
     {
-        private const int TargetCR = 5;                     // EvnoZo.CR
+        private const int TargetCR = 5;                     // CalvevoLineControl.CR
         private const uint StartInspection = 0xFFFFFFF0u;   // sequence id of the start cue
         private const uint ShieldBox = 0x10000001u;         // sequence id of the shield box (test 18)
 

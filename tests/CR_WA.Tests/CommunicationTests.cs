@@ -16,7 +16,7 @@ namespace CR_WA.Tests
 
         private static string Frame(string body)
         {
-            return LorbeVan.CalcCheckSum(body).ToUpper() + body;
+            return CalvevoCalc.CalcCheckSum(body).ToUpper() + body;
         }
 
         private static CalvevoFR.CommunicationResultF2USB Check(string response, string sentId)

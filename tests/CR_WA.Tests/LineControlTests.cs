@@ -108,7 +108,7 @@ namespace CR_WA.Tests
             string crwa = Path.Combine(dir, "ttyCRWA"), line = Path.Combine(dir, "ttyLINE");
             Directory.CreateDirectory(dir);
             string error;
-            Assert.False(EvnoZo.sendDataCR_WA(crwa, 19200, out error, null, 1, 1, 1, 2, "60-013-000", "1.00.0", "9eab", "1434", "1.00", "pc", "CR123456", ""));
+            Assert.False(CalvevoLineControl.sendDataCR_WA(crwa, 19200, out error, null, 1, 1, 1, 2, "60-013-000", "1.00.0", "9eab", "1434", "1.00", "pc", "CR123456", ""));
             Assert.Contains("Cannot Open Serial Port", error);
 
             Process socat = StartPortPair(crwa, line);
@@ -116,7 +116,7 @@ namespace CR_WA.Tests
             try
             {
                 Assert.True(host.Open());
-                Assert.True(EvnoZo.sendDataCR_WA(crwa, 19200, out error, null, 1, 1, 1, 2, "60-013-000", "1.00.0", "9eab", "1434", "1.00", "pc", "CR123456", ""), error);
+                Assert.True(CalvevoLineControl.sendDataCR_WA(crwa, 19200, out error, null, 1, 1, 1, 2, "60-013-000", "1.00.0", "9eab", "1434", "1.00", "pc", "CR123456", ""), error);
                 Packet packet = null;
                 Assert.Equal(Error.OK, host.Recv(ref packet, 2000).GetErrorType());
                 Assert.Contains(" testResult=2 errorCode=\"60-013-000\"", packet.mainData.ToString());
@@ -142,7 +142,7 @@ namespace CR_WA.Tests
         private static void SendStatus(SerialPortW host, int packetId, int testId, uint testSequenceId)
         {
             var status = new TestStatus();
-            status.SetEntry(packetId, 0, EvnoZoReceive.CR, testId, testSequenceId, 1, 0, "");
+            status.SetEntry(packetId, 0, CalvevoLineControlReceive.CR, testId, testSequenceId, 1, 0, "");
             var packet = new Packet();
             packet.SetEntry(status);
             Assert.Equal(Error.OK, host.Send(packet).GetErrorType());
@@ -153,8 +153,8 @@ namespace CR_WA.Tests
         {
             for (int i = 0; i < 100; i++)
             {
-                var receiver = program.Get<EvnoZoReceive>("evnoZoReceive");
-                if (receiver != null && (bool)typeof(EvnoZoReceive).GetField("processing", Private).GetValue(receiver))
+                var receiver = program.Get<CalvevoLineControlReceive>("calvevoLineControlReceive");
+                if (receiver != null && (bool)typeof(CalvevoLineControlReceive).GetField("processing", Private).GetValue(receiver))
                     return true;
                 Application.DoEvents();
                 Thread.Sleep(50);

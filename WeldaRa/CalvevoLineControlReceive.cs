@@ -3,7 +3,7 @@ using NclTester;
 
 namespace WeldaRa
 {
-    public class EvnoZoReceive : EvnoZoBase
+    public class CalvevoLineControlReceive : CalvevoLineControlBase
     {
         #region Callback
         /// <summary>
@@ -57,7 +57,7 @@ namespace WeldaRa
 
         public WaitMode currentWaitMode = WaitMode.StartInspection;
 
-        public EvnoZoReceive(bool flgIsExecuteReplyOk, bool flgIsExecuteReplyRetry)
+        public CalvevoLineControlReceive(bool flgIsExecuteReplyOk, bool flgIsExecuteReplyRetry)
         {
             this.isExecuteReplyOk = flgIsExecuteReplyOk;
             this.isExecuteReplyRetry = flgIsExecuteReplyRetry;

@@ -4,7 +4,7 @@ using System.IO;
 
 namespace WeldaRa
 {
-    public static class LorbeVan
+    public static class CalvevoCalc
     {
         /// <summary>
         /// Convert dBm to nW(10^-9 Watt)

@@ -9,7 +9,7 @@ namespace WeldaRa
     /// Shares one serial port and one log writer across every instance and subclass, counting users
     /// so the last teardown closes both.
     /// </summary>
-    public class EvnoZoBase
+    public class CalvevoLineControlBase
     {
         protected static SerialPortW sSerialPort;
         protected static StreamWriter sLogFile;

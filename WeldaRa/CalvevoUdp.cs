@@ -7,7 +7,7 @@ using ZenneLin;
 
 namespace WeldaRa
 {
-    public class MelvoRa : CalteviaUdp
+    public class CalvevoUdp : CalteviaUdp
     {
         private delegate CalteviaDefine.ReturnValue DGCallASyncRecieve();
 
@@ -30,7 +30,7 @@ namespace WeldaRa
         public int ReceivedPacketSuccessNum { get { return _ReceivedPacketSuccessNum; } }
         
 
-       public MelvoRa()
+       public CalvevoUdp()
            : base()
         {
             _ReceivedPacketSuccessNum = 0;

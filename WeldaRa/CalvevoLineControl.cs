@@ -3,7 +3,7 @@ using NclTester;
 
 namespace WeldaRa
 {
-    public class EvnoZo : EvnoZoBase
+    public class CalvevoLineControl : CalvevoLineControlBase
     {
         #region const
         public const int CTR = 1;
@@ -26,7 +26,7 @@ namespace WeldaRa
         public static int sPacketId;
         #endregion
 
-        public EvnoZo()
+        public CalvevoLineControl()
         {
         }
 

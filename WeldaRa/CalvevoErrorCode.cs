@@ -14,7 +14,7 @@ namespace WeldaRa
     /// エラーコードはUB-Nで採用されているエラーコードを踏襲する。<br />
     /// 検査(大区分9)、通信エラー、プログラムのチェックサムエラーを定義している。
     /// </remarks>
-    public static class BravoDex
+    public static class CalvevoErrorCode
     {
         /// <summary>
         /// エラーメッセージファイルのフルパスを格納する
@@ -513,7 +513,7 @@ System.Console.WriteLine(MESSAGE_FILE);
     /// エラーコードはUB-Nで採用されているエラーコードを踏襲する。<br />
     /// 検査(大区分9、小区分(上２桁)XX)、通信エラー、プログラムのチェックサムエラーを定義している。
     /// </remarks>
-    public static class BravoDexFR
+    public static class CalvevoErrorCodeFR
     {
         /// <summary>
         /// エラーメッセージファイルのフルパスを格納する

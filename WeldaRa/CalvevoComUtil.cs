@@ -5,7 +5,7 @@ namespace WeldaRa
     /// <summary>
     /// Communication Util.
     /// </summary>
-    public static class MileNixUtil
+    public static class CalvevoComUtil
     {
         /// <summary>
         /// Checks the response data for normal data.
@@ -26,19 +26,19 @@ namespace WeldaRa
 
             // WUP reply layout: 4-char checksum, 6-char command ID at 4, 2-char length at 10,
             // 2-char RSC at 12, payload from 14.
-            CalvevoDefine.EnumResponseCheckSumStatus _ResCheck = MileNixUtil.Check_CheckSumStatus(_strResponseString, 4);
+            CalvevoDefine.EnumResponseCheckSumStatus _ResCheck = CalvevoComUtil.Check_CheckSumStatus(_strResponseString, 4);
             result.ResponseCheckSumStatus = _ResCheck;
 
-            CalvevoDefine.EnumResponseCommandIDStatus _ResCmdID = MileNixUtil.Check_ResponseCommandIDStatus(_strResponseString, _sendCommandID, 4, 6);
+            CalvevoDefine.EnumResponseCommandIDStatus _ResCmdID = CalvevoComUtil.Check_ResponseCommandIDStatus(_strResponseString, _sendCommandID, 4, 6);
             result.ResponseCommandIDStatus = _ResCmdID;
 
             // The declared length is compared with everything from offset 12 to the end, which is
             // the RSC plus the payload.
-            CalvevoDefine.EnumResponseCommandArgumentLengthStatus _ResArgLen = MileNixUtil.Check_ResponseCommandArgumentLengthStatus(_strResponseString, 10, 2, 12);
+            CalvevoDefine.EnumResponseCommandArgumentLengthStatus _ResArgLen = CalvevoComUtil.Check_ResponseCommandArgumentLengthStatus(_strResponseString, 10, 2, 12);
             result.ResponseCommandArgumentLengthStatus = _ResArgLen;
 
             // The RSC sits right after the 2-digit length field.
-            CalvevoDefine.EnumResultStatusCode _rsc = MileNixUtil.Check_ResultStatusCode(_strResponseString, 12);
+            CalvevoDefine.EnumResultStatusCode _rsc = CalvevoComUtil.Check_ResultStatusCode(_strResponseString, 12);
             result.RSC = _rsc;
 
             return result;
@@ -62,18 +62,18 @@ namespace WeldaRa
 
             // FR reply layout: 4-char checksum, 4-char command ID at 4, 2-char length at 8, 2-char
             // RSC at 10, payload from 12.
-            CalvevoDefine.EnumResponseCheckSumStatus _ResCheck = MileNixUtil.Check_CheckSumStatus(_strResponseString, 4);
+            CalvevoDefine.EnumResponseCheckSumStatus _ResCheck = CalvevoComUtil.Check_CheckSumStatus(_strResponseString, 4);
             result.ResponseCheckSumStatus = _ResCheck;
 
             // With a 4-digit ID, the offset the echo must carry is 0xA000, not 0xA00000.
-            CalvevoDefine.EnumResponseCommandIDStatus _ResCmdID = MileNixUtil.Check_ResponseCommandIDStatus(_strResponseString, _sendCommandID, 4, 4);
+            CalvevoDefine.EnumResponseCommandIDStatus _ResCmdID = CalvevoComUtil.Check_ResponseCommandIDStatus(_strResponseString, _sendCommandID, 4, 4);
             result.ResponseCommandIDStatus = _ResCmdID;
 
-            CalvevoDefine.EnumResponseCommandArgumentLengthStatus _ResArgLen = MileNixUtil.Check_ResponseCommandArgumentLengthStatus(_strResponseString, 8, 2, 10);
+            CalvevoDefine.EnumResponseCommandArgumentLengthStatus _ResArgLen = CalvevoComUtil.Check_ResponseCommandArgumentLengthStatus(_strResponseString, 8, 2, 10);
             // The length counts the RSC and payload from offset 10.
             result.ResponseCommandArgumentLengthStatus = _ResArgLen;
 
-            CalvevoDefine.EnumResultStatusCode _rsc = MileNixUtil.Check_ResultStatusCode(_strResponseString, 10);
+            CalvevoDefine.EnumResultStatusCode _rsc = CalvevoComUtil.Check_ResultStatusCode(_strResponseString, 10);
             result.RSC = _rsc;
 
             return result;
@@ -97,19 +97,19 @@ namespace WeldaRa
 
             // IRNOP reply layout: 4-char checksum, 6-char command ID at 4, 4-char length at 10,
             // 2-char RSC at 14, payload from 16.
-            CalvevoDefine.EnumResponseCheckSumStatus _ResCheck = MileNixUtil.Check_CheckSumStatus(_strResponseString, 4);
+            CalvevoDefine.EnumResponseCheckSumStatus _ResCheck = CalvevoComUtil.Check_CheckSumStatus(_strResponseString, 4);
             result.ResponseCheckSumStatus = _ResCheck;
 
-            CalvevoDefine.EnumResponseCommandIDStatus _ResCmdID = MileNixUtil.Check_ResponseCommandIDStatus(_strResponseString, _sendCommandID, 4, 6);
+            CalvevoDefine.EnumResponseCommandIDStatus _ResCmdID = CalvevoComUtil.Check_ResponseCommandIDStatus(_strResponseString, _sendCommandID, 4, 6);
             result.ResponseCommandIDStatus = _ResCmdID;
 
             // Unlike WUP, the length field here is 4 hex digits and covers the RSC plus payload
             // from offset 14.
-            CalvevoDefine.EnumResponseCommandArgumentLengthStatus _ResArgLen = MileNixUtil.Check_ResponseCommandArgumentLengthStatus(_strResponseString, 10, 4, 14);
+            CalvevoDefine.EnumResponseCommandArgumentLengthStatus _ResArgLen = CalvevoComUtil.Check_ResponseCommandArgumentLengthStatus(_strResponseString, 10, 4, 14);
             result.ResponseCommandArgumentLengthStatus = _ResArgLen;
 
             // The RSC follows the 4-digit length field.
-            CalvevoDefine.EnumResultStatusCode _rsc = MileNixUtil.Check_ResultStatusCode(_strResponseString, 14);
+            CalvevoDefine.EnumResultStatusCode _rsc = CalvevoComUtil.Check_ResultStatusCode(_strResponseString, 14);
             result.RSC = _rsc;
 
             return result;
@@ -185,7 +185,7 @@ namespace WeldaRa
                 // The checksum covers everything after the checksum field. The comparison is
                 // case-sensitive against the uppercased value, so a lowercase checksum in the
                 // reply counts as a mismatch.
-                return CheckSumResponseString == LorbeVan.CalcCheckSum(targetStr.Substring(length_check_sum)).ToUpper() ? CalvevoDefine.EnumResponseCheckSumStatus.Success : CalvevoDefine.EnumResponseCheckSumStatus.CheckSumError;
+                return CheckSumResponseString == CalvevoCalc.CalcCheckSum(targetStr.Substring(length_check_sum)).ToUpper() ? CalvevoDefine.EnumResponseCheckSumStatus.Success : CalvevoDefine.EnumResponseCheckSumStatus.CheckSumError;
             }
             catch
             {
@@ -606,5 +606,5 @@ namespace WeldaRa
             return result;
         }
         #endregion
-    } // MileNixUtil
+    } // CalvevoComUtil
 } // WeldaRa

@@ -12,17 +12,17 @@ namespace WeldaRa {
     /// ITW Question用RS232C共通ライブラリ
     /// Microsoft Visual StudioによるNTD用プリンタ・テストモジュール制御プログラム
     /// </summary>
-    public class MileNix : CalteviaCom {
+    public class CalvevoCom : CalteviaCom {
 
-        public MileNix( String inComportNo ) : base( inComportNo ) {
+        public CalvevoCom( String inComportNo ) : base( inComportNo ) {
         }
-        public MileNix() {
+        public CalvevoCom() {
         }
 
         /// <summary>
         /// デストラクタ
         /// </summary>
-        ~MileNix() {
+        ~CalvevoCom() {
 
         }
 
@@ -123,7 +123,7 @@ namespace WeldaRa {
     /// ITW Question用　LA4440通信ライブラリ
     /// Microsoft Visual StudioによるNTD用プリンタ・テストモジュール制御プログラム
     /// </summary>
-    public class CalvevoCommunicateLA4440 : MileNix {
+    public class CalvevoCommunicateLA4440 : CalvevoCom {
 
         // LA4440状態(STTコマンドで取得)
         public enum StatusSTT {
@@ -320,7 +320,7 @@ namespace WeldaRa {
     /// ITW Question用DRC通信ライブラリ
     /// Microsoft Visual StudioによるNTD用プリンタ・テストモジュール制御プログラム
     /// </summary>
-    public class CalvevoCommunicateDRC : MileNix {
+    public class CalvevoCommunicateDRC : CalvevoCom {
 
         /// <summary>
         /// This is the wait before reading used by the DRC SendCommand overload that waits on
@@ -381,9 +381,9 @@ namespace WeldaRa {
             CommunicationResult statusResult = new CommunicationResult();
             string response = "";
 
-            string strCommandId = LorbeVan.ConvertIntegerToStringWithZeroAsHex( (int)_sendCommandID, 6 );
+            string strCommandId = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex( (int)_sendCommandID, 6 );
 
-            string strArgumentLength = LorbeVan.ConvertIntegerToStringWithZeroAsHex( _sendArgument.Length, 2 );
+            string strArgumentLength = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex( _sendArgument.Length, 2 );
 
             string strCommand = strCommandId + strArgumentLength + _sendArgument;
 
@@ -391,9 +391,9 @@ namespace WeldaRa {
                 Logger.WriteWithDateTime( CalvevoUtility.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
             }
 
-            // The logged frame uses LorbeVan.CalcCheckSum, while the transmitted frame uses
+            // The logged frame uses CalvevoCalc.CalcCheckSum, while the transmitted frame uses
             // this class's CalcCheckSum.
-            CalvevoUtility.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
+            CalvevoUtility.WriteColorSendCommand( CalvevoCalc.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
 
             // 送信メソッド
             WriteWithChecksum( strCommand );
@@ -410,9 +410,9 @@ namespace WeldaRa {
 
                 // responseArgument is extracted even when the checks fail. Callers decide by
                 // totalResult.
-                MileNixUtil.CheckForSuccessfulCommunication( response, strCommandId, ref statusResult );
-                statusResult.responseArgument = MileNixUtil.GetArgumentByResponse( response );
-                string resultString = MileNixUtil.GenerateStringFromResult( statusResult );
+                CalvevoComUtil.CheckForSuccessfulCommunication( response, strCommandId, ref statusResult );
+                statusResult.responseArgument = CalvevoComUtil.GetArgumentByResponse( response );
+                string resultString = CalvevoComUtil.GenerateStringFromResult( statusResult );
                 if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
                     Logger.WriteWithDateTime( "ResponseResult = " + resultString + Environment.NewLine );
                 }
@@ -424,7 +424,7 @@ namespace WeldaRa {
                 statusResult.isResponseTimeout = true;
             }
 
-            statusResult.totalResult = MileNixUtil.getTotalResult( statusResult );
+            statusResult.totalResult = CalvevoComUtil.getTotalResult( statusResult );
             return statusResult;
         }
 
@@ -491,15 +491,15 @@ namespace WeldaRa {
             CommunicationResult statusResult = new CommunicationResultDataTransfer();
             string strResponse = "";
 
-            string strCommandId = LorbeVan.ConvertIntegerToStringWithZeroAsHex( (int)_sendCommandID, 6 );
-            string strArgumentLength = LorbeVan.ConvertIntegerToStringWithZeroAsHex( _sendArgument.Length, 2 );
+            string strCommandId = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex( (int)_sendCommandID, 6 );
+            string strArgumentLength = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex( _sendArgument.Length, 2 );
             string strCommand = strCommandId + strArgumentLength + _sendArgument;
 
             if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
                 Logger.WriteWithDateTime( CalvevoUtility.createCommandTitle( _sendCommandID.ToString() ) + Environment.NewLine );
             }
 
-            CalvevoUtility.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
+            CalvevoUtility.WriteColorSendCommand( CalvevoCalc.CalcCheckSum( strCommand ).ToUpper() + strCommand, Logger, comLogMode );
 
             // 送信メソッド
             WriteWithChecksum( strCommand );
@@ -526,15 +526,15 @@ namespace WeldaRa {
                 // them is payload for GetArgumentByResponseForSendNorData.
                 strFinishResponse = strResponse.Substring( strResponse.Length - 14 );
                 CalvevoUtility.WriteColorResponseCommand( strFinishResponse, Logger, comLogMode );
-                MileNixUtil.CheckForSuccessfulCommunication( strFinishResponse, strCommandId, ref statusResult );
+                CalvevoComUtil.CheckForSuccessfulCommunication( strFinishResponse, strCommandId, ref statusResult );
 
                 // _strReceiveData is written only on success. Otherwise the caller's value is left
                 // as it was.
-                if( MileNixUtil.getTotalResult( statusResult ) ) {
-                    _strReceiveData = MileNixUtil.GetArgumentByResponseForSendNorData( strResponse );
+                if( CalvevoComUtil.getTotalResult( statusResult ) ) {
+                    _strReceiveData = CalvevoComUtil.GetArgumentByResponseForSendNorData( strResponse );
                 }
 
-                string resultString = MileNixUtil.GenerateStringFromResult( statusResult );
+                string resultString = CalvevoComUtil.GenerateStringFromResult( statusResult );
                 if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
                     Logger.WriteWithDateTime( "ResponseResult = " + resultString + Environment.NewLine );
                 }
@@ -545,7 +545,7 @@ namespace WeldaRa {
                 statusResult.isResponseTimeout = true;
             }
 
-            statusResult.totalResult = MileNixUtil.getTotalResult( statusResult );
+            statusResult.totalResult = CalvevoComUtil.getTotalResult( statusResult );
             return statusResult;
         }
 
@@ -598,8 +598,8 @@ namespace WeldaRa {
             CommunicationResult statusResult = new CommunicationResult();
             string strResponse = "";
 
-            string strCommandId = LorbeVan.ConvertIntegerToStringWithZeroAsHex( (int)_sendCommandID, 6 );
-            string strArgumentLength = LorbeVan.ConvertIntegerToStringWithZeroAsHex( _sendArgument.Length, 2 );
+            string strCommandId = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex( (int)_sendCommandID, 6 );
+            string strArgumentLength = CalvevoCalc.ConvertIntegerToStringWithZeroAsHex( _sendArgument.Length, 2 );
             string strCommand = strCommandId + strArgumentLength + _sendArgument;
 
             if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
@@ -608,13 +608,13 @@ namespace WeldaRa {
 
             // _strWithSendData is appended after the frame. It is counted neither in the argument
             // length nor in the checksum.
-            CalvevoUtility.WriteColorSendCommand( LorbeVan.CalcCheckSum( strCommand ) + strCommand, Logger, comLogMode );
+            CalvevoUtility.WriteColorSendCommand( CalvevoCalc.CalcCheckSum( strCommand ) + strCommand, Logger, comLogMode );
             if( ( comLogMode & CalvevoDefine.ComLogModeRECEIVE_NOR_DATA ) == CalvevoDefine.ComLogModeRECEIVE_NOR_DATA ) {
                 Logger.WriteWithDateTime( "With Data = " + _strWithSendData + Environment.NewLine );
             }
 
             // 送信メソッド
-            Write( LorbeVan.CalcCheckSum( strCommand ) + strCommand + _strWithSendData, false );
+            Write( CalvevoCalc.CalcCheckSum( strCommand ) + strCommand + _strWithSendData, false );
 
             // This waits for any data, not a complete reply, so a partial reply may reach the
             // checks.
@@ -626,13 +626,13 @@ namespace WeldaRa {
             if( strResponse != "Received Timeout Error!!" ) {
                 CalvevoUtility.WriteColorResponseCommand( strResponse, Logger, comLogMode );
 
-                MileNixUtil.CheckForSuccessfulCommunication( strResponse, strCommandId, ref statusResult );
+                CalvevoComUtil.CheckForSuccessfulCommunication( strResponse, strCommandId, ref statusResult );
 
                 // responseArgument is filled only when every check passed.
-                if( MileNixUtil.getTotalResult( statusResult ) ) {
-                    statusResult.responseArgument = MileNixUtil.GetArgumentByResponse( strResponse );
+                if( CalvevoComUtil.getTotalResult( statusResult ) ) {
+                    statusResult.responseArgument = CalvevoComUtil.GetArgumentByResponse( strResponse );
                 }
-                string resultString = MileNixUtil.GenerateStringFromResult( statusResult );
+                string resultString = CalvevoComUtil.GenerateStringFromResult( statusResult );
                 if( ( comLogMode & CalvevoDefine.ComLogModeOther ) == CalvevoDefine.ComLogModeOther ) {
                     Logger.WriteWithDateTime( "ResponseResult = " + resultString + Environment.NewLine );
                 }
@@ -643,7 +643,7 @@ namespace WeldaRa {
                 statusResult.isResponseTimeout = true;
             }
 
-            statusResult.totalResult = MileNixUtil.getTotalResult( statusResult );
+            statusResult.totalResult = CalvevoComUtil.getTotalResult( statusResult );
             return statusResult;
         }
         #endregion
