@@ -22,7 +22,7 @@ namespace CR_WA
     {
         private AudioInput _input;
 
-        private const int DeviceWaitTimeoutMsec = 5000;
+        public const int DeviceWaitTimeoutMsec = 5000;
 
         private delegate void updateDeviceDelegate(MMDevice dev);
         private delegate void updateDeviceListDelegate(List<DeviceInfo> info);

@@ -976,7 +976,7 @@ namespace CR_WA
                             Program.clsLogger.WriteWithDateTime("AudioInput Initialize. devId = " + deviceId_mic + Environment.NewLine);
                             this._input = new AudioInput();
                             this._input.UpdateDeviceInfo(false);
-                            DateTime waitDeadline = DateTime.Now.AddMilliseconds(5000);
+                            DateTime waitDeadline = DateTime.Now.AddMilliseconds(CheckSpeakerOutUtil.DeviceWaitTimeoutMsec);
                             // The device list fills in asynchronously, so this waits until at
                             // least one device is listed before selecting one, and throws past
                             // the deadline.

@@ -405,7 +405,7 @@ namespace CR_WA
 					// capture device, for the selected ID. Past the deadline they throw.
 					_input = new AudioInput();
 					_input.UpdateDeviceInfo(false);
-					DateTime waitDeadline = DateTime.Now.AddMilliseconds(5000);
+					DateTime waitDeadline = DateTime.Now.AddMilliseconds(CheckSpeakerOutUtil.DeviceWaitTimeoutMsec);
 
 					while (_input.DeviceInfos.Count == 0)
 					{
