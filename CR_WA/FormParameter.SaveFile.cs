@@ -32,12 +32,12 @@ namespace CR_WA
                         {
                             return;
                         }
+                        // The form closes only once the file is saved under a confirmed name;
+                        // otherwise it stays open with the edits.
                         if(confirmNewFileName()) { 
                             SaveFile();
+                            this.Close();
                         }
-                        // The form closes even when the file name is not confirmed, so the edits
-                        // are discarded in that case.
-                        this.Close();
                         break;
                     case DialogResult.Cancel:
                         return;

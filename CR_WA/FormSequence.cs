@@ -137,14 +137,14 @@ namespace CR_WA
 
                 switch (dr)
                 {
-                    // The form closes here whether or not the file-name dialog was confirmed, so
-                    // declining the name leaves nothing written to disk.
+                    // The form closes only once the file is saved under a confirmed name;
+                    // declining the name keeps it open with the edits.
                     case DialogResult.Yes:
                         if (this.confirmNewFileName())
                         {
                             this.SaveFile();
+                            this.Close();
                         }
-                        this.Close();
                         break;
                     case DialogResult.No:
                         this.Close();

@@ -52,7 +52,7 @@ namespace CR_WA.Tests
             Raise(box, "OnLeave", EventArgs.Empty);
         }
 
-        /// <summary>Runs act and answers the modal windows it opens: the suggested file name is taken, each MessageBox gets the next answer.</summary>
+        /// <summary>Runs act and answers the modal windows it opens: the suggested file name is taken unless the next answer is Cancel, each MessageBox gets the next answer.</summary>
         private static void Answer(Action act, params DialogResult[] answers)
         {
             Queue<DialogResult> left = new Queue<DialogResult>(answers);
@@ -64,7 +64,7 @@ namespace CR_WA.Tests
                     Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                     if (top == null || top == answered) return;
                     answered = top;
-                    if (top is FormInputFileName) top.AcceptButton.PerformClick();
+                    if (top is FormInputFileName && (left.Count == 0 || left.Peek() != DialogResult.Cancel)) top.AcceptButton.PerformClick();
                     else top.DialogResult = left.Count > 0 ? left.Dequeue() : DialogResult.Cancel;
                 };
                 timer.Start();
@@ -83,6 +83,9 @@ namespace CR_WA.Tests
             Get<CheckBox>(form, "chkInspection_Wifi24GHz_C2_ALL").Checked = true;
 
             Answer(() => Click(form, "btnCancel"), DialogResult.Cancel);
+            Assert.True(form.Visible);
+            // Yes to save, then no file name: the edits stay on screen
+            Answer(() => Click(form, "btnCancel"), DialogResult.Yes, DialogResult.Cancel);
             Assert.True(form.Visible);
             Answer(() => Click(form, "btnSaveFile"), DialogResult.OK);
             Assert.True(form.IsDisposed);
@@ -111,6 +114,8 @@ namespace CR_WA.Tests
             Assert.Equal("12.5", volume.Text);
             Answer(() => Leave(wait, "ten"), DialogResult.OK);
             Assert.Equal("0", wait.Text);
+            Answer(() => Click(form, "btnCancel"), DialogResult.Yes, DialogResult.Cancel);
+            Assert.True(form.Visible);
 
             Answer(() => Click(form, "btnOverWriteFile"), DialogResult.Yes, DialogResult.OK);
             Program.clsMng.LoadParameter();
