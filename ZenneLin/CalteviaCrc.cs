@@ -110,18 +110,17 @@ namespace ZenneLin
         /// <param name="BufferLength">CRC計算範囲</param>
         public void CalcurateCrc32(ref UInt32 Crc32, byte[] Buffer, int BufferLength)
         {
-            // The incoming value of Crc32 is never read: every call starts from 0xFFFFFFFF, so the
-            // result depends only on the first BufferLength bytes of Buffer, and a second call
-            // does not continue a first one.
-            uint l_Inv = 0xFFFFFFFF;   // 補数取得用
+            // The register resumes from the incoming Crc32 (0 to start), so a second call over the
+            // next bytes continues a first one.
+            uint l_Inv = Crc32 ^ 0xFFFFFFFF;   // 補数取得用
             // ループ処理
             for (int l_Cnt = 0; l_Cnt < BufferLength; l_Cnt++)
             {
                 // 算出
                 l_Inv = (l_Inv >> 8) ^ this.mCrcBaseTable32[l_Inv & 0xFF ^ Buffer[l_Cnt]];
             }
-            // With BufferLength 0 the loop does not run and Crc32 becomes 0xFFFFFFFF ^ 0xFFFFFFFF
-            // = 0. A BufferLength above Buffer.Length throws IndexOutOfRangeException.
+            // With BufferLength 0 the loop does not run and Crc32 is left unchanged. A BufferLength
+            // above Buffer.Length throws IndexOutOfRangeException.
             Crc32 = l_Inv ^ 0xFFFFFFFF;
         }
 
@@ -159,7 +158,7 @@ namespace ZenneLin
         {
             byte[] l_Buffer = new byte[4096];  // 繰り返し読み込みバッファ
             int l_Length = 0;   // 現在データ長
-            UInt32 l_Crc32 = 0xFFFFFFFF;    // 最終チェックサム値
+            UInt32 l_Crc32 = 0;    // 最終チェックサム値
 
             // This stops when DataLength is used up or Read returns 0, so a stream shorter than
             // DataLength yields the value for the bytes that were actually read. Reading starts at
@@ -193,9 +192,9 @@ namespace ZenneLin
                 DataLength -= l_Length;
 
             }
-            // This returns the bitwise inverse of whatever CalcurateCrc32 last stored. When
+            // This returns the bitwise inverse of the CRC32 of all the bytes read. When
             // DataLength is 0 or less, or the stream is already at its end, no call is made and
-            // the result is ~0xFFFFFFFF = 0.
+            // the result is ~0 = 0xFFFFFFFF.
             return ~l_Crc32;
 
         }
@@ -208,8 +207,8 @@ namespace ZenneLin
         /// <returns>CRC32計算値(UInt32)</returns>
         public UInt32 GetStreamCRC32Reversal(System.IO.Stream Source, long DataLength)
         {
-            // The two inversions cancel, so this returns the value CalcurateCrc32 stored after its
-            // own final XOR.
+            // The two inversions cancel, so this returns the CRC32 that CalcurateCrc32 chained over
+            // the chunks.
             return ~this.GetStreamCRC32(Source, DataLength);
         }
 
