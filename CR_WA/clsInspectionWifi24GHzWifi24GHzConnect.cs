@@ -438,7 +438,11 @@ namespace CR_WA
                 int fr_udpsocket_port = Program.clsMngApp.application.UDP_SOCKET_PORT.get(0);                                    //UDP 通信用ソケット番号
                 string ctr_ip_adress = Program.clsMngApp.application.CTR_IP_ADDRESS.get();                                                    //FR 側に設定した IP ADDRESS
                 Logger.WriteWithDateTime("Set FR IP Adress [" + ctr_ip_adress + ":" + fr_udpsocket_port + "] to UDP Sender & Receiver." + Environment.NewLine);
-                calvevoUdp.OpenReceiver(ctr_ip_adress, fr_udpsocket_port);
+                if (!calvevoUdp.OpenReceiver(ctr_ip_adress, fr_udpsocket_port))
+                {
+                    Logger.WriteWithDateTime("[ERROR] Can not open the UDP receiver on port " + fr_udpsocket_port + Environment.NewLine);
+                    sequenceResult = WeldaRa.ResultType.Error;
+                }
                 // The timeouts are set after OpenReceiver and before OpenSender, in the order
                 // shown.
                 calvevoUdp.ReceiveProcessTimeout = 30000L;       //受信プロセスと送信プロセスを切り替えるのに要する時間

@@ -51,13 +51,14 @@ namespace ZenneLin
 		/// </summary>
 		/// <param name="address"></param>
 		/// <param name="port"></param>
-		public void OpenReceiver(string address, int port)
+		/// <returns>false when the port cannot be bound, such as when another program holds it</returns>
+		public bool OpenReceiver(string address, int port)
 		{
 			// The address only fills the stored endpoint; the socket below binds to the port on
 			// all local interfaces. A bad address throws here before any socket is made.
 			this._Receiver.ipEndPoint = new IPEndPoint(IPAddress.Parse(address), port);
 			// A receiver opened before is closed first. A bind failure such as a port already in
-			// use is swallowed, leaving udp unbound; CloseReceiver tolerates that.
+			// use leaves udp unbound and returns false; CloseReceiver tolerates that.
 			CloseReceiver();
 			try
 			{
@@ -69,7 +70,9 @@ namespace ZenneLin
 			}
 			catch (SocketException)
 			{
+				return false;
 			}
+			return true;
 		}
 
 		/// <summary>

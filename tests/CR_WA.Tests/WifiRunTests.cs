@@ -119,6 +119,18 @@ namespace CR_WA.Tests
         });
 
         [Fact]
+        public void UdpPortTakenByAnotherProgram_ConnectError() => ProgramFixture.OnUiThread(() =>
+        {
+            using (UdpClient other = new UdpClient { ExclusiveAddressUse = true })
+            {
+                other.Client.Bind(new IPEndPoint(IPAddress.Any, Program.clsMngApp.application.UDP_SOCKET_PORT.get(0)));
+                Assert.Equal("ERROR", Run("GetModuleInfo", "C1_Wifi24GHzConnect"));
+            }
+            Assert.Equal(Color.Red, Step("Wifi24GHz_C1_Wifi24GHzConnect").BackColor);
+            Assert.Contains("[ERROR] Can not open the UDP receiver", program.DetailLog());
+        });
+
+        [Fact]
         public void AccessPointRefusingTheLogin_ConnectError() => ProgramFixture.OnUiThread(() =>
         {
             Program.clsMngApp.application.AP_PASSWORD.set("wrong");
