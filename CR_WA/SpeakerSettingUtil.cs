@@ -347,7 +347,10 @@ namespace CR_WA
             try
             {
                 // サウンドを停止
-                wavePlayer.Stop();
+                if (wavePlayer != null)
+                {
+                    wavePlayer.Stop();
+                }
 
                 // 調整するスピーカー設定はデフォルトメインのAudio機器変更
                 AudioEndpointVolume endpointVol = speakerDevice.AudioEndpointVolume;
@@ -366,7 +369,7 @@ namespace CR_WA
 
                 bool isSucc = false;
 
-                for (int ctS = 0; ctS < cols.Count; ctS++)
+                for (int ctS = 0; RegBarcode != null && ctS < cols.Count; ctS++)
                 {
                     //////////////////////////////////////////////////////////
                     //
@@ -427,7 +430,13 @@ namespace CR_WA
         /// </summary>
         public void finalizeSettingForSpeakerVolume()
         {
-            // speakerDevice and the saved levels are kept. A later stop call still needs both.
+            // speakerDevice and the saved levels are kept. A later stop call still needs both; it
+            // then puts back the channel levels only, as the session is no longer searched. The
+            // sound is stopped here, as the player is dropped.
+            if (wavePlayer != null)
+            {
+                wavePlayer.Stop();
+            }
             RegBarcode = null;
             wavePlayer = null;
         }
@@ -954,8 +963,7 @@ namespace CR_WA
                             fSpeakerCorrectedVolumeRight = fSpeakerCorrectedVolumeRight + SpeakerLevel4MicAmp;
                         }
 
-                        // Only the upper bound of 1.0 is enforced here. A negative step is added
-                        // without a lower limit.
+                        // The volume is kept within 0.0 to 1.0, the range the device takes.
                         if (fSpeakerCorrectedVolumeLeft > 1f)
                         {
                             fSpeakerCorrectedVolumeLeft = 1f;
@@ -964,6 +972,16 @@ namespace CR_WA
                         if (fSpeakerCorrectedVolumeRight > 1f)
                         {
                             fSpeakerCorrectedVolumeRight = 1f;
+                        }
+
+                        if (fSpeakerCorrectedVolumeLeft < 0f)
+                        {
+                            fSpeakerCorrectedVolumeLeft = 0f;
+                        }
+
+                        if (fSpeakerCorrectedVolumeRight < 0f)
+                        {
+                            fSpeakerCorrectedVolumeRight = 0f;
                         }
 
                         // なぜか無音状態になるから、0になったら処理しない
@@ -1729,6 +1747,16 @@ namespace CR_WA
                         if (fSpeakerCorrectedVolumeRight > 1f)
                         {
                             fSpeakerCorrectedVolumeRight = 1f;
+                        }
+
+                        if (fSpeakerCorrectedVolumeLeft < 0f)
+                        {
+                            fSpeakerCorrectedVolumeLeft = 0f;
+                        }
+
+                        if (fSpeakerCorrectedVolumeRight < 0f)
+                        {
+                            fSpeakerCorrectedVolumeRight = 0f;
                         }
 
                         // 理由不明だけど、０が入って設定しようとするとエラーが起こる

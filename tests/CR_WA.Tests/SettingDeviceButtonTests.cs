@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using CoreAudioApi;
 using WeldaRa;
 using Xunit;
 
@@ -34,6 +35,8 @@ namespace CR_WA.Tests
         [InlineData(700, true, 0.70f)]
         // 300: 600 at the most (1.0), never inside
         [InlineData(300, false, 1.0f)]
+        // 20000, 26 dB too loud: the 1.31 step down stops at 0, silent from then on
+        [InlineData(20000, false, 0f)]
         public void SpeakerVolume_WithTheDeviceMic_ConvergesOrRunsOutOfLoops(int level, bool expected, float volume) => ProgramFixture.OnUiThread(() =>
         {
             program.Start();
@@ -50,6 +53,8 @@ namespace CR_WA.Tests
         [InlineData(78, true, 0.61f, "")]
         // 40 dB: 41.2 over the 35 dB background, 38.8 below 80, past the 30 dB that the correction takes
         [InlineData(40, false, 0.5f, "Difference is too over.")]
+        // 100 dB, 20 over: the 1.01 step down stops at 0, then the 35 dB background is 45 under
+        [InlineData(100, false, 0f, "Difference is too over.")]
         public void SpeakerVolume_WithTheLA4440_ConvergesOrStopsOnATooLargeDifference(int levelDb, bool expected, float volume, string error) => ProgramFixture.OnUiThread(() =>
         {
             program.Start();
@@ -77,6 +82,23 @@ namespace CR_WA.Tests
                     socat.Kill();
                 }
             }
+        });
+
+        [Fact]
+        public void CalibrationTone_StoppedAfterItsFinalize_PutsTheVolumeBack() => ProgramFixture.OnUiThread(() =>
+        {
+            program.Start();
+            MMDeviceEnumerator devices = new MMDeviceEnumerator();
+            devices.EnumerateAudioEndPoints(EDataFlow.eAll, EDeviceState.DEVICE_STATE_ACTIVE);
+            AudioEndpointVolumeChannels channels = devices.GetDevice(Speaker).AudioEndpointVolume.Channels;
+            float before = channels[0].VolumeLevelScalar;
+            SpeakerSettingUtil tone = new SpeakerSettingUtil();
+            Assert.True(tone.initSettingForSpeakerVolume("Sound/calibration.wav", Speaker) && tone.savePrevSpeakerVolume() && tone.playSoundForSpeakerCalibAndInspect(30, 30));
+            Assert.Equal(0.3f, channels[0].VolumeLevelScalar);
+            tone.finalizeSettingForSpeakerVolume();
+            tone.stopSoundForSpeakerCalibAndInspect();
+            Assert.Equal(before, channels[0].VolumeLevelScalar);
+            Assert.False(tone.isSoundPlayLooping);
         });
 
         [Theory]
